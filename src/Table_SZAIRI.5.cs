@@ -1,0 +1,33 @@
+using System.Windows.Forms;
+
+using Hand.Fendevio.Utility;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Utility;
+using Hand.Fendevio.Lambda.Controls;
+using Hand.Fendevio.Sozok37;
+using static Hand.Fendevio.Sozok37.CalculateCommon;
+using Infragistics.Win.UltraWinTabControl;
+
+namespace Hand.Fendevio.Sozok37
+{
+	/// <summary>
+	/// 相続人の財産　目録入力画面
+	/// </summary>
+	public partial class Table_SZAIRI : FormMDIBaseSozokNeedCheck1
+	{
+        /// <summary>
+        /// Member order sets each tab's integer value, counting from zero at 土地.
+        /// </summary>
+        private enum TabId
+		{
+			土地,
+			家屋等,
+			有価証券,
+			現金預貯金等,
+			事業用財産,
+			家庭用財産,
+			その他の財産,
+			代償財産
+		}
+    }
+}
