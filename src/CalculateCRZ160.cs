@@ -1,6 +1,5 @@
 using System;
 using Hand.Fendevio.Lambda;
-using SozokDataSet.DataSet;
 
 namespace Hand.Fendevio.Sozok37
 {

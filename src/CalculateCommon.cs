@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.FendevioCommon2;
-using SozokCommonCls;
+using static Hand.Fendevio.Sozok37.SozokCommonCls;
 
 namespace Hand.Fendevio.Sozok37
 {

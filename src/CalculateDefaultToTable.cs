@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Sozok37 {
 	/// <summary>

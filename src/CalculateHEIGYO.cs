@@ -21,7 +21,7 @@ namespace Hand.Fendevio.Sozok37
         {
             try
             {
-                foreach (DB.HEIGYO1Row HEIGYO1Row_ in D.T.HEIGYO1.Select(string.Empty, "VIEWIDX"))
+                foreach (DB.HEIGYO1Row HEIGYO1Row_ in ((DB)D.T).HEIGYO1.Select(string.Empty, "VIEWIDX"))
                 {
                     this.RowCalculate(D, eventArgs_, HEIGYO1Row_);
                 }
@@ -47,7 +47,7 @@ namespace Hand.Fendevio.Sozok37
                 #region 金額検討集計データの更新
 
                 // 金額検討集計データ該当部分更新
-                KSOZK11Rows = D.T.HTOTIK1.Select("C3=4 AND C1=" + HEIGYO1Row_.C1.ToString());
+                KSOZK11Rows = ((DB)D.T).HTOTIK1.Select("C3=4 AND C1=" + HEIGYO1Row_.C1.ToString());
                 // Only the first HTOTIK1 row with C3=4 and this C1 is updated. When there is none,
                 // the summary is left alone and no error is raised.
                 if (KSOZK11Rows.Length > 0)

@@ -26,7 +26,7 @@ namespace Hand.Fendevio.Sozok37
         {
             try
             {
-                foreach (DB.HHAIGU1Row HHAIGU1Row_ in D.T.HHAIGU1.Select(string.Empty, "VIEWIDX"))
+                foreach (DB.HHAIGU1Row HHAIGU1Row_ in ((DB)D.T).HHAIGU1.Select(string.Empty, "VIEWIDX"))
                 {
                     this.RowCalculate(D, eventArgs_, HHAIGU1Row_);
                 }
@@ -51,7 +51,7 @@ namespace Hand.Fendevio.Sozok37
                 #region 金額検討集計データの更新
 
                 // 金額検討集計データ該当部分更新
-                DataRow[] KSOZK11Rows = D.T.HTOTIK1.Select("C3=7 AND C1=" + HHAIGU1Row_.C1.ToString());
+                DataRow[] KSOZK11Rows = ((DB)D.T).HTOTIK1.Select("C3=7 AND C1=" + HHAIGU1Row_.C1.ToString());
                 // Only the first matching HTOTIK1 row (C3=7, this C1) is updated, and only its C4.
                 // If nothing matches, no summary is written.
                 if (KSOZK11Rows.Length > 0)
@@ -407,7 +407,7 @@ namespace Hand.Fendevio.Sozok37
         /// </summary>
         private DB.KSOZK11Row IsHaigusya(DataManager D)
         {
-            DataRow[] Rows = D.T.KSOZK11.Select("C27=0");
+            DataRow[] Rows = ((DB)D.T).KSOZK11.Select("C27=0");
             return (Rows.Length > 0) ? Rows[0] as DB.KSOZK11Row : null;
         }
 

@@ -5,7 +5,7 @@ using Hand.Fendevio.Lambda;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
-using DB=Hand.Fendevio.Sozok2.DB;
+using DB = Hand.Fendevio.Sozok37.DB;
 
 namespace Hand.Fendevio.Sozok37
 {

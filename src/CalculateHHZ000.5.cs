@@ -1,7 +1,5 @@
 using System;
-using Seldatra.SeldatraUtility;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.DenshiMaster;
 
 
 namespace Hand.Fendevio.Sozok37

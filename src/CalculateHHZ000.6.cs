@@ -1,12 +1,6 @@
 using System;
 using Infragistics.Win;
 using Hand.Fendevio.Lambda;
-using OraReader = Hand.Fendevio.Lambda.NullableOraReader;
-using AppParts = Hand.Fendevio.Lambda.AppParts;
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.Shared.APMakeTextFile;
-using Hand.Fendevio.Shared.APKakkoTuki;
-using Hand.Fendevio.Shared.APMyNumber;
 
 namespace Hand.Fendevio.Sozok37
 {

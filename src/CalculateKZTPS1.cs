@@ -25,61 +25,61 @@ namespace Hand.Fendevio.Sozok37
       try
       {
         D["SOZ052_T_1_1_1"].S = "相続";
-        if (D["SOZ052_T_1_1_3"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_1_3"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_1_3"].S = Fendevio.Lambda.Utility.GengoString(5); 
-        if (D["SOZ052_T_1_1_5"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_1_5"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_1_5"].I = D["X_SOZOKUDAYyy"].I;
         // This runs after the guarded assignment above, so it follows either the value that was
         // just copied or a ReadOnly value entered by the user.
         D["SOZ052_T_1_1_4"].I = Fendevio.Lambda.Utility.GengoNo(D["SOZ052_T_1_1_3"].S);
-        if (D["SOZ052_T_1_1_6"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_1_6"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_1_6"].I = D["X_SOZOKUDAYmm"].I;
-        if (D["SOZ052_T_1_1_7"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_1_7"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_1_7"].I = D["X_SOZOKUDAYdd"].I;
 
         D["SOZ052_T_1_2_1"].S = D["X_TEISYUTSUDAYera"].S;
-        if (D["SOZ052_T_1_2_3"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_2_3"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_2_3"].I = D["X_TEISYUTSUDAYyy"].I;
         // This flag is 5 while the year is nonzero and 0 otherwise.
         D["SOZ052_T_1_2_2"].I = D["SOZ052_T_1_2_3"].I != 0 ? 5: 0;
-        if (D["SOZ052_T_1_2_4"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_2_4"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_2_4"].I = D["X_TEISYUTSUDAYmm"].I;
-        if (D["SOZ052_T_1_2_5"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_2_5"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_2_5"].I = D["X_TEISYUTSUDAYdd"].I;
-        if (D["SOZ052_T_1_2_6"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_2_6"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_2_6"].S = D["X_ZEIMUSHOzeimushoNM"].S + "税務署長";
 
-        if (D["SOZ052_T_1_3_1"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_3_1"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_3_1"].S = D["X_ZEIRISHIKBN"].I == 0 ? D["X_ZEIRISHINM"].S : D["X_ZEIRISHIJIMUSYONM"].S;
-        if (D["SOZ052_T_1_3_2"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_3_2"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_3_2"].S = D["X_ZEIRISHIJIMUSYONM"].S;
-        if (D["SOZ052_T_1_3_3"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_3_3"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_3_3"].S = D["X_ZEIRISHIADR1"].S + D["X_ZEIRISHIADR2"].S;
-        if (D["SOZ052_T_1_3_4"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_3_4"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_3_4"].S = D["X_ZEIRISHITELtel1"].S;
-        if (D["SOZ052_T_1_3_5"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_3_5"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_3_5"].S = D["X_ZEIRISHITELtel2"].S;
-        if (D["SOZ052_T_1_3_6"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_3_6"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_3_6"].S = D["X_ZEIRISHITELtel3"].S;
 
-        if (D["SOZ052_T_1_4_1"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_4_1"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_4_1"].S = D["X_ZEIRISHINM"].S;
-        if (D["SOZ052_T_1_4_2"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_4_2"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_4_2"].S = D["X_ZEIRISHIADR1"].S + D["X_ZEIRISHIADR2"].S;
-        if (D["SOZ052_T_1_4_3"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_4_3"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_4_3"].S = D["X_ZEIRISHITELtel1"].S;       
-        if (D["SOZ052_T_1_4_4"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_4_4"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_4_4"].S = D["X_ZEIRISHITELtel2"].S;
-        if (D["SOZ052_T_1_4_5"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_4_5"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_4_5"].S = D["X_ZEIRISHITELtel3"].S;
-        if (D["SOZ052_T_1_4_6"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_4_6"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_4_6"].S = D["X_ZEIRISHISYOZOKU"].S;
-        if (D["SOZ052_T_1_4_7"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_4_7"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_4_7"].S = D["X_ZEIRISHISHIBU"].S;
-        if (D["SOZ052_T_1_4_8"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_4_8"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_4_8"].S = D["X_ZEIRISHINumber"].S;
 
-        if(D["SOZ052_T_1_4_10"].A != (byte)FieldAttribute.ReadOnly)
+        if(D["SOZ052_T_1_4_10"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_4_10"].S = D["SOZ052_T_1_4_9"].S =="有"? "相　続　税": string.Empty;
 
         // Rows are synchronised before any row is recalculated. This ordering matters because
@@ -88,9 +88,9 @@ namespace Hand.Fendevio.Sozok37
         foreach (DB.SOZ0521Row _Row in ((DB)D.T).SOZ0521.Select(string.Empty))
           RowCalculate(D, eventArgs_, _Row.C2);
 
-        if (D["SOZ052_T_1_5_1"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_5_1"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_5_1"].S = D["X_HISOZOKUNINNM"].S;
-        if (D["SOZ052_T_1_5_2"].A != (byte)FieldAttribute.ReadOnly)
+        if (D["SOZ052_T_1_5_2"].A != FieldAttribute.ReadOnly)
           D["SOZ052_T_1_5_2"].S = D["X_HISOZOKUNINADR1"].S + D["X_HISOZOKUNINADR2"].S;
         // Section 3 and section 4 map an item title to up to three captions in the same way.
         // Unmatched titles, including empty ones, clear all three captions.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Cipher;
 
 namespace Hand.Fendevio.Sozok37
 {

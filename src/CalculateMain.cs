@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using Hand.Fendevio.Sozok37;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.MahoujinCommon2;
-using Hand.Fendevio.MahoujinShared37;
 
 namespace Hand.Fendevio.Sozok37
 {

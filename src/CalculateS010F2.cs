@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.MyNumberAPI;
-using Hand.Fendevio.Common;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabbedMdi;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.MahoujinShared;
 
 namespace Hand.Fendevio.Sozok37
 {

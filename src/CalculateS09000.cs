@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.MahoujinShared;
 
 namespace Hand.Fendevio.Sozok37
 {

@@ -5,12 +5,8 @@ using System.Data;
 using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Perseus;
-using Hand.Fendevio.Sozoku;
-using Hand.Fendevio.Sozok30;
-using Hand.Support.SozokXML;
 
-using DB = Hand.Fendevio.Sozok30.DB;
+using DB = Hand.Fendevio.Sozok37.DB;
 
 namespace Hand.Fendevio.Sozok37
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Masters2;
 
 namespace Hand.Fendevio.Sozok37
 {

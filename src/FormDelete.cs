@@ -3,8 +3,6 @@ using System.Data;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-using Hand.Fendevio.Lambda.Win;
-using Hand.Fendevio.Lambda.WebServiceClient;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.FendevioCommon2;
 

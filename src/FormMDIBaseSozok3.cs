@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using DenshiMaster2;
-using SozokDemo;
 
-using MethodController;
 
 namespace Hand.Fendevio.Sozok37
 {

@@ -5,14 +5,9 @@ using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.FendevioCommon2;
-using Hand.Fendevio.FendevioCommon2.Common;
-using Hand.Fendevio.FendevioCommon2.Data;
-using Hand.Fendevio.FendevioCommon2.Print;
 using Hand.Fendevio.Sozok37.FormDebug;
-using Hand.Fendevio.Sozok37.Param;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
-using Hand.Fendevio.Sozok37.NativeProperty.AttributeValidator;
 
 namespace Hand.Fendevio.Sozok37
 {

@@ -156,7 +156,7 @@ namespace Hand.Fendevio.Sozok37
 					printSozoku.IsOption2 = GetProcessSelectToolEnable("印字設定", this.ActiveMdiChild.Name);
 					// The second option button opens the print settings dialog on the tab that
 					// matches the active form.
-					printSozoku.Option2_Click += new Hand.Fendevio.Lambda.PrintPreviewDialog.EventHandlerButtonClick(this.InjiSetteiDialogShow);
+					printSozoku.Option2_Click += new PrintPreviewDialog.EventHandlerButtonClick(this.InjiSetteiDialogShow);
 	                // Exceptions inside the preview are not caught here. They propagate to the
 	                // caller after the finally block resets IsActived.
 	                printSozoku.Preview("S050F1", -1);

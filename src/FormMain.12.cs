@@ -1,6 +1,4 @@
-using Hand.Fendevio.HandLib2;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.SubForms;
 using Infragistics.Win.UltraWinTree;
 using System.Security.Permissions;
 using System.Windows.Forms;

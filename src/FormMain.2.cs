@@ -1,5 +1,3 @@
-using Camelot.Extensions.Linq;
-using C = Hand.Fendevio.Lambda.CommonLib.C;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Windows.Forms;
@@ -11,12 +9,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 
-using Hand.Fendevio.Shared;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Forms.FunctionForms;
-using Hand.Fendevio.Lambda.Databases.Managements;
-using Hand.Fendevio.Native.Security;
-using Hand.Fendevio.Lambda.CommonLib;
 
 namespace Hand.Fendevio.Sozok37
 {

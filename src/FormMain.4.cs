@@ -5,11 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Security.AccessControl;
 using System.Windows.Forms;
-using Hand.Fendevio.Sozok37.FormDialog;
-using Hand.Fendevio.Common;
 using Hand.Fendevio.Sozok37.FormSub;
-using Hand.Fendevio.DenshiMaster2;
-using Hand.Fendevio.Manager;
 using static Hand.Fendevio.Sozok37.CalculateMain;
 
 namespace Hand.Fendevio.Sozok37

@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Library;
 
-using Hand.Fendevio.Sozok37.FormSql.Define;
-using Hand.Fendevio.Sozok37.FormTable;
 using Hand.Fendevio.Sozok37.FormSub;
 using Hand.Fendevio.Sozok37.FormSelectSub;
 

@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
-using Hand.Fendevio.Common;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Sozok37;
 namespace Hand.Fendevio.Sozok37
@@ -214,7 +213,7 @@ namespace Hand.Fendevio.Sozok37
 								{
 									// Only the asset summary sheet uses the base row-edit rules.
 									// Other SZAIRI sheets have every edit command disabled.
-									if ((ActiveMdiChild as Table_SZAIRI).IsFormType == FormType.財産総括表)
+									if ((ActiveMdiChild as Table_SZAIRI).IsFormType == CalculateSZAIRI.FormType.財産リスト)
 									{
 										base.ChangeRowEditState(rowEditState_);
 									}

@@ -5,30 +5,16 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-using Hand.Fendevio.Lambda.Controls.Business.Sozok;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Controls.Business;
-using Hand.Fendevio.Lambda.InterOp;
 
-using Hand.Fendevio.CalcMain;
 
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinDock;
-using 検証プログラム平次;
-using Hand.Fendevio.CalcMain.Common;
 using Hand.Fendevio.Sozok37.FormSub;
 using Hand.Fendevio.Sozok37.FormSelectSub;
 using Hand.Fendevio.Sozok37.FormSelect;
-using Hand.Fendevio.Denshi;
-using Hand.Fendevio.Lambda.Base;
-using Hand.Fendevio.CommonControls;
 using Hand.Fendevio.Lambda.Controls;
-using 検証プログラム平次.FormList;
-using Hand.Fendevio.Lambda.OCR.SheetHenkan;
-using Hand.Fendevio.Lambda.OCR.Common;
-using Hand.Fendevio.Lambda.Controls.Custom;
-using Hand.Fendevio.Sozok37.Controls.Custom;
 
 namespace Hand.Fendevio.Sozok37
 {

@@ -16,7 +16,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.FendevioCipher;
-using Hand.Fendevio.FendevioShared37;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.SchemaCheck;
 using Hand.Fendevio.Sozok37.FormDebug;

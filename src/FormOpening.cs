@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.MahoujinCommon2;
-using Hand.Fendevio.Shared37;
 
 namespace Hand.Fendevio.Sozok37
 {

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.MahoujinCommon2;
-using Hand.Fendevio.Shared37;
-using DenshiMaster;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;

@@ -11,7 +11,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.MyNumberInput;
 
 using DB = Hand.Fendevio.Sozok37.DB;
-using Hand.Fendevio.Lambda.Supports;
 using Hand.Fendevio.FendevioCommon2;
 
 using SozokMyNumberCls = Hand.Fendevio.Sozok37.SozokMyNumberCls;

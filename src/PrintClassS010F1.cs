@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Mkh=Hand.Fendevio.Common.MkhCommon;
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Sozok37
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Mkh = Hand.Fendevio.Common.MkhCommon;
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;

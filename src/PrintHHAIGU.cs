@@ -1,7 +1,7 @@
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Lambda;
-using DB;
+using static Hand.Fendevio.Sozok37.DB;
 
 namespace Hand.Fendevio.Sozok37
 {

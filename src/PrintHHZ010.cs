@@ -1,4 +1,4 @@
-using DB;
+using static Hand.Fendevio.Sozok37.DB;
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Lambda;

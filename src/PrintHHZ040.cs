@@ -4,7 +4,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Sozok37;
-using Hand.Fendevio.Control.Reseki34;
 
 namespace Hand.Fendevio.Sozok37
 {

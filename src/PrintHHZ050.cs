@@ -4,7 +4,6 @@ using System.Data;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Control.Reseki34;
 using Hand.Fendevio.Sozok37;
 
 namespace Hand.Fendevio.Sozok37

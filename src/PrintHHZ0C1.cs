@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Hand.WindowsForms.Ext;
-using Hand.Servant;
-using Hand.Control;
-using Hand.Fendevio.Sozok37.DB;
+using static Hand.Fendevio.Sozok37.DB;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 

@@ -8,12 +8,9 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Common;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.FendevioShared37;
 using Hand.Fendevio.FendevioCommon2;
 
-using Hand.Fendevio.SozokKVS37;
 using System.Drawing;
 
 namespace Hand.Fendevio.Sozok37
@@ -1131,7 +1128,7 @@ namespace Hand.Fendevio.Sozok37
 
         protected override Print.SozokuPrintClass LoadPrintClass(string ID_)
         {
-            Print.SozokuPrintClass _rtnClass = Print.PrintSozoku.Load(ID_, DataManager);
+            Print.SozokuPrintClass _rtnClass = PrintSozoku.Load(ID_, DataManager);
 
             // Marks the print class as blank-paper printing before the base class uses it.
             _rtnClass.PrintBy = Print.PrintByFormType.白紙印刷;

@@ -137,7 +137,7 @@ namespace Hand.Fendevio.Sozok37
         private void PrintIsanbuDialog_Load(object sender, EventArgs e)
         {
             // チップスヘルプ表示状態を設定
-            CommonUtility.SetTooltipEnable(this.ultraToolTipManagerBase, this.buttonHelp, Mahoujin.Lambda.ConfigManager.GetInstance().Setting.IsTooltipShow);
+            CommonUtility.SetTooltipEnable(this.ultraToolTipManagerBase, this.buttonHelp, Lambda.ConfigManager.GetInstance().Setting.IsTooltipShow);
 
             // タブの表示を切り替える
             this.tabPrint.Tabs[2].Visible = true;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using DB = DenshiMaster;
+using DB = Hand.Fendevio.Sozok37.DB;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;

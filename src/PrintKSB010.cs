@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using DB = DenshiMaster;
+using DB = Hand.Fendevio.Sozok37.DB;
 
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Tax.Printer;
 using Hand.Fendevio.Sozok37.Print;
 
 using Hand.Fendevio.Lambda;

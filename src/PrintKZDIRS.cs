@@ -1,8 +1,6 @@
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Print.ClassDataRow;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Tax.Printer;
 
 
 namespace Hand.Fendevio.Sozok37

@@ -4,11 +4,10 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Hand.Fendevio.Lambda.ConstValue;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Sozok37.DB;
+using static Hand.Fendevio.Sozok37.DB;
 
 namespace Hand.Fendevio.Sozok37
 {

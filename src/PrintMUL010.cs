@@ -5,7 +5,6 @@ using System.Linq;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Sozok37.Print;
-using Hand.Fendevio.Shared;
 
 namespace Hand.Fendevio.Sozok37 {
     class PrintMUL010 : SozokuPrintClass {

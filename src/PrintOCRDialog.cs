@@ -1,5 +1,5 @@
 using Hand.Fendevio.Lambda;		//S_2102_02
-using Hand.Fendevio.Lambda.Data;
+using Hand.Fendevio.MahoujinCommon2;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Sozok37.Print;

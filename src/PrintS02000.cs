@@ -3,8 +3,6 @@ using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Sozok37.Print;
-using Hand.Fendevio.Lib37;
-using Lib;
 
 namespace Hand.Fendevio.Sozok37
 {

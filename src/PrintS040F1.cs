@@ -3,7 +3,7 @@ using System.Data;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Sozok37.Print;
-using DB = DenshiMaster2.DB;
+using DB = Hand.Fendevio.Sozok37.DB;
 
 namespace Hand.Fendevio.Sozok37
 {

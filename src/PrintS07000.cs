@@ -1,7 +1,6 @@
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Utility;
 using System;
 using System.Data;
 

@@ -1,6 +1,5 @@
-using SozokuCommon;
+using Hand.Fendevio.Lambda;
 using Hand.Fendevio;
-using Hand.Fendevio.Sozok37.SozokWindow;
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda.Print;
 

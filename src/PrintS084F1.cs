@@ -1,8 +1,6 @@
 using System.Data;
 
-using SozokuCommon;
 using Hand.Fendevio;
-using Hand.Fendevio.Sozok37.SozokWindow;
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.FendevioCommon2;
-using Hand.Fendevio.FendevioCommon2.Common;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Sozok37

@@ -107,7 +107,7 @@ namespace Hand.Fendevio.Sozok37
 					drs3.Add(camelDataTableS112003.NewRow());
 				}
 
-				foreach (SozokuDrawClass dc in drawClasses)
+				foreach (Print.SozokuDrawClass dc in drawClasses)
 				{
 					dc.DataRows = new DataRow[3][];
 					dc.DataRows[0] = drs1.ToArray();
@@ -137,7 +137,7 @@ namespace Hand.Fendevio.Sozok37
 				// Only the heir whose C2 equals value_ is printed; columnName_ is not used.
 				GetS11200Data(value_, ref drs1, ref drs2, ref drs3, out ipagemax);
 
-				foreach (SozokuDrawClass dc in drawClasses)
+				foreach (Print.SozokuDrawClass dc in drawClasses)
 				{
 					dc.DataRows = new DataRow[3][];
 					dc.DataRows[0] = drs1.ToArray();

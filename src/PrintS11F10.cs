@@ -74,7 +74,7 @@ namespace Hand.Fendevio.Sozok37
 			{
 				MakeDataTable();
 
-				foreach (SozokuDrawClass dc in drawClasses)
+				foreach (Print.SozokuDrawClass dc in drawClasses)
 				{
 					dc.DataRows = IsSetRow_S11F101(ref MaxPage);
 

@@ -75,7 +75,7 @@ namespace Hand.Fendevio.Sozok37
 			{
 				MakeDataTable();
 
-				foreach (SozokuDrawClass dc in drawClasses)
+				foreach (Print.SozokuDrawClass dc in drawClasses)
 				{
 					dc.DataRows = IsSetRow_S11F201(ref MaxPage);
 

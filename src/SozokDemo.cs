@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDock;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared37;
 using System.Collections.Generic;
 
 namespace Hand.Fendevio.Sozok37

@@ -3,7 +3,7 @@ using System.Text;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.LISTDB;
+using static Hand.Fendevio.Lambda.LISTDB;
 
 namespace Hand.Fendevio.Sozok37
 {
@@ -21,7 +21,7 @@ namespace Hand.Fendevio.Sozok37
 
         /// <returns></returns>
 
-        public static int Biggest(int[] list_)
+        public static int Biggest(params int[] list_)
         {
 
             // An empty array returns int.MinValue.
@@ -54,7 +54,7 @@ namespace Hand.Fendevio.Sozok37
 
         /// <returns></returns>
 
-        public static decimal Smallest(decimal[] list_)
+        public static decimal Smallest(params decimal[] list_)
         {
 
             // Zeros are skipped. When every value is zero or the array is empty, the result is 0.
@@ -102,7 +102,7 @@ namespace Hand.Fendevio.Sozok37
 
         /// <returns></returns>
 
-        public static decimal NoZeroTarget(decimal[] list_)
+        public static decimal NoZeroTarget(params decimal[] list_)
         {
 
             decimal[] alist = list_;

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.SozokDemo;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -14,7 +13,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabControl;
 
-using laUltraGridEx = Hand.Fendevio.Lambda.Controls.laUltraGridEx;
 
 namespace Hand.Fendevio.Sozok37
 {

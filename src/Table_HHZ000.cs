@@ -5,7 +5,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Hand.Fendevio.Commons;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace Hand.Fendevio.Sozok37
@@ -13,7 +12,7 @@ namespace Hand.Fendevio.Sozok37
     /// <summary>
     /// Table_HHZ000 の概要の説明です
     /// </summary>
-    public class Table_HHZ000 : FormMDIBaseSozok3
+    public partial class Table_HHZ000 : FormMDIBaseSozok3
     {
         private RowList rowList1;
         private RowList rowList2;

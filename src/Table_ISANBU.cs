@@ -7,7 +7,7 @@ using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Sozok37 {
-	public class Table_ISANBU : Hand.Fendevio.Lambda.FormMDIBaseSozok3 {
+	public class Table_ISANBU : Hand.Fendevio.Sozok37.FormMDIBaseSozok3 {
 		/// <summary>
 		/// 必要なデザイナ変数です。
 		/// </summary>

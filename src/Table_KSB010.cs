@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Utility;
 using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Sozok37

@@ -14,16 +14,13 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabbedMdi;
 
-using FendevioCommon;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.Sozok37;
-using Hand.Fendevio.Meisai37;
 
 
-using SchemaCheck;
 #endregion
 
 namespace Hand.Fendevio.Sozok37
@@ -851,7 +848,7 @@ namespace Hand.Fendevio.Sozok37
                         if (this.camelBeforecamelC43 != (string)GetActiveRow()["C43"])
                         {
                             // 申告書計算グループ再計算時の再描画非表示処理
-                            int IsCalculateGroupMemories = CalculateMain.IsCalculateGroup;
+                            IsCalculateGroupMemories = CalculateMain.IsCalculateGroup;
                             OrgForceChange = ((FormMain)MdiParent).Is再計算ボタンVisible;
                             CalculateMain.IsCalculateGroup = 0;
                             CalculateMain.IsCalculateGroup = IsCalculateGroupMemories;
@@ -864,7 +861,7 @@ namespace Hand.Fendevio.Sozok37
                         ((FormMain)MdiParent).Hantei_FormClose(5);
                         ((FormMain)MdiParent).Hantei_FormClose(37);
                         // 申告書計算グループ再計算時の再描画非表示処理
-                        int IsCalculateGroupMemories2 = CalculateMain.IsCalculateGroup;
+                        IsCalculateGroupMemories2 = CalculateMain.IsCalculateGroup;
                         OrgForceChange = ((FormMain)MdiParent).Is再計算ボタンVisible;
                         CalculateMain.IsCalculateGroup = 0;
                         ((FormMain)MdiParent).Hantei_FormClose(9);

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Sozok37.SozokCommon;
 using Hand.Fendevio.Sozok37;
 
 namespace Hand.Fendevio.Sozok37

@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace Hand.Fendevio.Sozok37
 {
-    public class Table_KZTPZ2 : FormDataSelectBase
+    public class Table_KZTPZ2 : Lambda.FormDataSelectBase
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.TabPage tabPage1;

@@ -11,7 +11,6 @@ using System.Drawing.Imaging;
 using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.FendevioCommon;
 using Hand.Fendevio.MyNumberAPI;
 
 namespace Hand.Fendevio.Sozok37

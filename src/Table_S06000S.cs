@@ -6,8 +6,6 @@ using System.Data.OleDb;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Shared;
-using Hand.Fendevio.Lambda.ExCsv;
 
 namespace Hand.Fendevio.Sozok37
 {

@@ -8,7 +8,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Infragistics.Win.UltraWinGrid;
 
-using Hand.Fendevio.Common;
 
 namespace Hand.Fendevio.Sozok37
 {

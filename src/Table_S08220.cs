@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Infragistics.Win.UltraWinGrid;
-using SchemaCheck;
 
 namespace Hand.Fendevio.Sozok37
 {

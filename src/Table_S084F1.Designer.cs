@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Galvilia.Mahoujin.DenshiMaster2;
 
 namespace Hand.Fendevio.Sozok37
 {

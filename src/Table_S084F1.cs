@@ -5,7 +5,6 @@ using System.Drawing;
 using Microsoft.VisualBasic.CompilerServices;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Galvilia.Mahoujin.DenshiMaster2;
 
 namespace Hand.Fendevio.Sozok37
 {

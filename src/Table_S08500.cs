@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Common;
 
 namespace Hand.Fendevio.Sozok37
 {

@@ -4,12 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Tools;
 using Hand.Fendevio.Lambda.Controls;
 
 using Infragistics.Win.UltraWinGrid;
 
-using FendevioCipher.Common1.Cipher;
 
 namespace Hand.Fendevio.Sozok37 { 
     public partial class Table_S09000 : Fendevio.Sozok37.FormMDIBaseSozok1 {

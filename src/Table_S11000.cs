@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Functions;
 using Hand.Fendevio.Sozok37.FormBase;
 
 namespace Hand.Fendevio.Sozok37

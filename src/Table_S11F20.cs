@@ -5,11 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 
-using Hand.Fendevio.Utility;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Common;
-using Hand.Fendevio.Lambda.Message2;
 
 
 namespace Hand.Fendevio.Sozok37

@@ -8,8 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using FendevioCommon.Gengou;
-using Code2010 = Hand.Fendevio.CodeChk.Code2010;
 #endregion
 
 namespace Hand.Fendevio.Sozok37

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Hand.Common;
 
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Lambda;

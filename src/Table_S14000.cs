@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Sozok37
 	/// <summary>
 	/// 第１１表
 	/// </summary>
-	public class Table_S14000 : Hand.Fendevio.Lambda.FormMDIBaseSozok1
+	public class Table_S14000 : Hand.Fendevio.Sozok37.FormMDIBaseSozok1
 	{
 		/// <summary>
 		/// 必要なデザイナ変数です。

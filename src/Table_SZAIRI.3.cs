@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ExceptionCatch;
-using MahoujinCommon.Controls;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.ToolsLib;
 using Hand.Fendevio.Lambda.Controls;
 using Infragistics.Win.UltraWinTabControl;
 
@@ -1095,19 +1094,6 @@ namespace Hand.Fendevio.Sozok37
                     return Def.SZAIRI.D1.SZAIRI_D_1_C138;
             }
             return String.Empty;
-        }
-
-        /// <summary>
-        /// 使用中のリソースをすべてクリーンアップします。
-        /// </summary>
-        /// <param name="disposing"></param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
-using Hand.Fendevio.Utility;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Utility;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Sozok37;
 using static Hand.Fendevio.Sozok37.CalculateCommon;

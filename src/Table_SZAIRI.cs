@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Sozok37.DB;
+using static Hand.Fendevio.Sozok37.DB;
 using Hand.Fendevio.Sozok37.ButtonList;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;

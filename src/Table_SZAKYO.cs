@@ -3,9 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Hand.Fendevio.Utility;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Utility;
 using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Sozok37

@@ -1,19 +1,12 @@
 namespace Hand.Fendevio.Sozok37 {
     using System;
 
-    using Hand.Fendevio.Cipher;
 
-    using Hand.Fendevio.Shared;
-    using Hand.Fendevio.Shared.WeCon;
-    using Hand.Fendevio.Shared.WeMa;
-    using Hand.Fendevio.Shared.Rinji.Sql;
 
     using MyNumberAPI;
 
     using Hand.Fendevio.Lambda;
     using Hand.Fendevio.Lambda.Controls;
-    using Hand.Fendevio.Lambda.Controls.Atkins;
-    using Hand.Fendevio.Lambda.Controls.TreeClasses;
 
     using System.Windows.Forms;
     using System.Drawing;
@@ -28,7 +21,6 @@ namespace Hand.Fendevio.Sozok37 {
     using Infragistics.Win.UltraWinDataSource;
     using SchemaCheck;
 
-    using DenshiMaster2;
 
     public partial class Table_TEZ000 : FormMDIBaseSozokBase {
 

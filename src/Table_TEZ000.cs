@@ -13,10 +13,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
 
 using Lambda = Hand.Fendevio.Lambda;
-using Log = Hand.Fendevio.Log;
-using Modules = Hand.Fendevio.Modules;
 using static Hand.Fendevio.Lambda.Constants;
-using static Hand.Fendevio.Lambda.Functions;
 
 #pragma warning disable CS0414
 

@@ -7,35 +7,12 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
-using Lambda.Source;
-using Lambda.Source.CustomType;
 
-using Compo;
-using Fendevio.Config;
-using Fendevio.Dao.Hanyou;
-using Fendevio.Dao.Other;
-using Fendevio.Dialog;
-using Fendevio.EtaxData;
-using Fendevio.Logic;
-using Fendevio.Source;
-using Fendevio.IO;
-using Fendevio.Soft;
-using Fendevio.Source.CustomType;
-using Fendevio.Subform.Gaikyo;
-using Fendevio.Subform;
-using Fendevio.Utility;
-using Fendevio.Const;
-using Hand.Fendevio.Sozok37.Subform;
-using Fendevio.Sozok37.Source;
 using Hand.Fendevio.Sozok37;
-using Linq;
 
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Source;
-using Hand.Fendevio.Lambda.Source.CustomType;
-using Hand.Fendevio.Sozok37.Forms;
 
 
 

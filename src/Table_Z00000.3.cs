@@ -8,17 +8,9 @@ namespace Hand.Fendevio.Sozok37
 
 	using Hand.Fendevio;
 	using Hand.Fendevio.Sozok37;
-	using Hand.Ecom;
 
 	using Hand.Fendevio.Lambda;
 	using Hand.Fendevio.Lambda.Controls;
-	using Hand.Fendevio.Lambda.Print.PrintUtility;
-	using Hand.Fendevio.Lambda.ModuleCommon;
-	using Hand.Fendevio.Lambda.Presentation;
-	using Hand.Fendevio.Lambda.SchemaCheck.Utility;
-	using Hand.Fendevio.MyNumber;
-	using Hand.Fendevio.WinInput;
-	using Hand.Fendevio.WinInput.FormComponents;
 
 	using Infragistics.Win;
 

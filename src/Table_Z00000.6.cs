@@ -1,13 +1,6 @@
 using System;
 
 using Hand.Fendevio;
-using Hand.Fendevio.Checkers;
-using Hand.Fendevio.Common;
-using Hand.Fendevio.Dialogs;
-using Hand.Fendevio.Editors;
-using Hand.Fendevio.Saitekis;
-using Hand.Fendevio.UI;
-using Hand.Fendevio.xmldb;
 
 namespace Hand.Fendevio.Sozok37
 {

@@ -1,10 +1,7 @@
-using SozokuCommon;
 using Hand.Fendevio;
-using Hand.Fendevio.Window;
 using Hand.Fendevio.Sozok37.Print;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.StructureEx;
 
 namespace Hand.Fendevio.Sozok37 {
 ///1003号

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using DB;
+using static Hand.Fendevio.Sozok37.DB;
 
 
 namespace Hand.Fendevio.Sozok37.ButtonList

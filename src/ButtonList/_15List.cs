@@ -1,10 +1,8 @@
-using Hand.Fendevio.Common2;
 using Hand.Fendevio.Lambda;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DB;
 
 
 

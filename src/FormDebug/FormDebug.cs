@@ -9,7 +9,7 @@ using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Sozok37.FormDebug
 {
-    public partial class FormDebug : FormBase
+    public partial class FormDebug : Lambda.FormBase
     {
         /// <summary>
         /// イベントログ

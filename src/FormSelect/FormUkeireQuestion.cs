@@ -7,8 +7,6 @@ namespace Hand.Fendevio.Sozok37.FormSelect {
     using Infragistics.Win.Misc;
     using Hand.Fendevio.Lambda;
     using Hand.Fendevio.Sozok37;
-    using Hand.Fendevio.SozokCommon;
-    using Hand.Fendevio.SozokCommon.KensakuTairyu;
 
     /// <summary>
     /// Modal confirmation before an import that erases existing contents; callers read

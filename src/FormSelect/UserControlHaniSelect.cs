@@ -7,7 +7,6 @@ namespace Hand.Fendevio.Sozok37.FormSelect {
     using Infragistics.Win.UltraWinDataSource;
     using Hand.Fendevio.Lambda;
     using Hand.Fendevio.Sozok37;
-    using Hand.Fendevio.SozokCommon;
 
     /// <summary>
     /// Tick bar for IsUltraGrid, whose boolean column "C1" holds each row's tick; IsUltraGrid must

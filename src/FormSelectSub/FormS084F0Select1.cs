@@ -3,18 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.RennelinAPI2;
-using Hand.Fendevio.RennelinAPI2.Controls;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.SchemaCheckModule;
-using Hand.Fendevio3.Misc;
-using Hand.Fendevio3.RennelinAPI;
-using Hand.Fendevio.FendeVioConvert;
-using Hand.Fendevio.Lambda.Convert;
-using Hand.Fendevio3.RennelinAPI.Controls;
-using Hand.Fendevio.RennelinAPI2.DialogOpenNumber;
-using Hand.Fendevio.Lambda.Controls.ToriatukaiHelper;
-using Hand.Fendevio.Lambda.Misc;
 
 namespace Hand.Fendevio.Sozok37.FormSelectSub
 {

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Lambda;
-using SchemaCheck;
 
 namespace Hand.Fendevio.Sozok37.FormSelectSub
 {

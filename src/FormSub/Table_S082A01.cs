@@ -10,9 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
-using Hand.Fendevio.Lambda.Bar;
 using System.Drawing;
-using Hand.Fendevio.Lambda.Classes;
 using Infragistics.Win.UltraWinToolbars;
 #endregion
 
@@ -120,9 +118,9 @@ namespace Hand.Fendevio.Sozok37.FormSub
             bool flg = true;
             try
             {
-                DataRow[] MyRow = D[camelFieldName].L[(DataRow)null];
-                // Integer division means the button stays disabled unless the list holds at least
-                // four rows. For example, 3 / 2 = 1 disables it and 4 / 2 = 2 enables it. If the
+                string[,] MyRow = D[camelFieldName].L[(DataRow)null];
+                // The list holds two entries per choice, so the button stays disabled unless there
+                // are at least two choices (a length of 4 or more). If the
                 // lookup throws, the flag keeps its initial value of true.
                 if (MyRow.Length / 2 <= 1)
                 {

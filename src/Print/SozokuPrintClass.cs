@@ -4,7 +4,6 @@ using System.Data;
 using System.Collections.Generic;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Sozok37.Print.Forms;
 
 namespace Hand.Fendevio.Sozok37.Print
 {
