@@ -603,7 +603,7 @@ namespace Hand.Fendevio.Sozok37
 		// ----------
 		// 2012/01/25
 		// ----------
-		private void SettingMdi(FormMDIBase mdi_, string id_, string kubun_, string text_)
+		protected override void SettingMdi(FormMDIBase mdi_, string id_, string kubun_, string text_)
 		{
 			try {
 				// 2017/02/16 004 Add

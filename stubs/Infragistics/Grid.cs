@@ -1151,7 +1151,10 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 			gridColumn.HeaderText = column.Header.Caption ?? column.Key;
 			gridColumn.ToolTipText = column.Header.ToolTipText ?? "";
-			gridColumn.ReadOnly = column.CellActivation != Activation.AllowEdit || column.Property != null && column.Property.IsReadOnly;
+			if (!this.ReadOnly)
+			{
+				gridColumn.ReadOnly = column.CellActivation != Activation.AllowEdit || column.Property != null && column.Property.IsReadOnly;
+			}
 			Appearance appearance = column.PeekCellAppearance;
 			if (appearance != null)
 			{
@@ -1226,6 +1229,10 @@ namespace Infragistics.Win.UltraWinGrid
 			CellClickAction click = this.Setting(o => o.CellClickAction, CellClickAction.Default);
 			SelectType selectRow = this.Setting(o => o.SelectTypeRow, SelectType.Default);
 			this.SelectionMode = click == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+			if (this.ReadOnly != (click == CellClickAction.RowSelect))
+			{
+				this.ReadOnly = click == CellClickAction.RowSelect;
+			}
 			this.EditMode = click == CellClickAction.RowSelect ? DataGridViewEditMode.EditProgrammatically
 				: click == CellClickAction.EditAndSelectText ? DataGridViewEditMode.EditOnEnter : DataGridViewEditMode.EditOnKeystrokeOrF2;
 			this.MultiSelect = selectRow != SelectType.Single && selectRow != SelectType.SingleAutoDrag && selectRow != SelectType.None;

@@ -79,6 +79,13 @@ namespace Infragistics.Win.Misc
 		}
 		public bool UseAppStyling { get; set; }
 
+		/// <summary>The space left and right (Width) and above and below (Height) the text.</summary>
+		public new Size Padding
+		{
+			get { return new Size(base.Padding.Left, base.Padding.Top); }
+			set { base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
+		}
+
 		private void ApplyAppearance()
 		{
 			if (this.appearance == null)

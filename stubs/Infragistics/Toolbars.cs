@@ -818,6 +818,7 @@ namespace Infragistics.Win.UltraWinToolbars
 				list.Add(new Placed { Item = item, Tool = tool, OnToolbar = onToolbar, Strip = strip });
 				this.Apply(item, tool, onToolbar);
 			}
+			TidySeparators(target);
 		}
 
 		private ToolStripItem CreateItem(ToolBase tool, bool onToolbar, ToolStrip strip)
@@ -909,6 +910,31 @@ namespace Infragistics.Win.UltraWinToolbars
 			}
 		}
 
+		/// <summary>Shows a separator only between shown items.</summary>
+		private static void TidySeparators(ToolStripItemCollection items)
+		{
+			bool shownBefore = false;
+			ToolStripSeparator pendingSeparator = null;
+			foreach (ToolStripItem item in items)
+			{
+				ToolStripSeparator separator = item as ToolStripSeparator;
+				if (separator != null)
+				{
+					separator.Available = false;
+					pendingSeparator = separator;
+				}
+				else if (item.Available)
+				{
+					if (pendingSeparator != null && shownBefore)
+					{
+						pendingSeparator.Available = true;
+					}
+					pendingSeparator = null;
+					shownBefore = true;
+				}
+			}
+		}
+
 		/// <summary>Shows the shared props of <paramref name="key"/> on its items.</summary>
 		internal void RefreshKey(string key)
 		{
@@ -931,7 +957,14 @@ namespace Infragistics.Win.UltraWinToolbars
 			item.Text = props.Caption;
 			item.ToolTipText = props.ToolTipText;
 			item.Enabled = props.Enabled;
-			item.Available = props.Visible;
+			if (item.Available != props.Visible)
+			{
+				item.Available = props.Visible;
+				if (item.Owner != null)
+				{
+					TidySeparators(item.Owner.Items);
+				}
+			}
 			Image image = null;
 			object index = props.AppearancesSmall.Appearance.Image;
 			if (index is Image)

@@ -180,10 +180,6 @@ namespace Hand.Fendevio.Lambda.Controls
 		internal int SelectedIndex
 		{
 			get { return this.RadioButton.FindIndex(r => r.Checked); }
-			set
-			{
-				for (int i = 0; i < this.RadioButton.Count; i++) this.RadioButton[i].Checked = i == value;
-			}
 		}
 
 		public void LeaveCell()

@@ -9,11 +9,15 @@ namespace Hand.Fendevio.Lambda.Controls
 	/// <summary>
 	/// 見出し (header)・明細 (meisai, 縦に送る scrollArea の中)・フッタ (footer) の 3 つの Row を重ねた一覧。
 	/// 明細は DataRows のレコードを 1 件 1 行で並べる。色 (BackColor) はセルの間の罫線になる。
+	/// 見出し (またはフッタ) の高さが一覧の高さ以上なら横向き: 見出しを左 (幅 HeaderWidth)、フッタを右 (幅 FooterWidth) に置き、
+	/// 明細はレコードを 1 件 1 列で横に並べる。
 	/// </summary>
 	public class RowList : Control
 	{
 		private int headerHeight;
 		private int footerHeight;
+		private int headerWidth;
+		private int footerWidth;
 
 		public RowList()
 		{
@@ -110,8 +114,20 @@ namespace Hand.Fendevio.Lambda.Controls
 			set { this.footerHeight = value; this.SetControlSize(); }
 		}
 
-		public int HeaderWidth { get; set; }
-		public int FooterWidth { get; set; }
+		/// <summary>見出しの幅 (横向きのとき。96dpi の画素)</summary>
+		public int HeaderWidth
+		{
+			get { return this.headerWidth; }
+			set { this.headerWidth = value; this.SetControlSize(); }
+		}
+
+		/// <summary>フッタの幅 (横向きのとき。96dpi の画素)</summary>
+		public int FooterWidth
+		{
+			get { return this.footerWidth; }
+			set { this.footerWidth = value; this.SetControlSize(); }
+		}
+
 		public int ColumnCursorHeight { get; set; }
 		public int RowCursorWidth { get; set; }
 		public bool ShowColumnCursor { get; set; }
@@ -120,11 +136,35 @@ namespace Hand.Fendevio.Lambda.Controls
 		/// <summary>見出し・フッタ・明細の大きさを合わせ直す</summary>
 		public void SetControlSize()
 		{
-			this.header.Height = Row.Scale(new Rectangle(0, 0, 0, this.headerHeight)).Height;
-			this.footer.Height = Row.Scale(new Rectangle(0, 0, 0, this.footerHeight)).Height;
-			this.header.Visible = this.headerHeight > 0;
-			this.footer.Visible = this.footerHeight > 0;
+			Rectangle h = Row.Scale(new Rectangle(0, 0, this.headerWidth, this.headerHeight));
+			Rectangle f = Row.Scale(new Rectangle(0, 0, this.footerWidth, this.footerHeight));
+			bool sideways = this.Height > 0 && (h.Height >= this.Height || f.Height >= this.Height);
+			if (sideways)
+			{
+				this.header.Dock = DockStyle.Left;
+				this.footer.Dock = DockStyle.Right;
+				this.header.Width = h.Width;
+				this.footer.Width = f.Width;
+				this.header.Visible = this.headerWidth > 0;
+				this.footer.Visible = this.footerWidth > 1;
+			}
+			else
+			{
+				this.header.Dock = DockStyle.Top;
+				this.footer.Dock = DockStyle.Bottom;
+				this.header.Height = h.Height;
+				this.footer.Height = f.Height;
+				this.header.Visible = this.headerHeight > 0;
+				this.footer.Visible = this.footerHeight > 0;
+			}
+			this.meisai.IsSideways = sideways;
 			this.meisai.FitSize();
+		}
+
+		protected override void OnSizeChanged(System.EventArgs e)
+		{
+			base.OnSizeChanged(e);
+			this.SetControlSize();
 		}
 
 		/// <summary>値を読み直してすぐ描き直す</summary>

@@ -8,6 +8,7 @@ namespace Hand.Fendevio.Lambda.Controls
 {
 	/// <summary>
 	/// 明細: レコードを 1 件 1 行で並べる Row。行の高さは セルの下端の最大値。
+	/// 見出しが左にある RowList では 1 件 1 列で横に並べる (列の幅は セルの右端の最大値)。
 	/// MaxMeisaiCount を超えるレコードはページに分ける (CurrentPage は 0 から)。
 	/// </summary>
 	public class Rows : Row
@@ -118,12 +119,12 @@ namespace Hand.Fendevio.Lambda.Controls
 			this.FitSize();
 		}
 
-		/// <summary>RowList の中なら行数に合わせて高さを変える</summary>
+		/// <summary>RowList の中なら行数に合わせて高さ (横に並べるときは幅) を変える</summary>
 		internal void FitSize()
 		{
 			if (this.Parent == null || !(this.Parent.Parent is RowList)) return;
 			Size s = this.GetRowSizeEx();
-			this.Size = new Size(s.Width, Math.Max(1, this.RowsCount * this.LineHeight));
+			this.Size = this.IsSideways ? new Size(Math.Max(1, this.RowsCount * this.LineWidth), s.Height) : new Size(s.Width, Math.Max(1, this.RowsCount * this.LineHeight));
 		}
 
 		protected internal override int LineCount
@@ -131,21 +132,29 @@ namespace Hand.Fendevio.Lambda.Controls
 			get { return this.RowsCount; }
 		}
 
-		private int lineHeight, lineHeightOf = -1;
+		private int lineHeight, lineWidth, lineHeightOf = -1;
+
+		/// <summary>1 レコードの大きさ (セルの数が変わったときだけ測り直す)</summary>
+		private void Measure()
+		{
+			int n = this.Cells.Count * 1000 + this.FixedCells.Count;
+			if (n != this.lineHeightOf)
+			{
+				Size s = this.GetRowSizeEx();
+				this.lineHeight = Math.Max(1, s.Height);
+				this.lineWidth = Math.Max(1, s.Width);
+				this.lineHeightOf = n;
+			}
+		}
 
 		protected internal override int LineHeight
 		{
-			get
-			{
-				// セルの数が変わったときだけ測り直す
-				int n = this.Cells.Count * 1000 + this.FixedCells.Count;
-				if (n != this.lineHeightOf)
-				{
-					this.lineHeight = Math.Max(1, this.GetRowSizeEx().Height);
-					this.lineHeightOf = n;
-				}
-				return this.lineHeight;
-			}
+			get { this.Measure(); return this.lineHeight; }
+		}
+
+		protected internal override int LineWidth
+		{
+			get { this.Measure(); return this.lineWidth; }
 		}
 
 		internal override DataRow RowOf(Cell c_, int line_)

@@ -178,6 +178,12 @@ namespace Hand.Fendevio.Lambda
 			return value_ == null ? null : value_.Replace("  ", "　");
 		}
 
+		/// <summary>半角・全角のスペースをすべて除く</summary>
+		public static string SuperTrim(this string value_)
+		{
+			return value_ == null ? null : value_.Replace(" ", string.Empty).Replace("　", string.Empty);
+		}
+
 		/// <summary>項目番号（"表_D_n_Cm"）の列名（Cm）</summary>
 		public static string GetColumnName(string fieldNo_)
 		{

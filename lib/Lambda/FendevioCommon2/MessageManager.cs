@@ -287,12 +287,16 @@ namespace Hand.Fendevio.FendevioCommon2
 
 				this.camelBody.AutoSize = true;
 				this.camelBody.ColumnCount = 2;
-				this.camelBody.Dock = DockStyle.Fill;
+				// ボタンの列は本文の下に右寄せで置く（ドッキングするとフォームの幅がボタンに合わせて広がらない）
 				this.camelButtons.AutoSize = true;
+				this.camelButtons.WrapContents = false;
 				this.camelButtons.FlowDirection = FlowDirection.RightToLeft;
-				this.camelButtons.Dock = DockStyle.Bottom;
-				this.Controls.Add(this.camelBody);
-				this.Controls.Add(this.camelButtons);
+				this.camelButtons.Anchor = AnchorStyles.Right;
+				this.camelButtons.Margin = new Padding(0, 8, 0, 0);
+				TableLayoutPanel outer = new TableLayoutPanel { AutoSize = true, ColumnCount = 1, RowCount = 2 };
+				outer.Controls.Add(this.camelBody, 0, 0);
+				outer.Controls.Add(this.camelButtons, 0, 1);
+				this.Controls.Add(outer);
 			}
 
 			public void SetMessage(MessageIconType icon_, string main_, string detail_, string checkText_)

@@ -45,7 +45,19 @@ namespace Hand.Fendevio.Lambda
         /// <summary>キーの一覧での位置</summary>
         public int KeyIndex
         {
-            get { return this.keyList.IndexOf(this.IsKey); }
+            get { return this.KeyList.IndexOf(this.CurrentKey); }
+        }
+
+        /// <summary>切り替えるキーの一覧（KeyListSetting で作ります。一覧を別に持つ派生クラスが置き換えます）</summary>
+        protected virtual IList<int> KeyList
+        {
+            get { return this.keyList; }
+        }
+
+        /// <summary>表示中のキー（一覧の中の位置を決めるもの）</summary>
+        protected virtual int CurrentKey
+        {
+            get { return this.IsKey; }
         }
 
         /// <summary>最初へ移動できるか</summary>
@@ -60,7 +72,7 @@ namespace Hand.Fendevio.Lambda
 
         #region キーの一覧
         /// <summary>キーの一覧を作ります。</summary>
-        public void KeyListSetting()
+        protected virtual void KeyListSetting()
         {
             this.keyList.Clear();
             try
@@ -91,7 +103,7 @@ namespace Hand.Fendevio.Lambda
         public void ChangeIndex_EnableButton()
         {
             int index = this.KeyIndex;
-            int count = this.keyList.Count;
+            int count = this.KeyList.Count;
             this.IsFirst = index > 0;
             this.IsBefore = index > 0;
             this.IsNext = index >= 0 && index < count - 1;
@@ -117,13 +129,14 @@ namespace Hand.Fendevio.Lambda
 
         public void ButtonLast()
         {
-            this.MoveIndex(this.keyList.Count - 1);
+            this.MoveIndex(this.KeyList.Count - 1);
         }
 
         private void MoveIndex(int index_)
         {
             this.KeyListSetting();
-            if (index_ < 0 || index_ >= this.keyList.Count || this.keyList[index_] == this.IsKey)
+            IList<int> keys = this.KeyList;
+            if (index_ < 0 || index_ >= keys.Count || keys[index_] == this.CurrentKey)
             {
                 this.ChangeIndex_EnableButton();
                 return;
@@ -132,7 +145,7 @@ namespace Hand.Fendevio.Lambda
             {
                 return;
             }
-            this.ChangeKey(this.keyList[index_]);
+            this.ChangeKey(keys[index_]);
         }
 
         /// <summary>キーを切り替える前の確認です。false で切り替えません。</summary>
@@ -184,7 +197,7 @@ namespace Hand.Fendevio.Lambda
                 this.camelSortNum = SortNum_;
                 return;
             }
-            if (Key1_ != 0 && Key1_ != this.IsKey && this.keyList.Contains(Key1_))
+            if (Key1_ != 0 && Key1_ != this.CurrentKey && this.KeyList.Contains(Key1_))
             {
                 this.ChangeKey(Key1_, true);
             }

@@ -90,12 +90,19 @@ namespace Hand.Fendevio.Lambda
             set
             {
                 this.camelCalcColor = value;
+                foreach (Row r in this.GetRows(this))
+                {
+                    r.CalcColor = value;
+                }
                 if (this.IsHandleCreated)
                 {
                     this.Refresh();
                 }
             }
         }
+
+        /// <summary>セルに入ったとき、明細の外側のスクロール領域（画面まで）もそのセルが見えるように送るか</summary>
+        public bool IsAdjustMoveCell { get; set; }
 
         /// <summary>ウィンドウ位置を記憶するか</summary>
         public bool IsLocationMemory { get; set; }

@@ -161,14 +161,10 @@ namespace Hand.Fendevio.Lambda
             this.RowEdit(mdi_, type_);
         }
 
-        /// <summary>タブ表示を切り替えます。子画面を開いている間は切り替えません。</summary>
+        /// <summary>タブ表示を切り替えます（子画面を開いているときの確認は派生クラスが行います）。</summary>
         private void TabDisplayChange()
         {
             StateButtonTool tool = this.ultraToolbarsManager1.Tools["タブ表示"] as StateButtonTool;
-            if (this.MdiChildren.Length > 1)
-            {
-                return;
-            }
             this.ultraTabbedMdiManager1.Enabled = tool.Checked;
             this.configManager.Setting.IsTabDisplay = tool.Checked;
         }
@@ -548,6 +544,19 @@ namespace Hand.Fendevio.Lambda
                 this.MenuEnableSet();
                 return false;
             }
+            mdi_.FormClosed += new FormClosedEventHandler(this.MdiChild_FormClosed);
+            this.SettingMdi(mdi_, id_, kubun_, text_);
+            this.TreeActive();
+            this.MenuEnableSet();
+            return true;
+        }
+
+        /// <summary>
+        /// 作った子画面を設定して表示します（名前「ID_KUBUN」、タブの文字、MDI、画面からの通知、計算の色、メニュー）。
+        /// 派生クラスは自分の設定で置き換えられます。
+        /// </summary>
+        protected virtual void SettingMdi(FormMDIBase mdi_, string id_, string kubun_, string text_)
+        {
             mdi_.SuspendLayout();
             mdi_.Name = id_ + "_" + kubun_;
             mdi_.Text = text_;
@@ -560,7 +569,6 @@ namespace Hand.Fendevio.Lambda
             mdi_.ChangeCellEditState += new FormMDIBase.InvokeChangeCellEditState(this.ChangeCellEditState);
             mdi_.ChangeSaveState += new FormMDIBase.InvokeChangeSaveState(this.ChangeSaveState);
             mdi_.ChangePageState += new FormMDIBase.InvokeChangePageState(this.ChangePageState);
-            mdi_.FormClosed += new FormClosedEventHandler(this.MdiChild_FormClosed);
             mdi_.CalcColor = this.configManager.Setting.ColorIndex;
             if (mdi_.Icon == null)
             {
@@ -575,9 +583,6 @@ namespace Hand.Fendevio.Lambda
             }
             mdi_.Show();
             mdi_.Activate();
-            this.TreeActive();
-            this.MenuEnableSet();
-            return true;
         }
 
         private void MdiChild_FormClosed(object sender, FormClosedEventArgs e)

@@ -99,12 +99,6 @@ namespace Hand.Fendevio.Lambda
             get { return this.ultraTreeTyohyoMenu; }
         }
 
-        /// <summary>データマネージャー</summary>
-        public DataManager DataManager
-        {
-            get { return this._dataManager; }
-        }
-
         /// <summary>計算クラス</summary>
         protected CalcManager InstanceOfCalcManager { get; set; }
 
@@ -175,6 +169,7 @@ namespace Hand.Fendevio.Lambda
 
             this.ultraTabbedMdiManager1 = new UltraTabbedMdiManager(this.baseComponents);
             this.ultraTabbedMdiManager1.MdiParent = this;
+            this.ultraTabbedMdiManager1.Enabled = this.configManager.Setting.IsTabDisplay;
 
             // 情報バー
             this.ultraGroupBox1 = new UltraGroupBox();
@@ -192,6 +187,7 @@ namespace Hand.Fendevio.Lambda
             this.ultraToolbarsManager1 = new UltraToolbarsManager(this.baseComponents);
             this.ultraToolbarsManager1.DockWithinContainer = this;
             this.BuildTools();
+            (this.ultraToolbarsManager1.Tools["タブ表示"] as StateButtonTool).Checked = this.ultraTabbedMdiManager1.Enabled;
 
             this.Controls.Add(this.windowDockingArea2);
             this.Controls.Add(this.windowDockingArea1);
@@ -255,14 +251,6 @@ namespace Hand.Fendevio.Lambda
             if (!this._isStartCheckOK)
             {
                 return;
-            }
-            try
-            {
-                this.ultraTabbedMdiManager1.Enabled = this.configManager.Setting.IsTabDisplay;
-                (this.ultraToolbarsManager1.Tools["タブ表示"] as StateButtonTool).Checked = this.ultraTabbedMdiManager1.Enabled;
-            }
-            catch
-            {
             }
             this.DockSettingLoad_After();
             try

@@ -73,6 +73,13 @@ namespace Hand.Fendevio.Lambda
             this.Controls.Add(this.userControlDataList1);
             this.Controls.Add(this.splitter);
             this.Controls.Add(this.userControlFolderTree);
+            foreach (Control c in new List<Control>(System.Linq.Enumerable.Cast<Control>(this.Controls)))
+            {
+                if (c is UltraToolbarsDockArea)
+                {
+                    this.Controls.SetChildIndex(c, this.Controls.Count - 1);
+                }
+            }
             this.ClientSize = new System.Drawing.Size(984, 677);
             this.ResumeLayout(false);
         }

@@ -37,12 +37,10 @@ namespace Hand.Fendevio.Lambda
             this.ultraTree1.Width = 180;
             this.ultraTree1.AfterSelect += new AfterNodeSelectEventHandler(this.ultraTree1_AfterSelect);
             this.pagePanel = new Panel() { Dock = DockStyle.Fill, Padding = new Padding(12) };
-            Panel buttons = new Panel() { Dock = DockStyle.Bottom, Height = 44 };
-            Button ok = new Button() { Text = "OK", DialogResult = DialogResult.OK, Size = new Size(84, 26), Anchor = AnchorStyles.Right | AnchorStyles.Top };
-            Button cancel = new Button() { Text = "キャンセル", DialogResult = DialogResult.Cancel, Size = new Size(84, 26), Anchor = AnchorStyles.Right | AnchorStyles.Top };
-            ok.Location = new Point(this.ClientSize.Width - 186, 9);
-            cancel.Location = new Point(this.ClientSize.Width - 96, 9);
-            buttons.Controls.AddRange(new Control[] { ok, cancel });
+            FlowLayoutPanel buttons = new FlowLayoutPanel() { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(6) };
+            Button ok = new Button() { Text = "OK", DialogResult = DialogResult.OK, Size = new Size(84, 26) };
+            Button cancel = new Button() { Text = "キャンセル", DialogResult = DialogResult.Cancel, Size = new Size(84, 26) };
+            buttons.Controls.AddRange(new Control[] { cancel, ok });
             this.AcceptButton = ok;
             this.CancelButton = cancel;
             this.Controls.Add(this.pagePanel);

@@ -39,6 +39,8 @@ namespace Hand.Fendevio.Lambda.Print
         public string ID { get; private set; }
         public string DocumentName { get; set; }
         public DataManager DataManager { get; private set; }
+        /// <summary>描画中の帳票のデータ（判定ハンドラから呼ばれる、データを受け取らない共通処理が使います）</summary>
+        public static DataManager Current { get; private set; }
         /// <summary>明細ごとのデータ行</summary>
         public DataRow[][] DataRows { get; set; }
         public int MaxPageNo { get; set; }
@@ -205,6 +207,7 @@ namespace Hand.Fendevio.Lambda.Print
         public List<OutRecClass> MakeRecords(int pageNo_)
         {
             this.CurPageNo = pageNo_;
+            Current = this.DataManager;
             List<OutRecClass> list = new List<OutRecClass>();
             List<FieldLayout> fields = this.ExpandFields();
             int maxLine = 1;

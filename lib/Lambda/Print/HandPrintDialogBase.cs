@@ -118,6 +118,12 @@ namespace Hand.Fendevio.Lambda
 
         public DataManager DataManager { get; set; }
 
+        /// <summary>設定（印刷の条件など）</summary>
+        protected ConfigManager ConfigManager
+        {
+            get { return ConfigManager.GetInstance(); }
+        }
+
         /// <summary>印刷に使うプリンタ</summary>
         public PrinterManager Printer
         {

@@ -108,6 +108,11 @@ namespace Hand.Fendevio.Lambda.Print
         {
             return this.name;
         }
+
+        public static explicit operator string(FieldNameClass fieldName_)
+        {
+            return fieldName_ == null ? null : fieldName_.name;
+        }
     }
 
     /// <summary>

@@ -1,0 +1,17 @@
+using System;
+using Hand.Fendevio.Lambda;
+
+namespace Hand.Fendevio.Sozok37
+{
+	/// <summary>
+	/// 特例認定承継会社の登録（S0822A1）の一覧です。新規・変更・削除・上へ・下へは呼出し元のイベントで行います。
+	/// </summary>
+	public class FormTokureiSyokeKaisyaSelect : FormKaisyaSelectBase
+	{
+		public FormTokureiSyokeKaisyaSelect(DataManager D, string id_, bool edit_, bool open_)
+			: base(D, id_, edit_, open_, "S0822A1", "特例認定承継会社名", "特例認定承継会社の登録")
+		{
+			this.Name = "FormTokureiSyokeKaisyaSelect";
+		}
+	}
+}
