@@ -173,11 +173,12 @@ namespace Hand.Fendevio.Sozok37
         private static List<ICalculate> calculatelCalculateGroupType6 = new List<ICalculate>();
 
         /// <summary>
-        /// The instance constructor fills the static calculator fields. Make_CalculateGroup can
-        /// only build usable lists after this has run.
+        /// The instance constructor fills the static calculator fields, then builds the group
+        /// lists from them. A group 10 run rebuilds the lists for the data then open.
         /// </summary>
         public CalculateMain(DataManager D) : base(D) {
 			firstSetting();
+			Make_CalculateGroup(D);
         }
         private void firstSetting() {
             camelCalculateKKIHON = new CalculateKKIHON();
@@ -1155,13 +1156,11 @@ namespace Hand.Fendevio.Sozok37
                             camelCalculateZ01000.RowCalculate(D, eventArgs_, D["KSA010_T_1_1_1"].I);
                         }
                         break;
-                    // The dispatch name is KBS010 while the calculator is KSB010. They are matched
-                    // exactly as written.
-                    case "KBS010":
+                    case "KSB010":
                         if (Calc) {
                             camelCalculateKSB010.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
-                            camelCalculateKSB010.RowCalculate(D, eventArgs_, D["KBS010_T_1_1_1"].I);
+                            camelCalculateKSB010.RowCalculate(D, eventArgs_, D["KSB010_T_1_1_1"].I);
                         }
                         break;
                     case "TEA068":

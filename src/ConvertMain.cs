@@ -160,7 +160,7 @@ namespace Hand.Fendevio.Sozok37
                 menuDataSet.Clear();
                 // The menu comes from an XML file embedded in this assembly, so the resource name
                 // must match its namespace and file name.
-                StreamReader sr = new StreamReader(assembly.GetManifestResourceStream("Hand.Mahoujin.Sozok37.MenuData.xml"), Encoding.GetEncoding("UTF-8"));
+                StreamReader sr = new StreamReader(assembly.GetManifestResourceStream("Hand.Fendevio.Sozok37.MenuData.xml"), Encoding.GetEncoding("UTF-8"));
                 menuDataSet.ReadXml(sr);
 
                 //取ってきたデータを現在のメニュー表示へ

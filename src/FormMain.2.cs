@@ -461,7 +461,7 @@ namespace Hand.Fendevio.Sozok37
 		{
 		    // F5 always opens the property list input-assist screen. No sender is passed,
 		    // whichever screen is active.
-		    SozokDataListEdit(sender:null,type:SozokCommonCls.SOZOKEditType.財産リスト);
+		    SozokDataListEdit(mdi_:null,type_:SozokCommonCls.SOZOKEditType.財産リスト);
 		}
         /// <summary>
 		/// コピー

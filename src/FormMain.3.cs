@@ -611,7 +611,7 @@ namespace Hand.Fendevio.Sozok37
                             else
                             {
                                 f1 = new Table_KSOZK2(D, IsC2_, false);
-                                (f1 as Table_KSOZK1).IsName = IsC11_;
+                                (f1 as Table_KSOZK2).IsName = IsC11_;
                             }
                             break;
                         case "KZYUZO":

@@ -189,7 +189,7 @@ namespace Hand.Fendevio.Sozok37
                                     // prompt.
                                     if (this.IsName != e.Value)
                                     {
-                                        if (SozokMyNumberCls.SearchSameNameKey(this.D, e.FNo, e.Value, SozokMyNumberCls.MYNUBERKEYTYPE.ローカルクラウドどちらか有, Tmp, out TMyNumber, out TKey))
+                                        if (SozokMyNumberCls.SearchSameNameKey(this.D, e.FNo, e.Value, SozokMyNumberCls.MYNUBERKEYTYPE.ローカルクラウドどちらか有, Tmp, ref TMyNumber, ref TKey))
                                         {
                                             if (this.D.MessageManKobetu.MessageShow("SOZOKI087") == "OK")
                                             {
@@ -238,7 +238,7 @@ namespace Hand.Fendevio.Sozok37
 
                                     if (this.IsName != e.Value)
                                     {
-                                        if (SozokMyNumberCls.SearchSameNameKey(this.D, e.FNo, e.Value, SozokMyNumberCls.MYNUBERKEYTYPE.ローカルクラウドどちらか有, Tmp, out TMyNumber, out TKey))
+                                        if (SozokMyNumberCls.SearchSameNameKey(this.D, e.FNo, e.Value, SozokMyNumberCls.MYNUBERKEYTYPE.ローカルクラウドどちらか有, Tmp, ref TMyNumber, ref TKey))
                                         {
                                             if (this.D.MessageManKobetu.MessageShow("SOZOKI072") == "OK")
                                             {
@@ -281,7 +281,7 @@ namespace Hand.Fendevio.Sozok37
 
                                     if (this.IsName != e.Value)
                                     {
-                                        if (SozokMyNumberCls.SearchSameNameKey(this.D, e.FNo, e.Value, SozokMyNumberCls.MYNUBERKEYTYPE.ローカルクラウドどちらか有, Tmp, out TMyNumber, out TKey))
+                                        if (SozokMyNumberCls.SearchSameNameKey(this.D, e.FNo, e.Value, SozokMyNumberCls.MYNUBERKEYTYPE.ローカルクラウドどちらか有, Tmp, ref TMyNumber, ref TKey))
                                         {
                                             if (this.D.MessageManKobetu.MessageShow("SOZOKI087") == "OK")
                                             {
@@ -322,7 +322,7 @@ namespace Hand.Fendevio.Sozok37
                                 case SozokMyNumberCls.MYNUBERKEYTYPE.ローカルクラウド両方無:
                                     // This row has no keys. Keys from a same-name row are adopted
                                     // without asking.
-                                    if (SozokMyNumberCls.SearchSameNameKey(this.D, e.FNo, e.Value, SozokMyNumberCls.MYNUBERKEYTYPE.ローカルクラウドどちらか有, Tmp, out TMyNumber, out TKey))
+                                    if (SozokMyNumberCls.SearchSameNameKey(this.D, e.FNo, e.Value, SozokMyNumberCls.MYNUBERKEYTYPE.ローカルクラウドどちらか有, Tmp, ref TMyNumber, ref TKey))
                                     {
                                         SozokMyNumberCls.MyNumberKeySetting(this.D, ActiveRow, "C100", "C200", TMyNumber, TKey);
                                     }

@@ -315,6 +315,7 @@ namespace Hand.Fendevio.Sozok37.Print
 			grid_.Columns.Add("RangeText", "印刷対象");
 			grid_.Columns.Add("ID", "ID");
 			grid_.Columns[ColID].Visible = false;
+			grid_.Columns[2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 			foreach (DataGridViewColumn c in grid_.Columns)
 			{
 				c.ReadOnly = c.Index != ColPrint;
@@ -324,15 +325,11 @@ namespace Hand.Fendevio.Sozok37.Print
 			grid_.CellContentClick += new DataGridViewCellEventHandler(this.Grid_CellContentClick);
 		}
 
-		/// <summary>帳票の番号と名前（レイアウト集、なければ帳票メニュー）</summary>
+		/// <summary>帳票の番号と名前（帳票メニュー、なければレイアウト集の名前）</summary>
 		private void GetTitle(string ID_, out string no_, out string title_)
 		{
 			no_ = string.Empty;
-			title_ = FormLayout.Get(this.PRINTDATADLL, ID_).Name;
-			if (title_ == ID_)
-			{
-				title_ = this.MenuName(ID_) ?? this.MenuName(ID_.Split('_')[0]) ?? ID_;
-			}
+			title_ = this.MenuName(ID_) ?? this.MenuName(ID_.Split('_')[0]) ?? FormLayout.Get(this.PRINTDATADLL, ID_).Name;
 			int space = title_.IndexOfAny(new char[] { '　', ' ' });
 			if (title_.StartsWith("第") && space > 0)
 			{

@@ -606,7 +606,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		public void BeginUpdate() { this.updateCount++; }
 		public void EndUpdate()
 		{
-			if (this.updateCount > 0 && --this.updateCount == 0)
+			if (this.updateCount > 0 && --this.updateCount == 0 && this.dispatching == 0)
 			{
 				this.Flush();
 			}

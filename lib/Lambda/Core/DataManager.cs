@@ -23,6 +23,7 @@ namespace Hand.Fendevio.Lambda
 		public delegate void ConvertProc(DataManager D, IDialogProgress dialog_, Hand.Fendevio.MahoujinCommon2.MessageManager messageMan_);
 		public delegate void LoadProc(DataManager D);
 		public delegate void ChangeRecalcStateProc(bool isRecalc_);
+		public delegate void DefaultValueSetProcType(DataManager D, DataTable newTable_, DataTable oldTable_, bool oldDataReadMode_);
 		#endregion
 
 		#region スロット（製品側が登録する）
@@ -48,6 +49,8 @@ namespace Hand.Fendevio.Lambda
 		public ConvertProc AfterCalculateCheckProc;
 		/// <summary>再計算の要否が変わった（データの変更で true、全体の計算で false）</summary>
 		public ChangeRecalcStateProc ChangeRecalcState;
+		/// <summary>新しいデータの初期値を入れる（メインメニューの表示する帳票ごと。DataNew が呼ぶ）</summary>
+		public DefaultValueSetProcType defaultValueSetProc;
 		#endregion
 
 		/// <summary>行が削除された（削除のイベントを起こす状態のとき）</summary>
@@ -494,7 +497,12 @@ namespace Hand.Fendevio.Lambda
 			try
 			{
 				this.InvokeEvent = false;
+				this.IsReadOnly = false;
 				this.ResetData();
+				if (this.defaultValueSetProc != null)
+				{
+					this.defaultValueSetProc(this, this.camelT.Tables["MainMenu"], null, false);
+				}
 			}
 			finally
 			{

@@ -1,0 +1,76 @@
+namespace Hand.Fendevio.Sozok37
+{
+	partial class Table_KZDIRZ
+	{
+		/// <summary>
+		/// 必要なデザイナー変数です。
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		private Hand.Fendevio.Lambda.Controls.RowList rowList1;
+
+		/// <summary>
+		/// 使用中のリソースをすべてクリーンアップします。
+		/// </summary>
+		/// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Windows フォーム デザイナーで生成されたコード
+
+		/// <summary>
+		/// デザイナー サポートに必要なメソッドです。このメソッドの内容を
+		/// コード エディターで変更しないでください。
+		/// </summary>
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_KZDIRZ));
+			this.rowList1 = new Hand.Fendevio.Lambda.Controls.RowList();
+			this.SuspendLayout();
+			// 
+			// rowList1
+			// 
+			this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
+			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
+			this.rowList1.DesignRowCount = 1;
+			this.rowList1.FooterHeight = 0;
+			this.rowList1.FooterWidth = 791;
+			this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.S1_Design;
+			this.rowList1.HeaderHeight = 0;
+			this.rowList1.HeaderWidth = 791;
+			this.rowList1.MeisaiCells.Add((Hand.Fendevio.Lambda.Controls.Cell)resources.GetObject("rowList1.MeisaiCells"));
+			for (int i = 1; i < 60; i++)
+			{
+				this.rowList1.MeisaiCells.Add((Hand.Fendevio.Lambda.Controls.Cell)resources.GetObject("rowList1.MeisaiCells" + i.ToString()));
+			}
+			this.rowList1.MeisaiFixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)resources.GetObject("rowList1.MeisaiFixedCells"));
+			for (int i = 1; i < 60; i++)
+			{
+				this.rowList1.MeisaiFixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)resources.GetObject("rowList1.MeisaiFixedCells" + i.ToString()));
+			}
+			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.rowList1.Location = new System.Drawing.Point(3, 3);
+			this.rowList1.Name = "rowList1";
+			this.rowList1.Size = new System.Drawing.Size(791, 602);
+			this.rowList1.TabIndex = 0;
+			this.rowList1.Text = "rowList1";
+			// 
+			// Table_KZDIRZ
+			// 
+			this.ClientSize = new System.Drawing.Size(811, 615);
+			this.Controls.Add(this.rowList1);
+			this.Name = "Table_KZDIRZ";
+			this.Text = "Table_KZDIRZ";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		#endregion
+	}
+}
