@@ -343,6 +343,7 @@ namespace Hand.Fendevio.Sozok37
             _dataManager.BeforeConvertProc = ConvertMain.BeforeCovertProc;
             _dataManager.AfterCalculateCheckProc = ConvertMain.AfterCovertCalculateProc;
             _dataManager.afterLoadProc = ConvertMain.Open;
+            _dataManager.defaultValueSetProc = DefaultValueSetProc;
 
             // Removal of data raises this event so the form can react to deletions.
             _dataManager.ExecDBChangeEventDelete += _dataManager_ExecDBChangeEventDelete;

@@ -41,10 +41,10 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList1.DesignRowCount = 1;
 			this.rowList1.FooterHeight = 0;
-			this.rowList1.FooterWidth = 791;
+			this.rowList1.FooterWidth = 784;
 			this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.S1_Design;
 			this.rowList1.HeaderHeight = 0;
-			this.rowList1.HeaderWidth = 791;
+			this.rowList1.HeaderWidth = 784;
 			this.rowList1.MeisaiCells.Add((Hand.Fendevio.Lambda.Controls.Cell)resources.GetObject("rowList1.MeisaiCells"));
 			for (int i = 1; i < 32; i++)
 			{
@@ -58,7 +58,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.Location = new System.Drawing.Point(3, 3);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(791, 322);
+			this.rowList1.Size = new System.Drawing.Size(784, 322);
 			this.rowList1.TabIndex = 0;
 			this.rowList1.Text = "rowList1";
 			// 
@@ -68,7 +68,7 @@ namespace Hand.Fendevio.Sozok37
 			// 
 			// Table_CRZ160
 			// 
-			this.ClientSize = new System.Drawing.Size(971, 335);
+			this.ClientSize = new System.Drawing.Size(964, 335);
 			this.Name = "Table_CRZ160";
 			this.Text = "Table_CRZ160";
 			this.panel1.ResumeLayout(false);

@@ -80,7 +80,7 @@ namespace Hand.Fendevio.Sozok37
 			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.row1.Location = new System.Drawing.Point(3, 817);
 			this.row1.Name = "row1";
-			this.row1.Size = new System.Drawing.Size(791, 121);
+			this.row1.Size = new System.Drawing.Size(784, 121);
 			this.row1.TabIndex = 1;
 			this.row1.Text = "row1";
 			// 

@@ -45,14 +45,14 @@ namespace Hand.Fendevio.Sozok37
 				this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)resources.GetObject("row1.Cells" + i.ToString()));
 			}
 			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)resources.GetObject("row1.FixedCells"));
-			for (int i = 1; i < 3; i++)
+			for (int i = 1; i < 4; i++)
 			{
 				this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)resources.GetObject("row1.FixedCells" + i.ToString()));
 			}
 			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.row1.Location = new System.Drawing.Point(3, 3);
 			this.row1.Name = "row1";
-			this.row1.Size = new System.Drawing.Size(661, 41);
+			this.row1.Size = new System.Drawing.Size(784, 41);
 			this.row1.TabIndex = 0;
 			this.row1.Text = "row1";
 			// 

@@ -40,10 +40,10 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList1.DesignRowCount = 1;
 			this.rowList1.FooterHeight = 0;
-			this.rowList1.FooterWidth = 791;
+			this.rowList1.FooterWidth = 784;
 			this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.S1_Design;
 			this.rowList1.HeaderHeight = 0;
-			this.rowList1.HeaderWidth = 791;
+			this.rowList1.HeaderWidth = 784;
 			this.rowList1.MeisaiCells.Add((Hand.Fendevio.Lambda.Controls.Cell)resources.GetObject("rowList1.MeisaiCells"));
 			for (int i = 1; i < 60; i++)
 			{
@@ -57,13 +57,13 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.Location = new System.Drawing.Point(3, 3);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(791, 602);
+			this.rowList1.Size = new System.Drawing.Size(784, 602);
 			this.rowList1.TabIndex = 0;
 			this.rowList1.Text = "rowList1";
 			// 
 			// Table_KZDIRZ
 			// 
-			this.ClientSize = new System.Drawing.Size(811, 615);
+			this.ClientSize = new System.Drawing.Size(804, 615);
 			this.Controls.Add(this.rowList1);
 			this.Name = "Table_KZDIRZ";
 			this.Text = "Table_KZDIRZ";

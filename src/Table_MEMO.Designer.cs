@@ -39,6 +39,10 @@ namespace Hand.Fendevio.Sozok37
 			this.row1.BackColor = System.Drawing.Color.LightGray;
 			this.row1.Cells.Add((Hand.Fendevio.Lambda.Controls.Cell)resources.GetObject("row1.Cells"));
 			this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)resources.GetObject("row1.FixedCells"));
+			for (int i = 1; i < 2; i++)
+			{
+				this.row1.FixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)resources.GetObject("row1.FixedCells" + i.ToString()));
+			}
 			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.row1.Location = new System.Drawing.Point(3, 3);
 			this.row1.Name = "row1";

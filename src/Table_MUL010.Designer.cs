@@ -51,24 +51,24 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList1.DesignRowCount = 1;
 			this.rowList1.FooterHeight = 0;
-			this.rowList1.FooterWidth = 791;
+			this.rowList1.FooterWidth = 784;
 			this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.S1_Design;
 			this.rowList1.HeaderHeight = 0;
-			this.rowList1.HeaderWidth = 791;
+			this.rowList1.HeaderWidth = 784;
 			this.rowList1.MeisaiCells.Add((Hand.Fendevio.Lambda.Controls.Cell)resources.GetObject("rowList1.MeisaiCells"));
 			for (int i = 1; i < 115; i++)
 			{
 				this.rowList1.MeisaiCells.Add((Hand.Fendevio.Lambda.Controls.Cell)resources.GetObject("rowList1.MeisaiCells" + i.ToString()));
 			}
 			this.rowList1.MeisaiFixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)resources.GetObject("rowList1.MeisaiFixedCells"));
-			for (int i = 1; i < 115; i++)
+			for (int i = 1; i < 116; i++)
 			{
 				this.rowList1.MeisaiFixedCells.Add((Hand.Fendevio.Lambda.Controls.FixedCell)resources.GetObject("rowList1.MeisaiFixedCells" + i.ToString()));
 			}
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.Location = new System.Drawing.Point(3, 3);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(791, 1162);
+			this.rowList1.Size = new System.Drawing.Size(784, 1162);
 			this.rowList1.TabIndex = 0;
 			this.rowList1.Text = "rowList1";
 			// 
@@ -119,8 +119,8 @@ namespace Hand.Fendevio.Sozok37
 			this.tabPage1.Controls.Add(this.rowList1);
 			this.tabPage1.Location = new System.Drawing.Point(4, 22);
 			this.tabPage1.Name = "tabPage1";
-			this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
 			this.tabPage1.Size = new System.Drawing.Size(806, 640);
+			this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
 			this.tabPage1.TabIndex = 0;
 			this.tabPage1.Text = "共通";
 			// 
@@ -131,8 +131,8 @@ namespace Hand.Fendevio.Sozok37
 			this.tabPage2.Controls.Add(this.rowList2);
 			this.tabPage2.Location = new System.Drawing.Point(4, 22);
 			this.tabPage2.Name = "tabPage2";
-			this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
 			this.tabPage2.Size = new System.Drawing.Size(806, 640);
+			this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
 			this.tabPage2.TabIndex = 1;
 			this.tabPage2.Text = "相続人";
 			// 

@@ -151,8 +151,8 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells30"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells31"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells32"))));
-			this.rowList1.HeaderHeight = 660;
-			this.rowList1.HeaderWidth = 114;
+			this.rowList1.HeaderHeight = 678;
+			this.rowList1.HeaderWidth = 131;
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
@@ -188,7 +188,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
 			this.rowList1.Location = new System.Drawing.Point(0, 0);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 660);
+			this.rowList1.Size = new System.Drawing.Size(900, 678);
 			this.rowList1.TabIndex = 2;
 			// 
 			// Table_S01000

@@ -66,7 +66,7 @@ namespace Hand.Fendevio.Sozok37
 			this.row1.IsMoveControl = true;
 			this.row1.Location = new System.Drawing.Point(0, 0);
 			this.row1.Name = "row1";
-			this.row1.Size = new System.Drawing.Size(900, 62);
+			this.row1.Size = new System.Drawing.Size(900, 82);
 			this.row1.TabIndex = 1;
 			this.row1.TabStop = false;
 			// 
@@ -89,8 +89,8 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells6"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells7"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells8"))));
-			this.rowList1.HeaderHeight = 180;
-			this.rowList1.HeaderWidth = 107;
+			this.rowList1.HeaderHeight = 198;
+			this.rowList1.HeaderWidth = 123;
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
@@ -102,12 +102,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
 			this.rowList1.Location = new System.Drawing.Point(0, 0);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 180);
+			this.rowList1.Size = new System.Drawing.Size(900, 198);
 			this.rowList1.TabIndex = 2;
 			// 
 			// Table_S02000
 			// 
-			this.ClientSize = new System.Drawing.Size(920, 252);
+			this.ClientSize = new System.Drawing.Size(920, 290);
 			this.Controls.Add(this.rowList1);
 			this.Controls.Add(this.row1);
 			this.Name = "Table_S02000";

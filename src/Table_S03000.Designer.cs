@@ -76,7 +76,7 @@ namespace Hand.Fendevio.Sozok37
 			this.row1.IsMoveControl = true;
 			this.row1.Location = new System.Drawing.Point(0, 0);
 			this.row1.Name = "row1";
-			this.row1.Size = new System.Drawing.Size(900, 82);
+			this.row1.Size = new System.Drawing.Size(900, 102);
 			this.row1.TabIndex = 1;
 			this.row1.TabStop = false;
 			// 
@@ -103,8 +103,8 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells10"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells11"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells12"))));
-			this.rowList1.HeaderHeight = 260;
-			this.rowList1.HeaderWidth = 114;
+			this.rowList1.HeaderHeight = 278;
+			this.rowList1.HeaderWidth = 131;
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
@@ -120,12 +120,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
 			this.rowList1.Location = new System.Drawing.Point(0, 0);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 260);
+			this.rowList1.Size = new System.Drawing.Size(900, 278);
 			this.rowList1.TabIndex = 2;
 			// 
 			// Table_S03000
 			// 
-			this.ClientSize = new System.Drawing.Size(920, 352);
+			this.ClientSize = new System.Drawing.Size(920, 390);
 			this.Controls.Add(this.rowList1);
 			this.Controls.Add(this.row1);
 			this.Name = "Table_S03000";

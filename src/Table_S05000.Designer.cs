@@ -121,13 +121,13 @@ namespace Hand.Fendevio.Sozok37
 			this.row1.IsMoveControl = true;
 			this.row1.Location = new System.Drawing.Point(0, 0);
 			this.row1.Name = "row1";
-			this.row1.Size = new System.Drawing.Size(900, 202);
+			this.row1.Size = new System.Drawing.Size(900, 262);
 			this.row1.TabIndex = 1;
 			this.row1.TabStop = false;
 			// 
 			// Table_S05000
 			// 
-			this.ClientSize = new System.Drawing.Size(920, 212);
+			this.ClientSize = new System.Drawing.Size(920, 272);
 			this.Controls.Add(this.row1);
 			this.Name = "Table_S05000";
 			this.Text = "Table_S05000";

@@ -72,8 +72,8 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells23"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells24"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells25"))));
-			this.rowList1.HeaderHeight = 520;
-			this.rowList1.HeaderWidth = 114;
+			this.rowList1.HeaderHeight = 538;
+			this.rowList1.HeaderWidth = 131;
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
@@ -102,12 +102,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
 			this.rowList1.Location = new System.Drawing.Point(0, 0);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 520);
+			this.rowList1.Size = new System.Drawing.Size(900, 538);
 			this.rowList1.TabIndex = 1;
 			// 
 			// Table_S08221
 			// 
-			this.ClientSize = new System.Drawing.Size(920, 530);
+			this.ClientSize = new System.Drawing.Size(920, 548);
 			this.Controls.Add(this.rowList1);
 			this.Name = "Table_S08221";
 			this.Text = "Table_S08221";

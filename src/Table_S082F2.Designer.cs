@@ -95,8 +95,8 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells46"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells47"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells48"))));
-			this.rowList1.HeaderHeight = 980;
-			this.rowList1.HeaderWidth = 114;
+			this.rowList1.HeaderHeight = 998;
+			this.rowList1.HeaderWidth = 131;
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
@@ -148,7 +148,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
 			this.rowList1.Location = new System.Drawing.Point(0, 0);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 980);
+			this.rowList1.Size = new System.Drawing.Size(900, 998);
 			this.rowList1.TabIndex = 1;
 			// 
 			// Table_S082F2

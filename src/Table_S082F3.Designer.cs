@@ -68,8 +68,8 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells19"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells20"))));
 			this.rowList1.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells21"))));
-			this.rowList1.HeaderHeight = 440;
-			this.rowList1.HeaderWidth = 114;
+			this.rowList1.HeaderHeight = 458;
+			this.rowList1.HeaderWidth = 131;
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
@@ -94,12 +94,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
 			this.rowList1.Location = new System.Drawing.Point(0, 0);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 440);
+			this.rowList1.Size = new System.Drawing.Size(900, 458);
 			this.rowList1.TabIndex = 1;
 			// 
 			// Table_S082F3
 			// 
-			this.ClientSize = new System.Drawing.Size(920, 450);
+			this.ClientSize = new System.Drawing.Size(920, 468);
 			this.Controls.Add(this.rowList1);
 			this.Name = "Table_S082F3";
 			this.Text = "Table_S082F3";

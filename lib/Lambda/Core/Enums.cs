@@ -4,14 +4,16 @@ namespace Hand.Fendevio.Lambda
 {
 	/// <summary>
 	/// 項目の属性（DataItem.A と DBの A_Cn 列に入る値）。同じ値に世代ごとの別名がある。
-	/// 0,1 入力可 / 2 入力不可（表示のみ） / 3 手入力済み（計算で上書きしない） / 4 計算値 /
-	/// 5 グレー（使用不可） / 6 該当なし / 7 非表示 / 8 強調
+	/// 0,2 入力可 / 1 入力不可（表示のみ。計算が値を消して閉じる項目） / 3 手入力済み（計算で上書きしない） / 4 計算値 /
+	/// 5 グレー（使用不可） / 6 該当なし / 7 非表示 / 8 強調。
+	/// 1 と 2 は計算の書き方による（KZDIRS の DataActionE.ReadOnly/UseDrafting と KZDIRZ の 1/2、
+	/// S010F2 の getAttr_.初期化/入力可 と TEZ020 の 1/2 が同じ処理）
 	/// </summary>
 	public enum FieldAttribute : byte
 	{
 		Normal = 0, NOMAL = 0, INIT = 0, N = 0, 通常モードに変更 = 0, 削除 = 0,
-		Input = 1, INPUT = 1, FA_INPUT = 1, 入力 = 1, Enable = 1, RW = 1, Edit = 1, KeyIn = 1, UNLOCK = 1,
-		Protect = 2, PROTECT = 2, ReadOnly = 2, RO = 2, RdOnly = 2, Rd = 2, FA_READONLY = 2, LOCK = 2, NoEdit = 2, NoEntry = 2, 属性 = 2,
+		Protect = 1, PROTECT = 1, ReadOnly = 1, RO = 1, RdOnly = 1, Rd = 1, FA_READONLY = 1, LOCK = 1, NoEdit = 1, NoEntry = 1, 属性 = 1,
+		Input = 2, INPUT = 2, FA_INPUT = 2, 入力 = 2, Enable = 2, RW = 2, Edit = 2, KeyIn = 2, UNLOCK = 2,
 		Skip = 3, NoChg = 3, O = 3, M = 3, Uchiwake = 3, System = 3, SystemInput = 3, 上書き = 3, 上書 = 3, Upper = 3, UpdateF9 = 3, 入力モードに変更 = 3, CALCULATE_INPUT = 3,
 		Calculate = 4, CALCULATE = 4, Calc = 4, Calculated = 4, Auto = 4, C = 4, Other = 4, OtherCell = 4, NonUpdateF9 = 4,
 		Disable = 5, DISABLE = 5, UNABLE = 5, Gray = 5,
@@ -25,9 +27,9 @@ namespace Hand.Fendevio.Lambda
 	/// </summary>
 	public enum getAttr_ : byte
 	{
-		初期化 = 0,
-		入力可 = 1,
-		入力不可 = 2,
+		初期化 = 1,
+		入力可 = 2,
+		入力不可 = 5,
 		代入 = 3,
 		計算式 = 4,
 	}
@@ -37,9 +39,9 @@ namespace Hand.Fendevio.Lambda
 	/// </summary>
 	public enum DataActionE : byte
 	{
-		ReadOnly = 2,
+		ReadOnly = 1,
+		UseDrafting = 2,
 		Manual = 3,
-		UseDrafting = 4,
 		Calcu = 4,
 		Disabled = 5,
 	}
