@@ -18,6 +18,7 @@ namespace Hand.Fendevio.Sozok37
 			: base(D)
 		{
 			InitializeComponent();
+			this.ultraTabControl1.SelectedTabChanged += new Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler(this.ultraTabControl1_SelectedTabChanged);
 
 			this.D = D;
 			this.IsKey = C1_;

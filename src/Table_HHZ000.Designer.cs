@@ -158,13 +158,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList1.DesignRowCount = 1;
-			this.rowList1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.FooterHeight = 0;
-			this.rowList1.FooterWidth = 896;
+			this.rowList1.FooterWidth = 827;
 			this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList1.HeaderHeight = 0;
-			this.rowList1.HeaderWidth = 896;
+			this.rowList1.HeaderWidth = 827;
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
@@ -213,9 +212,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells21"))));
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells22"))));
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells23"))));
-			this.rowList1.Location = new System.Drawing.Point(0, 0);
+			this.rowList1.Location = new System.Drawing.Point(3, 3);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 164);
+			this.rowList1.Size = new System.Drawing.Size(831, 164);
 			this.rowList1.TabIndex = 1;
 			// 
 			// rowList2
@@ -223,7 +222,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList2.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList2.DesignRowCount = 5;
-			this.rowList2.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList2.FooterHeight = 40;
 			this.rowList2.FooterWidth = 1210;
@@ -260,9 +258,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.FooterFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.FooterFixedCells2"))));
 			this.rowList2.FooterFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.FooterFixedCells3"))));
 			this.rowList2.FooterFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.FooterFixedCells4"))));
-			this.rowList2.Location = new System.Drawing.Point(0, 0);
+			this.rowList2.Location = new System.Drawing.Point(3, 173);
 			this.rowList2.Name = "rowList2";
-			this.rowList2.Size = new System.Drawing.Size(1234, 184);
+			this.rowList2.Size = new System.Drawing.Size(900, 184);
 			this.rowList2.TabIndex = 2;
 			// 
 			// rowList4
@@ -270,13 +268,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList4.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList4.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList4.DesignRowCount = 1;
-			this.rowList4.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList4.FooterHeight = 0;
-			this.rowList4.FooterWidth = 896;
+			this.rowList4.FooterWidth = 827;
 			this.rowList4.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList4.HeaderHeight = 0;
-			this.rowList4.HeaderWidth = 896;
+			this.rowList4.HeaderWidth = 827;
 			this.rowList4.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells"))));
 			this.rowList4.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells1"))));
 			this.rowList4.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells2"))));
@@ -289,9 +286,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList4.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells3"))));
 			this.rowList4.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells4"))));
 			this.rowList4.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells5"))));
-			this.rowList4.Location = new System.Drawing.Point(0, 0);
+			this.rowList4.Location = new System.Drawing.Point(3, 363);
 			this.rowList4.Name = "rowList4";
-			this.rowList4.Size = new System.Drawing.Size(900, 44);
+			this.rowList4.Size = new System.Drawing.Size(831, 44);
 			this.rowList4.TabIndex = 3;
 			// 
 			// rowList3
@@ -299,13 +296,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList3.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList3.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList3.DesignRowCount = 1;
-			this.rowList3.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList3.FooterHeight = 0;
-			this.rowList3.FooterWidth = 896;
+			this.rowList3.FooterWidth = 851;
 			this.rowList3.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList3.HeaderHeight = 0;
-			this.rowList3.HeaderWidth = 896;
+			this.rowList3.HeaderWidth = 851;
 			this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells"))));
 			this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells1"))));
 			this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells2"))));
@@ -372,9 +368,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells30"))));
 			this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells31"))));
 			this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells32"))));
-			this.rowList3.Location = new System.Drawing.Point(0, 0);
+			this.rowList3.Location = new System.Drawing.Point(3, 413);
 			this.rowList3.Name = "rowList3";
-			this.rowList3.Size = new System.Drawing.Size(900, 224);
+			this.rowList3.Size = new System.Drawing.Size(855, 224);
 			this.rowList3.TabIndex = 4;
 			// 
 			// rowList5
@@ -382,13 +378,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList5.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList5.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList5.DesignRowCount = 1;
-			this.rowList5.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList5.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList5.FooterHeight = 0;
-			this.rowList5.FooterWidth = 896;
+			this.rowList5.FooterWidth = 851;
 			this.rowList5.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList5.HeaderHeight = 0;
-			this.rowList5.HeaderWidth = 896;
+			this.rowList5.HeaderWidth = 851;
 			this.rowList5.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList5.MeisaiCells"))));
 			this.rowList5.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList5.MeisaiCells1"))));
 			this.rowList5.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList5.MeisaiCells2"))));
@@ -489,9 +484,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList5.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList5.MeisaiFixedCells47"))));
 			this.rowList5.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList5.MeisaiFixedCells48"))));
 			this.rowList5.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList5.MeisaiFixedCells49"))));
-			this.rowList5.Location = new System.Drawing.Point(0, 0);
+			this.rowList5.Location = new System.Drawing.Point(3, 3);
 			this.rowList5.Name = "rowList5";
-			this.rowList5.Size = new System.Drawing.Size(900, 344);
+			this.rowList5.Size = new System.Drawing.Size(855, 344);
 			this.rowList5.TabIndex = 5;
 			// 
 			// rowList6
@@ -499,13 +494,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList6.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList6.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList6.DesignRowCount = 1;
-			this.rowList6.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList6.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList6.FooterHeight = 0;
-			this.rowList6.FooterWidth = 896;
+			this.rowList6.FooterWidth = 851;
 			this.rowList6.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList6.HeaderHeight = 0;
-			this.rowList6.HeaderWidth = 896;
+			this.rowList6.HeaderWidth = 851;
 			this.rowList6.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList6.MeisaiCells"))));
 			this.rowList6.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList6.MeisaiCells1"))));
 			this.rowList6.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList6.MeisaiCells2"))));
@@ -612,9 +606,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList6.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList6.MeisaiFixedCells50"))));
 			this.rowList6.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList6.MeisaiFixedCells51"))));
 			this.rowList6.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList6.MeisaiFixedCells52"))));
-			this.rowList6.Location = new System.Drawing.Point(0, 0);
+			this.rowList6.Location = new System.Drawing.Point(3, 3);
 			this.rowList6.Name = "rowList6";
-			this.rowList6.Size = new System.Drawing.Size(900, 364);
+			this.rowList6.Size = new System.Drawing.Size(855, 364);
 			this.rowList6.TabIndex = 6;
 			// 
 			// rowList7
@@ -622,13 +616,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList7.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList7.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList7.DesignRowCount = 1;
-			this.rowList7.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList7.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList7.FooterHeight = 0;
-			this.rowList7.FooterWidth = 896;
+			this.rowList7.FooterWidth = 851;
 			this.rowList7.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList7.HeaderHeight = 0;
-			this.rowList7.HeaderWidth = 896;
+			this.rowList7.HeaderWidth = 851;
 			this.rowList7.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList7.MeisaiCells"))));
 			this.rowList7.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList7.MeisaiCells1"))));
 			this.rowList7.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList7.MeisaiCells2"))));
@@ -755,9 +748,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList7.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList7.MeisaiFixedCells60"))));
 			this.rowList7.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList7.MeisaiFixedCells61"))));
 			this.rowList7.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList7.MeisaiFixedCells62"))));
-			this.rowList7.Location = new System.Drawing.Point(0, 0);
+			this.rowList7.Location = new System.Drawing.Point(3, 3);
 			this.rowList7.Name = "rowList7";
-			this.rowList7.Size = new System.Drawing.Size(900, 424);
+			this.rowList7.Size = new System.Drawing.Size(855, 424);
 			this.rowList7.TabIndex = 7;
 			// 
 			// rowList8
@@ -765,13 +758,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList8.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList8.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList8.DesignRowCount = 1;
-			this.rowList8.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList8.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList8.FooterHeight = 0;
-			this.rowList8.FooterWidth = 896;
+			this.rowList8.FooterWidth = 851;
 			this.rowList8.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList8.HeaderHeight = 0;
-			this.rowList8.HeaderWidth = 896;
+			this.rowList8.HeaderWidth = 851;
 			this.rowList8.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList8.MeisaiCells"))));
 			this.rowList8.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList8.MeisaiCells1"))));
 			this.rowList8.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList8.MeisaiCells2"))));
@@ -1042,9 +1034,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList8.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList8.MeisaiFixedCells132"))));
 			this.rowList8.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList8.MeisaiFixedCells133"))));
 			this.rowList8.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList8.MeisaiFixedCells134"))));
-			this.rowList8.Location = new System.Drawing.Point(0, 0);
+			this.rowList8.Location = new System.Drawing.Point(3, 3);
 			this.rowList8.Name = "rowList8";
-			this.rowList8.Size = new System.Drawing.Size(900, 1364);
+			this.rowList8.Size = new System.Drawing.Size(855, 904);
 			this.rowList8.TabIndex = 8;
 			// 
 			// rowList9
@@ -1052,7 +1044,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList9.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList9.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList9.DesignRowCount = 5;
-			this.rowList9.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList9.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList9.FooterHeight = 80;
 			this.rowList9.FooterWidth = 896;
@@ -1091,9 +1082,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList9.FooterFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList9.FooterFixedCells8"))));
 			this.rowList9.FooterFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList9.FooterFixedCells9"))));
 			this.rowList9.FooterFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList9.FooterFixedCells10"))));
-			this.rowList9.Location = new System.Drawing.Point(0, 0);
+			this.rowList9.Location = new System.Drawing.Point(3, 3);
 			this.rowList9.Name = "rowList9";
-			this.rowList9.Size = new System.Drawing.Size(900, 224);
+			this.rowList9.Size = new System.Drawing.Size(829, 224);
 			this.rowList9.TabIndex = 9;
 			// 
 			// rowList10
@@ -1101,7 +1092,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList10.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList10.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList10.DesignRowCount = 5;
-			this.rowList10.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList10.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList10.FooterHeight = 20;
 			this.rowList10.FooterWidth = 896;
@@ -1124,9 +1114,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList10.FooterFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList10.FooterFixedCells"))));
 			this.rowList10.FooterFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList10.FooterFixedCells1"))));
 			this.rowList10.FooterFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList10.FooterFixedCells2"))));
-			this.rowList10.Location = new System.Drawing.Point(0, 0);
+			this.rowList10.Location = new System.Drawing.Point(3, 233);
 			this.rowList10.Name = "rowList10";
-			this.rowList10.Size = new System.Drawing.Size(900, 164);
+			this.rowList10.Size = new System.Drawing.Size(805, 164);
 			this.rowList10.TabIndex = 10;
 			// 
 			// rowList11
@@ -1134,13 +1124,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList11.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList11.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList11.DesignRowCount = 1;
-			this.rowList11.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList11.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList11.FooterHeight = 0;
-			this.rowList11.FooterWidth = 896;
+			this.rowList11.FooterWidth = 737;
 			this.rowList11.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList11.HeaderHeight = 0;
-			this.rowList11.HeaderWidth = 896;
+			this.rowList11.HeaderWidth = 737;
 			this.rowList11.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList11.MeisaiCells"))));
 			this.rowList11.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList11.MeisaiCells1"))));
 			this.rowList11.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList11.MeisaiCells2"))));
@@ -1149,9 +1138,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList11.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList11.MeisaiFixedCells1"))));
 			this.rowList11.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList11.MeisaiFixedCells2"))));
 			this.rowList11.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList11.MeisaiFixedCells3"))));
-			this.rowList11.Location = new System.Drawing.Point(0, 0);
+			this.rowList11.Location = new System.Drawing.Point(3, 403);
 			this.rowList11.Name = "rowList11";
-			this.rowList11.Size = new System.Drawing.Size(900, 44);
+			this.rowList11.Size = new System.Drawing.Size(741, 44);
 			this.rowList11.TabIndex = 11;
 			// 
 			// rowList12
@@ -1159,13 +1148,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList12.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList12.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList12.DesignRowCount = 1;
-			this.rowList12.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList12.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList12.FooterHeight = 0;
-			this.rowList12.FooterWidth = 896;
+			this.rowList12.FooterWidth = 827;
 			this.rowList12.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList12.HeaderHeight = 0;
-			this.rowList12.HeaderWidth = 896;
+			this.rowList12.HeaderWidth = 827;
 			this.rowList12.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList12.MeisaiCells"))));
 			this.rowList12.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList12.MeisaiCells1"))));
 			this.rowList12.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList12.MeisaiCells2"))));
@@ -1176,9 +1164,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList12.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList12.MeisaiFixedCells2"))));
 			this.rowList12.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList12.MeisaiFixedCells3"))));
 			this.rowList12.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList12.MeisaiFixedCells4"))));
-			this.rowList12.Location = new System.Drawing.Point(0, 0);
+			this.rowList12.Location = new System.Drawing.Point(3, 453);
 			this.rowList12.Name = "rowList12";
-			this.rowList12.Size = new System.Drawing.Size(900, 44);
+			this.rowList12.Size = new System.Drawing.Size(831, 44);
 			this.rowList12.TabIndex = 12;
 			// 
 			// rowList13
@@ -1186,13 +1174,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList13.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList13.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList13.DesignRowCount = 1;
-			this.rowList13.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList13.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList13.FooterHeight = 0;
-			this.rowList13.FooterWidth = 896;
+			this.rowList13.FooterWidth = 618;
 			this.rowList13.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList13.HeaderHeight = 0;
-			this.rowList13.HeaderWidth = 896;
+			this.rowList13.HeaderWidth = 618;
 			this.rowList13.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList13.MeisaiCells"))));
 			this.rowList13.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList13.MeisaiCells1"))));
 			this.rowList13.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList13.MeisaiCells2"))));
@@ -1321,9 +1308,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList13.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList13.MeisaiFixedCells61"))));
 			this.rowList13.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList13.MeisaiFixedCells62"))));
 			this.rowList13.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList13.MeisaiFixedCells63"))));
-			this.rowList13.Location = new System.Drawing.Point(0, 0);
+			this.rowList13.Location = new System.Drawing.Point(3, 3);
 			this.rowList13.Name = "rowList13";
-			this.rowList13.Size = new System.Drawing.Size(900, 644);
+			this.rowList13.Size = new System.Drawing.Size(622, 644);
 			this.rowList13.TabIndex = 13;
 			// 
 			// rowList14
@@ -1331,13 +1318,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList14.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList14.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList14.DesignRowCount = 1;
-			this.rowList14.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList14.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList14.FooterHeight = 0;
-			this.rowList14.FooterWidth = 896;
+			this.rowList14.FooterWidth = 827;
 			this.rowList14.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList14.HeaderHeight = 0;
-			this.rowList14.HeaderWidth = 896;
+			this.rowList14.HeaderWidth = 827;
 			this.rowList14.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList14.MeisaiCells"))));
 			this.rowList14.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList14.MeisaiCells1"))));
 			this.rowList14.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList14.MeisaiCells2"))));
@@ -1496,9 +1482,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList14.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList14.MeisaiFixedCells76"))));
 			this.rowList14.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList14.MeisaiFixedCells77"))));
 			this.rowList14.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList14.MeisaiFixedCells78"))));
-			this.rowList14.Location = new System.Drawing.Point(0, 0);
+			this.rowList14.Location = new System.Drawing.Point(3, 3);
 			this.rowList14.Name = "rowList14";
-			this.rowList14.Size = new System.Drawing.Size(900, 804);
+			this.rowList14.Size = new System.Drawing.Size(831, 544);
 			this.rowList14.TabIndex = 14;
 			// 
 			// rowList15
@@ -1506,13 +1492,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList15.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList15.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList15.DesignRowCount = 1;
-			this.rowList15.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList15.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList15.FooterHeight = 0;
-			this.rowList15.FooterWidth = 896;
+			this.rowList15.FooterWidth = 851;
 			this.rowList15.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList15.HeaderHeight = 0;
-			this.rowList15.HeaderWidth = 896;
+			this.rowList15.HeaderWidth = 851;
 			this.rowList15.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList15.MeisaiCells"))));
 			this.rowList15.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList15.MeisaiCells1"))));
 			this.rowList15.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList15.MeisaiCells2"))));
@@ -1591,9 +1576,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList15.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList15.MeisaiFixedCells36"))));
 			this.rowList15.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList15.MeisaiFixedCells37"))));
 			this.rowList15.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList15.MeisaiFixedCells38"))));
-			this.rowList15.Location = new System.Drawing.Point(0, 0);
+			this.rowList15.Location = new System.Drawing.Point(3, 3);
 			this.rowList15.Name = "rowList15";
-			this.rowList15.Size = new System.Drawing.Size(900, 264);
+			this.rowList15.Size = new System.Drawing.Size(855, 264);
 			this.rowList15.TabIndex = 15;
 			// 
 			// laRadioGroup3
@@ -1660,7 +1645,6 @@ namespace Hand.Fendevio.Sozok37
 						ultraTab7,
 						ultraTab8,
 						ultraTab9});
-			this.ultraTabControl1.SelectedTabChanged += new Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler(this.ultraTabControl1_SelectedTabChanged);
 			// 
 			// ultraTabSharedControlsPage1
 			// 

@@ -42,7 +42,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList1.DesignRowCount = 5;
-			this.rowList1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.FooterHeight = 1;
 			this.rowList1.FooterWidth = 1;
@@ -75,7 +74,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells10"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells11"))));
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
-			this.rowList1.Location = new System.Drawing.Point(0, 0);
+			this.rowList1.Location = new System.Drawing.Point(3, 3);
 			this.rowList1.Name = "rowList1";
 			this.rowList1.Size = new System.Drawing.Size(900, 278);
 			this.rowList1.TabIndex = 1;
@@ -85,7 +84,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList2.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList2.DesignRowCount = 3;
-			this.rowList2.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList2.FooterHeight = 1;
 			this.rowList2.FooterWidth = 1;
@@ -146,7 +144,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells24"))));
 			this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells25"))));
 			this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells"))));
-			this.rowList2.Location = new System.Drawing.Point(0, 0);
+			this.rowList2.Location = new System.Drawing.Point(3, 287);
 			this.rowList2.Name = "rowList2";
 			this.rowList2.Size = new System.Drawing.Size(900, 558);
 			this.rowList2.TabIndex = 2;

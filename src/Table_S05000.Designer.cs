@@ -116,10 +116,9 @@ namespace Hand.Fendevio.Sozok37
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells35"))));
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells36"))));
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells37"))));
-			this.row1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.row1.IsMoveControl = true;
-			this.row1.Location = new System.Drawing.Point(0, 0);
+			this.row1.Location = new System.Drawing.Point(3, 3);
 			this.row1.Name = "row1";
 			this.row1.Size = new System.Drawing.Size(900, 262);
 			this.row1.TabIndex = 1;

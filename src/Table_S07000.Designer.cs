@@ -127,10 +127,9 @@ namespace Hand.Fendevio.Sozok37
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells23"))));
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells24"))));
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells25"))));
-			this.row1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.row1.IsMoveControl = true;
-			this.row1.Location = new System.Drawing.Point(0, 0);
+			this.row1.Location = new System.Drawing.Point(3, 3);
 			this.row1.Name = "row1";
 			this.row1.Size = new System.Drawing.Size(900, 182);
 			this.row1.TabIndex = 1;
@@ -141,7 +140,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList1.DesignRowCount = 5;
-			this.rowList1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.FooterHeight = 0;
 			this.rowList1.FooterWidth = 896;
@@ -158,9 +156,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells3"))));
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
-			this.rowList1.Location = new System.Drawing.Point(0, 0);
+			this.rowList1.Location = new System.Drawing.Point(3, 191);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 144);
+			this.rowList1.Size = new System.Drawing.Size(529, 144);
 			this.rowList1.TabIndex = 2;
 			// 
 			// rowList2
@@ -168,7 +166,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList2.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList2.DesignRowCount = 5;
-			this.rowList2.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList2.FooterHeight = 0;
 			this.rowList2.FooterWidth = 896;
@@ -185,9 +182,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells2"))));
 			this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells3"))));
 			this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells"))));
-			this.rowList2.Location = new System.Drawing.Point(0, 0);
+			this.rowList2.Location = new System.Drawing.Point(3, 341);
 			this.rowList2.Name = "rowList2";
-			this.rowList2.Size = new System.Drawing.Size(900, 144);
+			this.rowList2.Size = new System.Drawing.Size(529, 144);
 			this.rowList2.TabIndex = 3;
 			// 
 			// row2
@@ -246,10 +243,9 @@ namespace Hand.Fendevio.Sozok37
 			this.row2.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells23"))));
 			this.row2.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells24"))));
 			this.row2.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells25"))));
-			this.row2.Dock = System.Windows.Forms.DockStyle.Top;
 			this.row2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.row2.IsMoveControl = true;
-			this.row2.Location = new System.Drawing.Point(0, 0);
+			this.row2.Location = new System.Drawing.Point(3, 3);
 			this.row2.Name = "row2";
 			this.row2.Size = new System.Drawing.Size(900, 182);
 			this.row2.TabIndex = 4;
@@ -260,7 +256,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList3.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList3.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList3.DesignRowCount = 5;
-			this.rowList3.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList3.FooterHeight = 0;
 			this.rowList3.FooterWidth = 896;
@@ -277,9 +272,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells2"))));
 			this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells3"))));
 			this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells"))));
-			this.rowList3.Location = new System.Drawing.Point(0, 0);
+			this.rowList3.Location = new System.Drawing.Point(3, 191);
 			this.rowList3.Name = "rowList3";
-			this.rowList3.Size = new System.Drawing.Size(900, 144);
+			this.rowList3.Size = new System.Drawing.Size(529, 144);
 			this.rowList3.TabIndex = 5;
 			// 
 			// rowList4
@@ -287,7 +282,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList4.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList4.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList4.DesignRowCount = 5;
-			this.rowList4.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList4.FooterHeight = 0;
 			this.rowList4.FooterWidth = 896;
@@ -304,9 +298,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList4.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells2"))));
 			this.rowList4.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList4.MeisaiCells3"))));
 			this.rowList4.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList4.MeisaiFixedCells"))));
-			this.rowList4.Location = new System.Drawing.Point(0, 0);
+			this.rowList4.Location = new System.Drawing.Point(3, 341);
 			this.rowList4.Name = "rowList4";
-			this.rowList4.Size = new System.Drawing.Size(900, 144);
+			this.rowList4.Size = new System.Drawing.Size(529, 144);
 			this.rowList4.TabIndex = 6;
 			// 
 			// ultraTabControl1

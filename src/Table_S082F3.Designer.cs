@@ -41,7 +41,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList1.DesignRowCount = 5;
-			this.rowList1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.FooterHeight = 1;
 			this.rowList1.FooterWidth = 1;
@@ -92,7 +91,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells19"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells20"))));
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
-			this.rowList1.Location = new System.Drawing.Point(0, 0);
+			this.rowList1.Location = new System.Drawing.Point(3, 3);
 			this.rowList1.Name = "rowList1";
 			this.rowList1.Size = new System.Drawing.Size(900, 458);
 			this.rowList1.TabIndex = 1;

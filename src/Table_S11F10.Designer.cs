@@ -67,10 +67,9 @@ namespace Hand.Fendevio.Sozok37
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells10"))));
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells11"))));
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells12"))));
-			this.row1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.row1.IsMoveControl = true;
-			this.row1.Location = new System.Drawing.Point(0, 0);
+			this.row1.Location = new System.Drawing.Point(3, 3);
 			this.row1.Name = "row1";
 			this.row1.Size = new System.Drawing.Size(900, 102);
 			this.row1.TabIndex = 1;
@@ -81,7 +80,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList1.DesignRowCount = 1;
-			this.rowList1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.FooterHeight = 0;
 			this.rowList1.FooterWidth = 896;
@@ -92,9 +90,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.HeaderWidth = 896;
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
-			this.rowList1.Location = new System.Drawing.Point(0, 0);
+			this.rowList1.Location = new System.Drawing.Point(3, 111);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 64);
+			this.rowList1.Size = new System.Drawing.Size(196, 64);
 			this.rowList1.TabIndex = 2;
 			// 
 			// Table_S11F10

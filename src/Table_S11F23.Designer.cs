@@ -60,10 +60,9 @@ namespace Hand.Fendevio.Sozok37
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells6"))));
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells7"))));
 			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells8"))));
-			this.row1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.row1.IsMoveControl = true;
-			this.row1.Location = new System.Drawing.Point(0, 0);
+			this.row1.Location = new System.Drawing.Point(3, 3);
 			this.row1.Name = "row1";
 			this.row1.Size = new System.Drawing.Size(900, 62);
 			this.row1.TabIndex = 1;
@@ -74,13 +73,12 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList1.DesignRowCount = 1;
-			this.rowList1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList1.FooterHeight = 0;
-			this.rowList1.FooterWidth = 896;
+			this.rowList1.FooterWidth = 827;
 			this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList1.HeaderHeight = 0;
-			this.rowList1.HeaderWidth = 896;
+			this.rowList1.HeaderWidth = 827;
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
 			this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
@@ -197,9 +195,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells55"))));
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells56"))));
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells57"))));
-			this.rowList1.Location = new System.Drawing.Point(0, 0);
+			this.rowList1.Location = new System.Drawing.Point(3, 71);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 404);
+			this.rowList1.Size = new System.Drawing.Size(831, 404);
 			this.rowList1.TabIndex = 2;
 			// 
 			// rowList2
@@ -207,7 +205,6 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.AlternatingRowColor = System.Drawing.Color.White;
 			this.rowList2.BackColor = System.Drawing.SystemColors.HotTrack;
 			this.rowList2.DesignRowCount = 2;
-			this.rowList2.Dock = System.Windows.Forms.DockStyle.Top;
 			this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList2.FooterHeight = 1;
 			this.rowList2.FooterWidth = 1;
@@ -252,7 +249,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells37"))));
 			this.rowList2.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells38"))));
 			this.rowList2.HeaderFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.HeaderFixedCells39"))));
-			this.rowList2.HeaderHeight = 800;
+			this.rowList2.HeaderHeight = 818;
 			this.rowList2.HeaderWidth = 153;
 			this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells"))));
 			this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells1"))));
@@ -294,9 +291,9 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells37"))));
 			this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells38"))));
 			this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells"))));
-			this.rowList2.Location = new System.Drawing.Point(0, 0);
+			this.rowList2.Location = new System.Drawing.Point(3, 481);
 			this.rowList2.Name = "rowList2";
-			this.rowList2.Size = new System.Drawing.Size(900, 800);
+			this.rowList2.Size = new System.Drawing.Size(900, 818);
 			this.rowList2.TabIndex = 3;
 			// 
 			// Table_S11F23

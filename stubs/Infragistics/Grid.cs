@@ -99,14 +99,16 @@ namespace Infragistics.Win.UltraWinGrid
 		public UIElementBorderStyle BorderStyleRow { get; set; }
 		public HeaderStyle HeaderStyle { get; set; }
 		public int CellPadding { get; set; }
-		public Appearance ActiveCellAppearance { get; set; }
-		public Appearance ActiveRowAppearance { get; set; }
-		public Appearance CardAreaAppearance { get; set; }
-		public Appearance EditCellAppearance { get; set; }
-		public Appearance GroupByRowAppearance { get; set; }
-		public Appearance HotTrackRowAppearance { get; set; }
-		public Appearance RowSelectorAppearance { get; set; }
-		public Appearance TemplateAddRowAppearance { get; set; }
+		// Looks only: made on first use, so that designer code can set their colours.
+		public Appearance ActiveCellAppearance { get { return this.lActiveCellAppearance ?? (this.lActiveCellAppearance = new Appearance()); } set { this.lActiveCellAppearance = value; } }
+		public Appearance ActiveRowAppearance { get { return this.lActiveRowAppearance ?? (this.lActiveRowAppearance = new Appearance()); } set { this.lActiveRowAppearance = value; } }
+		public Appearance CardAreaAppearance { get { return this.lCardAreaAppearance ?? (this.lCardAreaAppearance = new Appearance()); } set { this.lCardAreaAppearance = value; } }
+		public Appearance EditCellAppearance { get { return this.lEditCellAppearance ?? (this.lEditCellAppearance = new Appearance()); } set { this.lEditCellAppearance = value; } }
+		public Appearance GroupByRowAppearance { get { return this.lGroupByRowAppearance ?? (this.lGroupByRowAppearance = new Appearance()); } set { this.lGroupByRowAppearance = value; } }
+		public Appearance HotTrackRowAppearance { get { return this.lHotTrackRowAppearance ?? (this.lHotTrackRowAppearance = new Appearance()); } set { this.lHotTrackRowAppearance = value; } }
+		public Appearance RowSelectorAppearance { get { return this.lRowSelectorAppearance ?? (this.lRowSelectorAppearance = new Appearance()); } set { this.lRowSelectorAppearance = value; } }
+		public Appearance TemplateAddRowAppearance { get { return this.lTemplateAddRowAppearance ?? (this.lTemplateAddRowAppearance = new Appearance()); } set { this.lTemplateAddRowAppearance = value; } }
+		private Appearance lActiveCellAppearance, lActiveRowAppearance, lCardAreaAppearance, lEditCellAppearance, lGroupByRowAppearance, lHotTrackRowAppearance, lRowSelectorAppearance, lTemplateAddRowAppearance;
 
 		internal Appearance PeekHeader() { return this.headerAppearance; }
 		internal Appearance PeekCell() { return this.cellAppearance; }

@@ -1,0 +1,121 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Sozok37;
+using Infragistics.Win.UltraWinToolbars;
+using Xunit;
+
+namespace Sozoku37.Tests
+{
+    /// <summary>
+    /// The program's main window. Start() shows it as the program does (the start check refuses:
+    /// no key); Behind() then sets the check's result from outside (reflection) and runs what the
+    /// base's OnLoad runs after a passed check: FormMain_Load and the steps that follow it.
+    /// Call on the UI thread (Ui.Run).
+    /// </summary>
+    public sealed class MainWindow : IDisposable
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        public readonly FormMain Form;
+
+        private MainWindow()
+        {
+            this.Form = new FormMain();
+        }
+
+        /// <summary>Starts the program's window; the start check runs (and refuses).</summary>
+        public static MainWindow Start()
+        {
+            Dialogs.Reset();
+            var w = new MainWindow();
+            w.Form.Show();
+            Ui.Pump();
+            return w;
+        }
+
+        /// <summary>The main window behind the start check.</summary>
+        public static MainWindow Behind()
+        {
+            var w = new MainWindow();
+            // what the refused check disabled (MenuEnableStartCheckNG) is given back with the result
+            var enabled = w.Form.Toolbars.Tools.Cast<ToolBase>().ToDictionary(t => t, t => t.SharedProps.Enabled);
+            Dialogs.Reset();
+            w.Form.Show();
+            Ui.Pump();
+            Assert.NotNull(Dialogs.Find("ライセンス"));
+            Dialogs.Reset();
+            typeof(FormMainBase).GetField("_isStartCheckOK", Any).SetValue(w.Form, true);
+            foreach (var p in enabled) p.Key.SharedProps.Enabled = p.Value;
+            typeof(FormMain).GetMethod("FormMain_Load", Any).Invoke(w.Form, new object[] { w.Form, EventArgs.Empty });
+            foreach (string step in new[] { "DockSettingLoad_After", "SchemaMapFileLoad", "SetTooltipEnabled", "RecentDataListSetting", "MenuEnableSet", "SetTitle" })
+            {
+                try
+                {
+                    typeof(FormMainBase).GetMethod(step, Any, null, Type.EmptyTypes, null).Invoke(w.Form, null);
+                }
+                catch (TargetInvocationException) when (step == "SchemaMapFileLoad")
+                {
+                    // OnLoad keeps the reason in schemaCheckLoadErrorMessage and goes on
+                }
+            }
+            Ui.Pump();
+            return w;
+        }
+
+        public bool StartCheckOK { get { return (bool)typeof(FormMainBase).GetField("_isStartCheckOK", Any).GetValue(this.Form); } }
+
+        public DataManager D { get { return (DataManager)typeof(FormMainBase).GetField("_dataManager", Any).GetValue(this.Form); } }
+
+        public DB Db { get { return (DB)this.D.T; } }
+
+        public ToolBase Tool(string key_) { return this.Form.Toolbars.Tools[key_]; }
+
+        public FormMDIBase Active { get { return this.Form.ActiveMdiChild as FormMDIBase; } }
+
+        /// <summary>Clicks a tool's menu or toolbar item, as the user does; the tool must be enabled.</summary>
+        public void Click(string key_)
+        {
+            ToolBase tool = this.Tool(key_);
+            Assert.True(tool.SharedProps.Enabled && tool.SharedProps.Visible, key_ + " is not enabled");
+            var items = (IDictionary)typeof(UltraToolbarsManager).GetField("items", Any).GetValue(this.Form.Toolbars);
+            Assert.True(items.Contains(key_), key_ + " is on no menu or toolbar");
+            object placed = ((IEnumerable)items[key_]).Cast<object>().First();
+            var item = (ToolStripItem)placed.GetType().GetField("Item").GetValue(placed);
+            item.PerformClick();
+            Ui.Pump(100);
+        }
+
+        /// <summary>Selects a node of the form-menu tree (帳票メニュー), as the user does.</summary>
+        public void Tree(string key_)
+        {
+            var node = this.Form.TreeTyohyo.GetNodeByKey(key_);
+            Assert.True(node != null && node.Enabled, key_ + " is not in the tree or disabled");
+            this.Form.TreeTyohyo.SelectedNode = null;
+            node.Selected = true;
+            Ui.Pump(100);
+        }
+
+        /// <summary>Creates new data (新規作成): the 基本情報 screen opens.</summary>
+        public void New()
+        {
+            this.Click("新規作成");
+            Assert.True(this.D.IsDataAlive);
+        }
+
+        public void Dispose()
+        {
+            if (this.Form.IsDisposed) return;
+            Dialogs.Reset();
+            // leave without saving: M01 (保存しますか) is answered No
+            if (this.D.IsDataAlive && this.D.Modified) Dialogs.Press("いいえ");
+            this.Form.Close();
+            Ui.Pump();
+            this.Form.Dispose();
+            Dialogs.Reset();
+        }
+    }
+}
