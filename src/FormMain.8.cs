@@ -90,10 +90,7 @@ namespace Hand.Fendevio.Sozok37
 							case "HHZ000":
 							case "TEZ000":
 							case "Z00000":
-								// These forms are cast to FormSozokReCalculateBase to pass their
-								// selected tab as the help page. If such a form is not that type,
-								// the cast yields null, and the exception is swallowed, so no help
-								// opens.
+								// These forms pass their selected tab as the help page.
 								new_window_no = (sender as FormSozokReCalculateBase).IsSelectTab;
 								break;
 							default:

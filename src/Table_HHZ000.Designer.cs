@@ -7,7 +7,6 @@ namespace Hand.Fendevio.Sozok37
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 
-
 		#region Windows フォーム デザイナで生成されたコード
 
 		/// <summary>
@@ -1176,10 +1175,10 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList13.DesignRowCount = 1;
 			this.rowList13.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rowList13.FooterHeight = 0;
-			this.rowList13.FooterWidth = 618;
+			this.rowList13.FooterWidth = 851;
 			this.rowList13.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
 			this.rowList13.HeaderHeight = 0;
-			this.rowList13.HeaderWidth = 618;
+			this.rowList13.HeaderWidth = 851;
 			this.rowList13.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList13.MeisaiCells"))));
 			this.rowList13.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList13.MeisaiCells1"))));
 			this.rowList13.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList13.MeisaiCells2"))));
@@ -1310,7 +1309,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList13.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList13.MeisaiFixedCells63"))));
 			this.rowList13.Location = new System.Drawing.Point(3, 3);
 			this.rowList13.Name = "rowList13";
-			this.rowList13.Size = new System.Drawing.Size(622, 644);
+			this.rowList13.Size = new System.Drawing.Size(855, 444);
 			this.rowList13.TabIndex = 13;
 			// 
 			// rowList14

@@ -76,7 +76,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
 			this.rowList1.Location = new System.Drawing.Point(3, 3);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 278);
+			this.rowList1.Size = new System.Drawing.Size(852, 278);
 			this.rowList1.TabIndex = 1;
 			// 
 			// rowList2
@@ -146,7 +146,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells"))));
 			this.rowList2.Location = new System.Drawing.Point(3, 287);
 			this.rowList2.Name = "rowList2";
-			this.rowList2.Size = new System.Drawing.Size(900, 558);
+			this.rowList2.Size = new System.Drawing.Size(620, 558);
 			this.rowList2.TabIndex = 2;
 			// 
 			// Table_S010F1

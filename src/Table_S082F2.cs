@@ -3,9 +3,10 @@ using Hand.Fendevio.Lambda;
 namespace Hand.Fendevio.Sozok37
 {
 	/// <summary>
-	/// 第8の2表付表2 (S082F2): 相続人 (C11) と会社 (C21) の組ごとの行 (S082F21) を 1 列ずつ表示します。
+	/// 第8の2表付表2 (S082F2): 左の一覧 (S082A01 の 付表２ の登録) で選んだ登録 (コード C21) の行 (S082F21) を表示します。
+	/// 印刷プレビューは IsCode の登録を印刷します。
 	/// </summary>
-	public partial class Table_S082F2 : FormMDIBaseSozok5
+	public partial class Table_S082F2 : FormMDIBaseSozokBase
 	{
 		public Table_S082F2()
 		{
@@ -18,12 +19,26 @@ namespace Hand.Fendevio.Sozok37
 			this.D = D;
 		}
 
-		/// <summary>
-		/// 行を計算と同じ順 (C10, C20) で表示します。
-		/// </summary>
+		protected override void Load_SozokUltraGridSetting()
+		{
+			SozokCommonCls.SozokUltraGridSetting setting = new SozokCommonCls.SozokUltraGridSetting();
+			setting.TableName = "S082A01";
+			// 画面を開くとき (FormMain.Form_S082SubForm) と同じ条件の登録
+			setting.Where = "C57='付表２' AND C11<>0 AND C21<>0";
+			setting.Sort = "C10,C20";
+			setting._ColumnFields = new SozokCommonCls.ColumnFields[]
+			{
+				new SozokCommonCls.ColumnFields { FieldName = "C10", HeaderName = "№", Visible = false, Width = 35 },
+				new SozokCommonCls.ColumnFields { FieldName = "C21", HeaderName = "Code", Visible = false, Width = 10 },
+				new SozokCommonCls.ColumnFields { FieldName = "C12", HeaderName = "経営承継人", Visible = true, Width = 75 },
+				new SozokCommonCls.ColumnFields { FieldName = "C22", HeaderName = "認定承継会社名", Visible = true, Width = 80 },
+			};
+			this.UltraDataGridInit(setting);
+		}
+
 		public override void DBReDraw()
 		{
-			this.rowList1.DataRows = (D.T as DB).S082F21.Select(string.Empty, "C10,C20");
+			this.rowList1.DataRows = (D.T as DB).S082F21.Select("C21=" + this.IsCode.ToString());
 		}
 
 		/// <summary>

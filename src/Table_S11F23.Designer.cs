@@ -293,7 +293,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells"))));
 			this.rowList2.Location = new System.Drawing.Point(3, 481);
 			this.rowList2.Name = "rowList2";
-			this.rowList2.Size = new System.Drawing.Size(900, 818);
+			this.rowList2.Size = new System.Drawing.Size(454, 818);
 			this.rowList2.TabIndex = 3;
 			// 
 			// Table_S11F23

@@ -168,7 +168,7 @@ namespace Hand.Fendevio.Sozok37
 			this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
 			this.rowList1.Location = new System.Drawing.Point(3, 151);
 			this.rowList1.Name = "rowList1";
-			this.rowList1.Size = new System.Drawing.Size(900, 678);
+			this.rowList1.Size = new System.Drawing.Size(852, 678);
 			this.rowList1.TabIndex = 2;
 			// 
 			// Table_S11F40

@@ -55,7 +55,7 @@ namespace Sozoku37.Tests
             {
                 try
                 {
-                    typeof(FormMainBase).GetMethod(step, Any, null, Type.EmptyTypes, null).Invoke(w.Form, null);
+                    typeof(FormMainBase).GetMethod(step, Any, null, System.Type.EmptyTypes, null).Invoke(w.Form, null);
                 }
                 catch (TargetInvocationException) when (step == "SchemaMapFileLoad")
                 {
@@ -81,11 +81,7 @@ namespace Sozoku37.Tests
         {
             ToolBase tool = this.Tool(key_);
             Assert.True(tool.SharedProps.Enabled && tool.SharedProps.Visible, key_ + " is not enabled");
-            var items = (IDictionary)typeof(UltraToolbarsManager).GetField("items", Any).GetValue(this.Form.Toolbars);
-            Assert.True(items.Contains(key_), key_ + " is on no menu or toolbar");
-            object placed = ((IEnumerable)items[key_]).Cast<object>().First();
-            var item = (ToolStripItem)placed.GetType().GetField("Item").GetValue(placed);
-            item.PerformClick();
+            Click(this.Form.Toolbars, key_);
             Ui.Pump(100);
         }
 
@@ -99,11 +95,37 @@ namespace Sozoku37.Tests
             Ui.Pump(100);
         }
 
+        /// <summary>Enters a field of the active screen (a row of a list when row_ >= 0), as a click on it does; returns its editor.</summary>
+        public Control Enter(string fno_, int row_ = -1)
+        {
+            FormMDIBase mdi = this.Active;
+            if (row_ < 0) mdi.MoveFieldNo(fno_); else mdi.MoveFieldNo(fno_, row_);
+            Ui.Pump(50);
+            Assert.True(mdi.Row != null && mdi.Row.Editor != null && mdi.Row.ActiveFieldNo == fno_, "cannot enter " + fno_);
+            return mdi.Row.Editor;
+        }
+
+        /// <summary>Types a value into a field of the active screen and leaves it.</summary>
+        public void Type(string fno_, string text_, int row_ = -1)
+        {
+            this.Enter(fno_, row_).Text = text_;
+            this.Active.LeaveCell();
+            Ui.Pump(50);
+        }
+
         /// <summary>Creates new data (新規作成): the 基本情報 screen opens.</summary>
         public void New()
         {
             this.Click("新規作成");
             Assert.True(this.D.IsDataAlive);
+        }
+
+        /// <summary>Clicks a tool of a dialog's own toolbar.</summary>
+        public static void Click(UltraToolbarsManager manager_, string key_)
+        {
+            var items = (IDictionary)typeof(UltraToolbarsManager).GetField("items", Any).GetValue(manager_);
+            object placed = ((IEnumerable)items[key_]).Cast<object>().First();
+            ((ToolStripItem)placed.GetType().GetField("Item").GetValue(placed)).PerformClick();
         }
 
         public void Dispose()

@@ -21,20 +21,31 @@ namespace Sozoku37.Tests
         /// <summary>Exceptions that reached the UI thread's loop.</summary>
         public static readonly List<Exception> Errors = new List<Exception>();
         private static Control marshal;
+        private static readonly object startLock = new object();
 
-        static Ui()
+        /// <summary>Starts the UI thread once (not in a static constructor: the thread uses this class).</summary>
+        private static void EnsureStarted()
+        {
+            lock (startLock)
+            {
+                if (marshal == null) StartThread();
+            }
+        }
+
+        private static void StartThread()
         {
             Directory.CreateDirectory(Home);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, "config"));
             Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", Home);
             var ready = new ManualResetEvent(false);
+            Control made = null;
             var thread = new Thread(() =>
             {
                 Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
                 Application.ThreadException += (s, e) => { lock (Errors) Errors.Add(e.Exception); };
-                marshal = new Control();
-                marshal.CreateControl();
-                IntPtr h = marshal.Handle;
+                made = new Control();
+                made.CreateControl();
+                IntPtr h = made.Handle;
                 Dialogs.Start();
                 ready.Set();
                 Application.Run();
@@ -43,11 +54,13 @@ namespace Sozoku37.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             ready.WaitOne();
+            marshal = made;
         }
 
         /// <summary>Runs the step on the UI thread; fails after the timeout (a dialog nobody answered).</summary>
         public static void Run(Action step_, int seconds_ = 120)
         {
+            EnsureStarted();
             ExceptionDispatchInfo error = null;
             var done = new ManualResetEvent(false);
             lock (Errors) Errors.Clear();
@@ -63,7 +76,10 @@ namespace Sozoku37.Tests
                 throw new TimeoutException("UI step did not end; open: " + Dialogs.Open());
             }
             error?.Throw();
-            lock (Errors) Assert.Empty(Errors);
+            lock (Errors)
+            {
+                Assert.True(Errors.Count == 0, "exceptions reached the UI loop:\n" + string.Join("\n", Errors));
+            }
         }
 
         /// <summary>Lets the UI thread's loop run (timers, posted calls) for a while.</summary>
@@ -109,6 +125,17 @@ namespace Sozoku37.Tests
         /// <summary>Queues pressing a button (by the start of its text) in the next dialog.</summary>
         public static void Press(string button_) { Answer(f => Click(f, button_)); }
 
+        /// <summary>Queues typing a path into the next file dialog and pressing its Open/Save button.</summary>
+        public static void File(string path_)
+        {
+            Answer(f =>
+            {
+                ComboBox name = Ui.All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                name.Text = path_;
+                f.AcceptButton.PerformClick();
+            });
+        }
+
         public static void Reset() { Seen.Clear(); answers.Clear(); }
 
         /// <summary>The last dialog that showed this text.</summary>
@@ -123,7 +150,10 @@ namespace Sozoku37.Tests
 
         public static string Describe(Control f_)
         {
-            return f_.GetType().Name + "|" + f_.Text + "|" + string.Join("|", Ui.All(f_).Where(c => (c is Label || c is TextBoxBase) && c.Text.Length > 0).Select(c => c.Text));
+            // Mono's MessageBox draws its text itself (no Label): read it from the form
+            var box = f_.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            return f_.GetType().Name + "|" + f_.Text + "|" + (box != null ? box.GetValue(f_) + "|" : "")
+                + string.Join("|", Ui.All(f_).Where(c => (c is Label || c is TextBoxBase) && c.Text.Length > 0).Select(c => c.Text));
         }
 
         internal static string Open()

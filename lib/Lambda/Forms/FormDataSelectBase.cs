@@ -9,7 +9,7 @@ namespace Hand.Fendevio.Lambda
     /// IsTableName の表を IsWhere・IsSort で選んだ行の IsFieldName の値をキーの一覧にし、
     /// IsKey のデータを表示します。最初・前へ・次へ・最後で切り替えます。
     /// </summary>
-    public class FormDataSelectBase : FormMDIBase
+    public class FormDataSelectBase : FormSozokReCalculateBase
     {
         private readonly List<int> keyList = new List<int>();
 
