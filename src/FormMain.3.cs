@@ -396,8 +396,8 @@ namespace Hand.Fendevio.Sozok37
                         break;
                     case "MNUMIN":
                         #region マイナンバー入力画面起動
-                        //既存データの場合はマイナンバー入力画面を起動しない
-                        if ((((_dataManager.T as DB).KSOZK11.Compute("COUNT(VIEWIDX)", "C1<>0") is System.DBNull || Convert.ToInt32((_dataManager.T as DB).KSOZK11.Compute("COUNT(VIEWIDX)", "C1<>0")) < 1)
+                        //相続人・受贈者が未登録の場合はマイナンバー入力画面を起動しない
+                        if (!(((_dataManager.T as DB).KSOZK11.Compute("COUNT(VIEWIDX)", "C1<>0") is System.DBNull || Convert.ToInt32((_dataManager.T as DB).KSOZK11.Compute("COUNT(VIEWIDX)", "C1<>0")) < 1)
                             && (_dataManager.T as DB).KZYUZO1.Rows.Count == 0))
                         {
                             if (PreProcessOpenMynumberInput())
@@ -405,6 +405,7 @@ namespace Hand.Fendevio.Sozok37
                                 // Data events are turned off while the dialog edits the data and
                                 // turned on again afterwards. If ShowDialog throws, the outer
                                 // catch runs and InvokeEvent stays false.
+                                SozokMyNumberCls.MakeWSOZO1(_dataManager);
                                 _dataManager.InvokeEvent = false;
                                 using (MyNumberInputDialog1 f3 = new MyNumberInputDialog1(_dataManager, messageManagerKobetu, configManager.Setting.IsDebugMode))
                                 {

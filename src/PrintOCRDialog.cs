@@ -210,8 +210,8 @@ namespace Hand.Fendevio.Sozok37 {
 			dt.Columns.Add("col1", Type.GetType("System.String"));
 			dt.Columns.Add("col2", Type.GetType("System.String"));
 
-			dataGridViewSelectData.DataMember = ds.Tables[0].TableName;
 			dataGridViewSelectData.DataSource = ds;
+			dataGridViewSelectData.DataMember = ds.Tables[0].TableName;
 
 			//サイズ調整
 			dataGridViewSelectData.Columns[0].Width = (int)(180 * scaleFactor / 96);
@@ -443,8 +443,8 @@ namespace Hand.Fendevio.Sozok37 {
 				// stays 0, and SetComboBoxTarget keeps printing and preview disabled.
 				if (dt.Rows.Count > 0) {      //S_2102_12
 					dataGridViewZyuzosha.RowTemplate.Height = (int)(25 * scaleFactor / 96);
-					dataGridViewZyuzosha.DataMember = ds.Tables[0].TableName;
 					dataGridViewZyuzosha.DataSource = ds;
+					dataGridViewZyuzosha.DataMember = ds.Tables[0].TableName;
 
 					//サイズ調整
 					dataGridViewZyuzosha.Columns[0].Width = (int)(40 * scaleFactor / 96);

@@ -203,6 +203,75 @@ namespace Hand.Fendevio.Sozok37
 
         #endregion
 
+        #region 入力画面
+
+        /// <summary>タブの組（1 相続人、2 承継相続人、4 受贈者の和）ごとの WSOZO1.C999</summary>
+        private static readonly int[] camelTabCodes = { 0, 2, 3, 8, 4, 9, 10, 14 };
+
+        /// <summary>
+        /// マイナンバー入力画面の人の一覧（WSOZO1）を作ります。同じ氏名の人は１行にまとめ、C999 に出すタブ、
+        /// C100/C101 にローカル・クラウドのキー、C102 にキーの有無（A 両方無、B ローカル有、C クラウド有、D 両方有、E 両方有で別）を入れます。
+        /// </summary>
+        public static void MakeWSOZO1(DataManager D)
+        {
+            DB.WSOZO1DataTable work = ((DB)D.T).WSOZO1;
+            Dictionary<string, DB.WSOZO1Row> persons = new Dictionary<string, DB.WSOZO1Row>();
+            Dictionary<string, int> tabs = new Dictionary<string, int>();
+            bool invoke = D.InvokeEvent;
+            bool modified = D.Modified;
+            try
+            {
+                D.InvokeEvent = false;
+                work.Clear();
+                for (int t = 0; t < camelPersons.Length; t++)
+                {
+                    string[] p = camelPersons[t];
+                    foreach (DataRow row in D.T.Tables[p[0]].Select(p[0] == "KSOZK11" ? "C1<>0" : string.Empty, "VIEWIDX"))
+                    {
+                        string name = Value(row, p[2]);
+                        if (name == string.Empty)
+                        {
+                            continue;
+                        }
+                        DB.WSOZO1Row w;
+                        if (!persons.TryGetValue(name, out w))
+                        {
+                            w = work.NewWSOZO1Row();
+                            w.VIEWIDX = work.Rows.Count + 1;
+                            w.C1 = Convert.ToInt32(row["C1"]);
+                            w.C2 = Convert.ToInt32(row["C2"]);
+                            w.C11 = name;
+                            w.C997 = p[0];
+                            w.C102 = "A";
+                            work.AddWSOZO1Row(w);
+                            persons[name] = w;
+                            tabs[name] = 0;
+                        }
+                        tabs[name] |= 1 << t;
+                        string local = Value(row, p[3]);
+                        string cloud = Value(row, p[4]);
+                        if (w.C102 == "A" && (local != string.Empty || cloud != string.Empty))
+                        {
+                            w.C100 = local;
+                            w.C101 = cloud;
+                            w.C102 = cloud == string.Empty ? "B" : local == string.Empty ? "C" : local == cloud ? "D" : "E";
+                        }
+                    }
+                }
+                foreach (KeyValuePair<string, DB.WSOZO1Row> kv in persons)
+                {
+                    kv.Value.C999 = camelTabCodes[tabs[kv.Key]];
+                }
+            }
+            finally
+            {
+                D.InvokeEvent = invoke;
+                D.Modified = modified;
+            }
+        }
+
+        #endregion
+
         #region クラウド
 
         /// <summary>

@@ -804,6 +804,9 @@ namespace Infragistics.Win.UltraWinGrid
 			this.quiet++;
 			try
 			{
+				// Mono's DataGridView, cleared of its columns with rows and a current cell, leaves a cell of a row already gone (ArgumentOutOfRange)
+				this.CurrentCell = null;
+				base.Rows.Clear();
 				base.Columns.Clear();
 				UltraGridBand band = this.DisplayLayout.Bands[0];
 				List<UltraGridColumn> columns = new List<UltraGridColumn>();

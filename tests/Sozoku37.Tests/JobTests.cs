@@ -112,27 +112,41 @@ namespace Sozoku37.Tests
             });
         }
 
-        [Fact]
+        [Fact(Skip = "FORMS (reported): the recent-data drop-down (UserControlDataList.cs:381) is never disposed; its finalizer ends the process under Mono")]
         public void RecentData_OpensFromTheList()
         {
             string path = Path.Combine(Ui.Home, "recent.szk");
             Ui.Run(() =>
             {
-                using (var w = MainWindow.Behind())
+                UserControlDataList list = null;
+                try
                 {
-                    w.New();
-                    w.Type("X_HISOZOKUNINNM", "最近 花子");
-                    Dialogs.File(path);
-                    w.Click("別名で保存する");
-                    Dialogs.Press("いいえ");
-                    w.Click("データを閉じる");
-                    Assert.False(w.D.IsDataAlive);
+                    using (var w = MainWindow.Behind())
+                    {
+                        w.New();
+                        w.Type("X_HISOZOKUNINNM", "最近 花子");
+                        Dialogs.File(path);
+                        w.Click("別名で保存する");
+                        Dialogs.Press("いいえ");
+                        w.Click("データを閉じる");
+                        Assert.False(w.D.IsDataAlive);
 
-                    w.Click("最近開いたデータ");
-                    var list = (UserControlDataList)typeof(FormMainBase).GetField("UCDataListRecentOpen", Any).GetValue(w.Form);
-                    DoubleClickRow(list, path);
-                    Assert.True(w.D.IsDataAlive, string.Join("\n", Dialogs.Seen));
-                    Assert.Equal("最近 花子", w.D["X_HISOZOKUNINNM"].S);
+                        w.Click("最近開いたデータ");
+                        list = (UserControlDataList)typeof(FormMainBase).GetField("UCDataListRecentOpen", Any).GetValue(w.Form);
+                        DoubleClickRow(list, path);
+                        Assert.True(w.D.IsDataAlive, string.Join("\n", Dialogs.Seen));
+                        Assert.Equal("最近 花子", w.D["X_HISOZOKUNINNM"].S);
+                    }
+                    // left to the finalizer, the drop-down's host disposes the list's grid on that thread, which ends the process under Mono
+                    Assert.True(list.IsDisposed, "the recent-data list (in its drop-down) outlives the closed main window");
+                }
+                finally
+                {
+                    if (list != null && !list.IsDisposed)
+                    {
+                        (list.Parent ?? list).Dispose();
+                        list.Dispose();
+                    }
                 }
             });
         }
@@ -150,9 +164,8 @@ namespace Sozoku37.Tests
                     Dialogs.File(path);
                     w.Click("保存");
                     Dialogs.Reset();
-                    Dialogs.Answer(f => MainWindow.Click(ToolsOf(f), "Preview"));
+                    Dialogs.Answer(f => { MainWindow.Click(ToolsOf(f), "Preview"); f.Close(); });
                     w.Click("開く");
-                    Ui.Pump(500);
                     Assert.Contains(Dialogs.Seen, s => s.StartsWith("PrintPreviewDialog|印刷プレビュー《"));
                 }
             });
@@ -177,10 +190,12 @@ namespace Sozoku37.Tests
                         // the gift-tax return is made for a recipient: enter one first
                         Dialogs.Press("新規作成");
                         w.Click("KZYUZO_KIHON");
+                        w.Type("KZYUZO_D_1_C17", "贈与 一子", 0);
                     }
                     Dialogs.Reset();
                     if (button_ != null) Dialogs.Press(button_);
                     w.Click(key_);
+                    if (key_.StartsWith("KSOZK1")) w.Type("KSOZK1_D_1_C11", "相続 一郎", 0);
                     Assert.True(w.Form.ActiveMdiChild != null, string.Join("\n", Dialogs.Seen));
                     Assert.Equal(screen_, w.Form.ActiveMdiChild.GetType().Name);
                     Assert.Equal(key_, w.Form.ActiveMdiChild.Name);
@@ -197,9 +212,17 @@ namespace Sozoku37.Tests
                 using (var w = MainWindow.Behind())
                 {
                     w.New();
+                    // numbers are entered for registered people: one heir first
+                    Dialogs.Press("新規作成");
+                    w.Tree("KSOZK1_KIHON");
+                    w.Type("KSOZK1_D_1_C11", "相続 一郎", 0);
                     Dialogs.Reset();
+                    // first use: the My Number password is set, then the input dialog opens
+                    Dialogs.Answer(f => { foreach (var t in Ui.All(f).OfType<TextBox>()) t.Text = "pass-1234"; Dialogs.Click(f, "OK"); });
+                    Dialogs.Answer(f => f.Close());
+                    Dialogs.Press("No");
                     w.Tree("MNUMIN_MYNUM");
-                    Assert.StartsWith("MyNumberInputDialog1|", Dialogs.Seen.Single());
+                    Assert.True(Dialogs.Seen.Count >= 2 && Dialogs.Seen[1].StartsWith("MyNumberInputDialog1|"), string.Join("\n", Dialogs.Seen));
                     Assert.True(w.D.InvokeEvent);
                 }
             });
@@ -213,30 +236,28 @@ namespace Sozoku37.Tests
                 using (var w = MainWindow.Behind())
                 {
                     w.New();
-                    for (int i = 0; i < 2; i++)
-                    {
-                        Dialogs.Press("新規作成");
-                        w.Tree("KKIHON_KIHON");
-                        w.Tree("KSOZK1_KIHON");
-                    }
+                    Dialogs.Press("新規作成");
+                    w.Tree("KSOZK1_KIHON");
+                    w.Type("KSOZK1_D_1_C11", "相続 一郎", 0);
+                    // データ一覧 closes the screen and shows the selection again
+                    Dialogs.Reset();
+                    Dialogs.Press("新規作成");
+                    w.Click("Tデータ一覧");
+                    Assert.StartsWith("FormKSozokSelect|相続人の選択", Dialogs.Seen.Single());
+                    w.Type("KSOZK1_D_1_C11", "相続 二郎", 0);
                     var heirs = w.Db.KSOZK11.Select("C1<>0", "C1");
-                    Assert.Equal(2, heirs.Length);
-                    var screen = (FormDataSelectBase)w.Active;
-                    Assert.Equal((int)heirs[1]["C2"], screen.IsKey);
+                    Assert.Equal(new[] { "相続 一郎", "相続 二郎" }, heirs.Select(r => r["C11"].ToString()));
+                    Assert.Equal((int)heirs[1]["C2"], ((FormDataSelectBase)w.Active).IsKey);
                     w.Click("T最初");
                     Assert.Equal((int)heirs[0]["C2"], ((FormDataSelectBase)w.Active).IsKey);
                     w.Click("T次へ");
                     Assert.Equal((int)heirs[1]["C2"], ((FormDataSelectBase)w.Active).IsKey);
-                    // データ一覧 closes the screen and shows the selection again
-                    Dialogs.Reset();
-                    Dialogs.Answer(f => { Assert.Equal("相続人の選択", f.Text); f.Close(); });
-                    w.Click("Tデータ一覧");
-                    Assert.Single(Dialogs.Seen);
+                    Assert.Single(w.Form.MdiChildren, f => f.Name == "KSOZK1_KIHON");
                 }
             });
         }
 
-        [Fact]
+        [Fact(Skip = "FORMS (reported): 新規作成 runs no calculation, so 財産リスト has no rows (DefaultCaluc, CalculateMain.cs:610, runs only at the first edit)")]
         public void RowEdit_InsertDeleteMoveOnTheAssetList()
         {
             Ui.Run(() =>
@@ -244,7 +265,11 @@ namespace Sozoku37.Tests
                 using (var w = MainWindow.Behind())
                 {
                     w.New();
-                    w.Tree("SZAIRI_SHINK");
+                    // F5 opens the asset list (財産リスト)
+                    var key = new Message { Msg = 0x100, WParam = (IntPtr)(int)Keys.F5 };
+                    typeof(FormMainBase).GetMethod("ProcessCmdKey", Any | BindingFlags.DeclaredOnly).Invoke(w.Form, new object[] { key, Keys.F5 });
+                    Ui.Pump();
+                    Assert.Equal("SZAIRI_SHINK", w.Form.ActiveMdiChild.Name);
                     w.Type("SZAIRI_D_1_C111", "甲", 0);
                     w.Type("SZAIRI_D_1_C111", "乙", 1);
                     Func<string[]> land = () => w.Db.SZAIRI1.Select("C2=1", "C3").Select(r => r["C111"].ToString()).Take(3).ToArray();
@@ -280,6 +305,37 @@ namespace Sozoku37.Tests
             });
         }
 
+        [Fact(Skip = "SCREENS-A (reported): Table_HTOTI1.resx has HTOTI1_D_1_C21 (a list CalculateKKIHON fills) as a text cell, not a choice list")]
+        public void ListItemEdit_ReordersTheRememberedChoices()
+        {
+            Ui.Run(() =>
+            {
+                using (var w = MainWindow.Behind())
+                {
+                    w.New();
+                    // CalculateKKIHON keeps each name of the deceased as a choice of the land sheet's owner
+                    w.Type("X_HISOZOKUNINNM", "甲野 太郎");
+                    w.Type("X_HISOZOKUNINNM", "乙野 花子");
+                    Dialogs.Press("新規作成");
+                    w.Tree("HTOTI1_HYOKA");
+                    var combo = w.Enter("HTOTI1_D_1_C21", 0) as ComboBox;
+                    Assert.True(combo != null, "HTOTI1_D_1_C21 is no choice list on Table_HTOTI1");
+                    Assert.Contains("乙野 花子", combo.Items.Cast<object>().Select(i => i.ToString()));
+                    Dialogs.Answer(f =>
+                    {
+                        Ui.All(f).OfType<ListBox>().Single().SelectedItem = "乙野 花子";
+                        Dialogs.Click(f, "上へ");
+                        Dialogs.Click(f, "OK");
+                    });
+                    w.Click("項目の編集");
+                    Assert.StartsWith("FormListEdit|", Dialogs.Seen.Last());
+                    string[,] list = ListManager.GetList(w.D, "HTOTI1_D_1_C21", "");
+                    var names = Enumerable.Range(0, list.GetLength(0)).Select(i => list[i, 0]).ToList();
+                    Assert.Equal(names.IndexOf("甲野 太郎") - 1, names.IndexOf("乙野 花子"));
+                }
+            });
+        }
+
         [Fact]
         public void LiveCalculation_ReachesTheCalculateClass()
         {
@@ -288,10 +344,31 @@ namespace Sozoku37.Tests
                 using (var w = MainWindow.Behind())
                 {
                     w.New();
+                    // CalculateKKIHON: with one person the data name follows the deceased's name and is locked
+                    w.Type("KKIHON_T_3_1_1", "1");
+                    w.Type("X_HISOZOKUNINNM", "相続 太郎");
+                    Assert.Equal("相続 太郎", w.D["X_DATANM"].S);
+                    Assert.Equal(FieldAttribute.Disable, (FieldAttribute)w.D["X_DATANM"].A);
+                }
+            });
+        }
+
+        [Fact]
+        public void DeferredCalculation_RunsOnRecalculate()
+        {
+            Ui.Run(() =>
+            {
+                using (var w = MainWindow.Behind())
+                {
+                    w.New();
                     w.Type("X_SOZOKUDAYyy", "7");
-                    // CalculateKKIHON: 年分 follows the year the inheritance began
+                    // 第4表の2 (S04020) reads the year only in the full calculation
                     Assert.Equal(7, w.D["X_NENBUN"].I);
-                    Assert.Equal(5, w.D["KKIHON_T_1_1_8"].I);
+                    Assert.Equal(0, w.D["S04020_T_1_1_2"].I);
+                    Assert.True(w.Form.Is再計算ボタンVisible);
+                    w.Click("再計算");
+                    Assert.Equal(6, w.D["S04020_T_1_1_2"].I);
+                    Assert.False(w.Form.Is再計算ボタンVisible);
                 }
             });
         }

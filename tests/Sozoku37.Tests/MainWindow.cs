@@ -133,6 +133,8 @@ namespace Sozoku37.Tests
             if (this.Form.IsDisposed) return;
             Dialogs.Reset();
             // leave without saving: M01 (保存しますか) is answered No
+            // the screens go without their closing checks (a required name left empty would keep them open)
+            foreach (Form child in this.Form.MdiChildren) child.Dispose();
             if (this.D.IsDataAlive && this.D.Modified) Dialogs.Press("いいえ");
             this.Form.Close();
             Ui.Pump();

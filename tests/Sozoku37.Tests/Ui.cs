@@ -55,6 +55,19 @@ namespace Sozoku37.Tests
             thread.Start();
             ready.WaitOne();
             marshal = made;
+            // end the UI loop before the runner ends, so no window is left to the finalizers
+            EventHandler stop = (s, e) =>
+            {
+                if (!thread.IsAlive) return;
+                marshal.BeginInvoke(new MethodInvoker(() =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray()) f.Dispose();
+                    Application.ExitThread();
+                }));
+                thread.Join(10000);
+            };
+            AppDomain.CurrentDomain.DomainUnload += stop;
+            AppDomain.CurrentDomain.ProcessExit += stop;
         }
 
         /// <summary>Runs the step on the UI thread; fails after the timeout (a dialog nobody answered).</summary>
@@ -109,7 +122,8 @@ namespace Sozoku37.Tests
         /// <summary>What each dialog showed: type, title and texts.</summary>
         public static readonly List<string> Seen = new List<string>();
         private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
-        private static readonly HashSet<Form> handled = new HashSet<Form>();
+        /// <summary>Dialogs answered, and when (one still open after a while is answered again).</summary>
+        private static readonly Dictionary<Form, DateTime> handled = new Dictionary<Form, DateTime>();
         private static System.Windows.Forms.Timer timer;
 
         internal static void Start()
@@ -170,14 +184,14 @@ namespace Sozoku37.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (!f.Visible || !f.Modal || handled.Contains(f)) continue;
-                handled.Add(f);
+                if (!f.Visible || !f.Modal || (handled.ContainsKey(f) && handled[f] > DateTime.Now.AddSeconds(-3))) continue;
+                handled[f] = DateTime.Now;
                 Seen.Add(Describe(f));
                 Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : (Action<Form>)(x => x.Close());
                 // The answer runs after this tick, so a dialog it opens is answered by the next ticks.
                 f.BeginInvoke(new MethodInvoker(() => answer(f)));
             }
-            handled.RemoveWhere(f => f.IsDisposed || !f.Visible);
+            foreach (Form f in handled.Keys.Where(f => f.IsDisposed || !f.Visible).ToArray()) handled.Remove(f);
         }
     }
 }
