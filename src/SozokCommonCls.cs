@@ -151,7 +151,7 @@ namespace Hand.Fendevio.Sozok37
         #region 初期設定
 
         /// <summary>
-        /// 起動時に一度だけ行う設定（画面の解像度、選択位置の初期化）
+        /// 起動時に一度だけ行う設定（画面の解像度、選択位置の初期化、財産リストの種類の選択リスト）
         /// </summary>
         public static void FirstSetting()
         {
@@ -169,23 +169,74 @@ namespace Hand.Fendevio.Sozok37
             camelSelectFormIndex.Clear();
             camelFormMDIBaseSozokSubForm = null;
             camelFormMDIBaseSozokSubForm1 = null;
+            Set15KindsList();
         }
 
         /// <summary>
-        /// 税務署名をデータの項目から設定し直します（提出先の税務署長）。
+        /// 財産リストの種類（区分,SZAIRI_D_1_C101 の選択リストの名前（CalculateMain.GetListName）,第15表の欄:種類...）。
+        /// 欄は種類が集計される第15表の欄（CalculateMain.Hyo15_n の「全て」の後の何番目か。CalculateSZASUM の区分名の読替えと同じ）
+        /// </summary>
+        private static readonly string[] camel15Kinds =
+        {
+            "1,土地,1:　　 田,2:　　 畑,3:宅　　　　地,4:山　　　　林,5:その他の土地",
+            "3,事業用財産,1:機械,1:器具,1:農機具,1:減価償却資産,2:商品,2:製品,2:半製品,2:原材料,2:農産物等,3:売掛金,4:その他の財産",
+            "4,有価証券,1:同族配当還元,2:同族その他,3:その他の株式,4:公債,4:社債,5:証券投資信託,5:貸 付 信 託",
+            "7,その他の財産,1:生命保険金等,2:退職手当金等,3:立木,4:金地金,4:生命保険契約に関する権利,4:損害保険に係る権利,4:暗号資産,4:貸付金、預け金等(同族）,4:貸付金、預け金等(その他),4:配当期待権,4:その他",
+        };
+
+        /// <summary>
+        /// 財産リストの種類の選択リストを、保存されたリストが無いときに入れます（起動時）。
+        /// </summary>
+        private static void Set15KindsList()
+        {
+            foreach (string kinds in camel15Kinds)
+            {
+                string[] k = kinds.Split(',');
+                if (ListManager.GetList(null, "SZAIRI_D_1_C101", k[1]).GetLength(0) > 2)
+                {
+                    continue;
+                }
+                // 0行目は見出し、1行目は空欄
+                string[,] list = new string[k.Length, 2];
+                for (int i = 0; i < k.Length; i++)
+                {
+                    list[i, 0] = i == 0 ? k[1] : i == 1 ? string.Empty : k[i].Substring(k[i].IndexOf(':') + 1);
+                    list[i, 1] = string.Empty;
+                }
+                ListManager.SetList(null, "SZAIRI_D_1_C101", k[1], list);
+            }
+        }
+
+        /// <summary>
+        /// 第15表の並び（_15SORT1：C1 財産の区分、C2 種類（空白を除く）、C3 集計される第15表の欄）を入れます。
+        /// CalculateCommon.SortCode15Kubun が財産リストの並べ替えに引きます。税務署名もデータの項目から設定し直します。
         /// </summary>
         public static void Read15(DataManager D)
         {
+            DB._15SORT1DataTable table = ((DB)D.T)._15SORT1;
+            bool invokeEvent = D.InvokeEvent;
             try
             {
                 string name = D["X_ZEIMUSHOzeimushoNM"].S;
-                if (name != string.Empty && name.EndsWith("税務署"))
+                if (name.EndsWith("税務署"))
                 {
                     D["X_ZEIMUSHOzeimushoNM"].SS = name.Substring(0, name.Length - "税務署".Length);
                 }
+                D.InvokeEvent = false;
+                table.Clear();
+                foreach (string kinds in camel15Kinds)
+                {
+                    string[] k = kinds.Split(',');
+                    for (int i = 2; i < k.Length; i++)
+                    {
+                        int colon = k[i].IndexOf(':');
+                        table.Add_15SORT1Row(table.Rows.Count + 1, int.Parse(k[0]), SozokuUtility.SuperTrim(k[i].Substring(colon + 1)), int.Parse(k[i].Substring(0, colon)));
+                    }
+                }
             }
-            catch
+            finally
             {
+                D.InvokeEvent = invokeEvent;
             }
         }
 

@@ -112,7 +112,7 @@ namespace Sozoku37.Tests
             });
         }
 
-        [Fact(Skip = "FORMS (reported): the recent-data drop-down (UserControlDataList.cs:381) is never disposed; its finalizer ends the process under Mono")]
+        [Fact]
         public void RecentData_OpensFromTheList()
         {
             string path = Path.Combine(Ui.Home, "recent.szk");
@@ -257,7 +257,7 @@ namespace Sozoku37.Tests
             });
         }
 
-        [Fact(Skip = "FORMS (reported): 新規作成 runs no calculation, so 財産リスト has no rows (DefaultCaluc, CalculateMain.cs:610, runs only at the first edit)")]
+        [Fact]
         public void RowEdit_InsertDeleteMoveOnTheAssetList()
         {
             Ui.Run(() =>
@@ -305,7 +305,7 @@ namespace Sozoku37.Tests
             });
         }
 
-        [Fact(Skip = "SCREENS-A (reported): Table_HTOTI1.resx has HTOTI1_D_1_C21 (a list CalculateKKIHON fills) as a text cell, not a choice list")]
+        [Fact]
         public void ListItemEdit_ReordersTheRememberedChoices()
         {
             Ui.Run(() =>

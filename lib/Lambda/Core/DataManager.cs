@@ -489,7 +489,7 @@ namespace Hand.Fendevio.Lambda
 
 		#region データファイル
 		/// <summary>
-		/// 新しいデータにする
+		/// 新しいデータにする（初期値を入れ、最初の計算をする）
 		/// </summary>
 		public void DataNew()
 		{
@@ -507,6 +507,11 @@ namespace Hand.Fendevio.Lambda
 			finally
 			{
 				this.InvokeEvent = invokeEvent;
+			}
+			// 最初の計算：全体の計算の依頼（X_Calculate）を変更と同じ経路で送る。計算は既定の行もここで作る
+			if (this.CalcManager != null)
+			{
+				this.Calculate(() => this.CalcManager.Execute(this, new DataItemEventArgs("X_Calculate")));
 			}
 			this.FilePath = "";
 			this.DataFile = null;

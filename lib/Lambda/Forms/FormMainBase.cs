@@ -231,6 +231,11 @@ namespace Hand.Fendevio.Lambda
             {
                 this.baseComponents.Dispose();
             }
+            // 最近開いたデータの一覧は、ドロップダウンに載せた後はこの画面の部品ではありません
+            if (disposing && this.UCDataListRecentOpen != null)
+            {
+                this.UCDataListRecentOpen.Dispose();
+            }
             base.Dispose(disposing);
         }
         #endregion

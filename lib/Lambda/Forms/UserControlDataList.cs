@@ -393,6 +393,18 @@ namespace Hand.Fendevio.Lambda
             this.dropDown.Show(owner_, location_);
             this.ultraGridDataList.Focus();
         }
+
+        /// <summary>ドロップダウン（一覧を載せた部品ごと）もここで破棄します（残すと終了処理のスレッドで破棄されます）。</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.dropDown != null)
+            {
+                ToolStripDropDown d = this.dropDown;
+                this.dropDown = null;
+                d.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 
     /// <summary>フォルダーの選択（ドライブと主なフォルダーの下のフォルダーの木）</summary>

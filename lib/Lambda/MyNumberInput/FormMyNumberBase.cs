@@ -111,7 +111,9 @@ namespace Hand.Fendevio.Lambda.MyNumberInput
             switch (MessageBox.Show(this, "マイナンバーが変更されています。保存しますか？", this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
             {
                 case DialogResult.Yes:
-                    e.Cancel = !this.Save();
+                    // 保存ボタンと同じ経路（画面が保存の可否を決めます）。保存されなければ閉じません
+                    this.buttonSave.PerformClick();
+                    e.Cancel = this.buttonSave.Enabled;
                     break;
                 case DialogResult.Cancel:
                     e.Cancel = true;
