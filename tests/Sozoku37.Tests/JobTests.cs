@@ -354,6 +354,25 @@ namespace Sozoku37.Tests
         }
 
         [Fact]
+        public void HeirNumber_OnAReturnsList_FillsInTheHeir()
+        {
+            Ui.Run(() =>
+            {
+                using (var w = MainWindow.Behind())
+                {
+                    w.New();
+                    w.D.Heir(1, "相続 花子", 1, 2);
+                    w.Tree("S04020_SHINK");
+                    // Table_S04020 hands the number to CalculateCommon.SetSozokuJyoho, which keeps the column's attribute (A_C10)
+                    w.Type("S04000_D_2_C10", "1", 0);
+                    DataRow row = w.Db.S040002.Select("", "VIEWIDX")[0];
+                    Assert.Equal("相続 花子", row["C12"]);
+                    Assert.Equal(1m, Convert.ToDecimal(row["C10"]));
+                }
+            });
+        }
+
+        [Fact]
         public void DeferredCalculation_RunsOnRecalculate()
         {
             Ui.Run(() =>
