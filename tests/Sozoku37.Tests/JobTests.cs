@@ -287,6 +287,27 @@ namespace Sozoku37.Tests
         }
 
         [Fact]
+        public void AssetList_RecalculateSortsByTheKindsOfForm15_BlankLinesLast()
+        {
+            Ui.Run(() =>
+            {
+                using (var w = MainWindow.Behind())
+                {
+                    w.New();
+                    w.Tree("SZAIRI_SHINK");
+                    w.Type("SZAIRI_D_1_C101", "宅地", 0);
+                    w.Type("SZAIRI_D_1_C118", "1000", 0);
+                    w.Type("SZAIRI_D_1_C101", "田", 2);
+                    w.Type("SZAIRI_D_1_C118", "2000", 2);
+                    w.Click("再計算");
+                    // SozokCommonCls.Read15's 第15表 order: 田 before 宅地; a blank line has no kind
+                    var land = w.Db.SZAIRI1.Select("C2=1", "C3").Take(3).Select(r => r["C101"].ToString());
+                    Assert.Equal(new[] { "田", "宅地", "" }, land);
+                }
+            });
+        }
+
+        [Fact]
         public void CellCopyPaste_BetweenFields()
         {
             Ui.Run(() =>
