@@ -394,6 +394,29 @@ namespace Sozoku37.Tests
         }
 
         [Fact]
+        public void ListRebuiltByItsCalculation_TheScreenTakesTheNewRows()
+        {
+            Ui.Run(() =>
+            {
+                using (var w = MainWindow.Behind())
+                {
+                    w.New();
+                    Dialogs.Press("新規作成");
+                    w.Tree("KSOZK1_KIHON");
+                    w.Type("KSOZK1_D_1_C11", "相続 一郎", 0);
+                    // CalculateS08800 builds the rows of 第8の8表 anew on each change
+                    w.Tree("S08800_SHINK");
+                    DataRow before = w.Db.S088001.Select("", "VIEWIDX")[0];
+                    w.Type("S08800_D_1_C3", "123", 0);
+                    Assert.Equal(DataRowState.Detached, before.RowState);
+                    DataRow[] shown = w.Active.RowList.First(r => r.HasField("S08800_D_1_C3")).DataRows;
+                    Assert.Equal(w.Db.S088001.Select("", "VIEWIDX"), shown);
+                    Assert.Equal("相続 一郎", shown[0]["C3"]);
+                }
+            });
+        }
+
+        [Fact]
         public void DeferredCalculation_RunsOnRecalculate()
         {
             Ui.Run(() =>

@@ -356,6 +356,15 @@ namespace Hand.Fendevio.Lambda
         /// <summary>入力値を書き込み、計算が終わった後の通知です。</summary>
         public virtual void FormMDIBase_CalculatedCell(string fno_)
         {
+            // 計算が表を作り直した（表示中のレコードが表から外れた）ときは、表示行を取り直します
+            foreach (Row r in this.GetRows(this))
+            {
+                if (r.DataRows != null && Array.Exists(r.DataRows, x => x != null && x.RowState == DataRowState.Detached))
+                {
+                    this.DBReDraw();
+                    break;
+                }
+            }
             this.ReDrawReflesh();
             this.StateChange();
         }
