@@ -211,11 +211,8 @@ namespace Sozoku37.Tests
             {
                 using (var w = MainWindow.Behind())
                 {
-                    w.New();
                     // numbers are entered for registered people: one heir first
-                    Dialogs.Press("新規作成");
-                    w.Tree("KSOZK1_KIHON");
-                    w.Type("KSOZK1_D_1_C11", "相続 一郎", 0);
+                    w.NewWithHeir("相続 一郎");
                     Dialogs.Reset();
                     // first use: the My Number password is set, then the input dialog opens
                     Dialogs.Answer(f => { foreach (var t in Ui.All(f).OfType<TextBox>()) t.Text = "pass-1234"; Dialogs.Click(f, "OK"); });
@@ -235,10 +232,7 @@ namespace Sozoku37.Tests
             {
                 using (var w = MainWindow.Behind())
                 {
-                    w.New();
-                    Dialogs.Press("新規作成");
-                    w.Tree("KSOZK1_KIHON");
-                    w.Type("KSOZK1_D_1_C11", "相続 一郎", 0);
+                    w.NewWithHeir("相続 一郎");
                     // データ一覧 closes the screen and shows the selection again
                     Dialogs.Reset();
                     Dialogs.Press("新規作成");
@@ -400,10 +394,7 @@ namespace Sozoku37.Tests
             {
                 using (var w = MainWindow.Behind())
                 {
-                    w.New();
-                    Dialogs.Press("新規作成");
-                    w.Tree("KSOZK1_KIHON");
-                    w.Type("KSOZK1_D_1_C11", "相続 一郎", 0);
+                    w.NewWithHeir("相続 一郎");
                     // CalculateS08800 builds the rows of 第8の8表 anew on each change
                     w.Tree("S08800_SHINK");
                     DataRow before = w.Db.S088001.Select("", "VIEWIDX")[0];

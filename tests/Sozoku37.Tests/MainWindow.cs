@@ -120,6 +120,15 @@ namespace Sozoku37.Tests
             Assert.True(this.D.IsDataAlive);
         }
 
+        /// <summary>New data with one heir entered on 相続人情報 (KSOZK1), as the user does.</summary>
+        public void NewWithHeir(string name_)
+        {
+            this.New();
+            Dialogs.Press("新規作成");
+            this.Tree("KSOZK1_KIHON");
+            this.Type("KSOZK1_D_1_C11", name_, 0);
+        }
+
         /// <summary>Clicks a tool of a dialog's own toolbar.</summary>
         public static void Click(UltraToolbarsManager manager_, string key_)
         {
