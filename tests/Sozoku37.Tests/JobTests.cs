@@ -395,6 +395,8 @@ namespace Sozoku37.Tests
                 using (var w = MainWindow.Behind())
                 {
                     w.NewWithHeir("相続 一郎");
+                    // 第8の8表 lists the heirs with a deferment (納税猶予): one 該当 is enough (F12)
+                    w.Choose("KSOZK1_D_1_C52", 0, 0);
                     // CalculateS08800 builds the rows of 第8の8表 anew on each change
                     w.Tree("S08800_SHINK");
                     DataRow before = w.Db.S088001.Select("", "VIEWIDX")[0];
@@ -425,6 +427,73 @@ namespace Sozoku37.Tests
                     Assert.False(w.Form.Is再計算ボタンVisible);
                 }
             });
+        }
+
+        [Fact]
+        public void InheritanceTaxReturn_TypedOnTheScreens_GivesTheTotalTaxAndPrints()
+        {
+            Ui.Run(() =>
+            {
+                using (var w = MainWindow.Behind())
+                {
+                    w.New();
+                    w.Type("X_HISOZOKUNINNM", "山田 太郎");
+                    w.Type("X_SOZOKUDAYyy", "7");
+                    // 相続人情報: two statutory heirs (法定相続人以外の者: 非該当), the second share mistyped as 1/3
+                    Dialogs.Press("新規作成");
+                    w.Tree("KSOZK1_KIHON");
+                    TypeHeir(w, "山田 花子", "2");
+                    Dialogs.Press("新規作成");
+                    w.Click("Tデータ一覧");
+                    TypeHeir(w, "山田 一郎", "3");
+                    // the shares do not add up to 1: the program's warning stops 白紙印刷 and opens the heir again
+                    Dialogs.Reset();
+                    Dialogs.Answer(f => f.Close());
+                    Dialogs.Press("選択");
+                    w.Click("白紙印刷");
+                    Assert.Contains("法定相続分の合計が１になりません", Dialogs.Seen[0]);
+                    Assert.DoesNotContain(Dialogs.Seen, s => s.StartsWith("PrintHakushiDialog"));
+                    w.Click("T次へ");
+                    w.Type("KSOZK1_D_1_C31", "2", 0);
+
+                    // 財産リスト, 現金預貯金等: cash of 50,000,000 taken by heir 1
+                    w.Tree("SZAIRI_SHINK");
+                    w.Tab("現金預貯金等");
+                    w.Type("SZAIRI_D_1_C126", "現金", 0);
+                    w.Type("SZAIRI_D_1_C124", "50000000", 0);
+                    w.Type("SZAIRI_D_1_C151", "1", 0);
+                    w.Click("再計算");
+                    // 第1表 課税価格; 第2表 3,000万円 + 600万円 × 2人, 課税遺産総額, 相続税の総額 (2 × 400万円 × 10%)
+                    Assert.Equal(50000000m, w.D["S01000_T_1_1_6"].C);
+                    Assert.Equal(2, w.D["S02000_T_1_2_3"].I);
+                    Assert.Equal(4200m, w.D["S02000_T_1_2_4"].C);
+                    Assert.Equal(8000000m, w.D["S02000_T_1_3_1"].C);
+                    Assert.Equal(800000m, w.D["S02000_T_2_1_1"].C);
+
+                    // split 30,000,000 / 20,000,000: the same total, shared out on 第1表 by what each takes
+                    w.Type("SZAIRI_D_1_C124", "30000000", 0);
+                    w.Type("SZAIRI_D_1_C126", "普通預金", 1);
+                    w.Type("SZAIRI_D_1_C124", "20000000", 1);
+                    w.Type("SZAIRI_D_1_C153", "山田 一郎", 1);
+                    w.Click("再計算");
+                    Assert.Equal(800000m, w.D["S02000_T_2_1_1"].C);
+                    DB.S010001Row[] form1 = w.Db.S010001.Select("C1<>0", "C1").Cast<DB.S010001Row>().ToArray();
+                    Assert.Equal(new[] { 30000000m, 20000000m }, form1.Select(r => r.C101));
+                    Assert.Equal(new[] { 480000m, 320000m }, form1.Select(r => r.C205));
+
+                    Dialogs.Reset();
+                    w.Click("白紙印刷");
+                    Assert.StartsWith("PrintHakushiDialog|白紙印刷", Dialogs.Seen.Single());
+                }
+            });
+        }
+
+        private static void TypeHeir(MainWindow w_, string name_, string shareDenominator_)
+        {
+            w_.Type("KSOZK1_D_1_C11", name_, 0);
+            w_.Choose("KSOZK1_D_1_C34", 1, 0);
+            w_.Type("KSOZK1_D_1_C30", "1", 0);
+            w_.Type("KSOZK1_D_1_C31", shareDenominator_, 0);
         }
 
         [Fact]

@@ -113,6 +113,21 @@ namespace Sozoku37.Tests
             Ui.Pump(50);
         }
 
+        /// <summary>Chooses a button of a radio field of the active screen, as a click on it does.</summary>
+        public void Choose(string fno_, int button_, int row_ = -1)
+        {
+            ((Hand.Fendevio.Lambda.Controls.laRadioGroup)this.Enter(fno_, row_)).RadioButton[button_].Checked = true;
+            Ui.Pump(50);
+        }
+
+        /// <summary>Selects a tab of the active screen by its text, as a click on it does.</summary>
+        public void Tab(string text_)
+        {
+            var tabs = Ui.All(this.Active).OfType<Infragistics.Win.UltraWinTabControl.UltraTabControl>().First();
+            tabs.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().First(t => t.Text.Replace("　", "").Replace(" ", "") == text_).Selected = true;
+            Ui.Pump(50);
+        }
+
         /// <summary>Creates new data (新規作成): the 基本情報 screen opens.</summary>
         public void New()
         {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda.Controls;
@@ -590,7 +591,8 @@ namespace Hand.Fendevio.Lambda
         /// <summary>指定のフィールドの指定行へ移動します。</summary>
         public void MoveFieldNo(string fieldNo_, int index_)
         {
-            foreach (Row r in this.GetRows(this))
+            // 同じフィールドを持つ明細が複数あれば、見えている（選ばれたタブの）明細へ
+            foreach (Row r in this.GetRows(this).OrderBy(x => x.Visible ? 0 : 1))
             {
                 if (r is Rows && r.HasField(fieldNo_))
                 {
