@@ -2245,6 +2245,7 @@ namespace Hand.Fendevio.Sozok37
 								sZAIRI1Row = dataRow as DB.SZAIRI1Row;
 								sZAIRI1Row.BeginEdit();
 								sZAIRI1Row.C232 = num;
+								sZAIRI1Row.EndEdit();
 							}
 							s11F231Row = CalculateCommon.IsS11F231Row(D, sELECT1Row.C233);
 							if (s11F231Row != null)
