@@ -482,9 +482,7 @@ namespace Hand.Fendevio.Sozok37
                     // ０（空白）以外はワークテーブルにセットする。
                     foreach (DB.SZAKYO1Row item in _SZAKYOADataRow)
                     {
-                        // The new VIEWIDX is the current row count plus one, so it follows the
-                        // number of rows rather than the highest index.
-                        obj = _WZAKYO1DataTable.Compute(DEFAULT_COUNT, null);
+                        obj = _WZAKYO1DataTable.Compute(DEFAULT_MAX, null);
                         view = (obj is DBNull) ? 1 : (int)obj + 1;
 
                         _WZAKYO1Row = _WZAKYO1DataTable.NewWZAKYO1Row();
@@ -2066,8 +2064,8 @@ namespace Hand.Fendevio.Sozok37
         }
 
         /// <summary>
-        /// Appends one SZAKYO1 row for the given property. VIEWIDX and C1 come from the table's row
-        /// count plus one, and C5 from the property's row count plus one.
+        /// Appends one SZAKYO1 row for the given property. VIEWIDX and C1 come from the table's
+        /// maximum plus one, and C5 from the property's row count plus one.
         /// </summary>
         public static void New_SZAKYO(DataManager D, SozokCommonCls.ZaisanSelectFormType Type_, DB.SZAIRI1Row _SZAIRI1Row, string Where_)
         {
@@ -2089,13 +2087,13 @@ namespace Hand.Fendevio.Sozok37
                 dt = (D.T as DB).SZAKYO1;
 
                 // VIEWIDX
-                ojb = dt.Compute(DEFAULT_COUNT, null);
-                // This is based on the count, not the maximum, so a removed row can lead to a
-                // repeated value.
+                ojb = dt.Compute(DEFAULT_MAX, null);
+                // This is based on the maximum, so a removed row does not lead to a repeated
+                // value.
                 View = ojb is DBNull ? 1 : (int)ojb + 1;
 
                 // C1
-                ojb = dt.Compute("COUNT(C1)", null);
+                ojb = dt.Compute("MAX(C1)", null);
                 C1 = ojb is DBNull ? 1 : (int)ojb + 1;
 
                 // C5
@@ -2189,9 +2187,8 @@ namespace Hand.Fendevio.Sozok37
                 {
                     _S11F232Row = dt.NewS11F232Row();
 
-                    ojb = dt.Compute(DEFAULT_COUNT, null);
-                    // An empty table gives a count of 0, so the first row gets VIEWIDX 1.
-                    _S11F232Row.VIEWIDX = (ojb is DBNull) ? 0 : (int)ojb + 1;
+                    ojb = dt.Compute(DEFAULT_MAX, null);
+                    _S11F232Row.VIEWIDX = (ojb is DBNull) ? 1 : (int)ojb + 1;
 
                     _S11F232Row.C1 = F11_;
                     _S11F232Row.C2 = item.C1;
