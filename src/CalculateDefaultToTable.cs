@@ -747,7 +747,7 @@ namespace Hand.Fendevio.Sozok37 {
 			} finally {
 				D.InvokeEvent = OriginalInvokeEvent;
 				if(!D.Modified) {
-					D.Modified = false;
+					D.Modified = true;
 				}
 			}
 		}
