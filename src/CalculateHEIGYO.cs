@@ -149,7 +149,7 @@ namespace Hand.Fendevio.Sozok37
                     if (HEIGYO1Row_.A_C9114 != 3) { HEIGYO1Row_.A_C9114 = 4; HEIGYO1Row_.C9114 = HEIGYO1Row_.C17; }//画面入力値"HEIGYO1"."細別番号"
                     if (HEIGYO1Row_.A_C9116 != 3) { HEIGYO1Row_.A_C9116 = 4; HEIGYO1Row_.C9116 = HEIGYO1Row_.C11; }//画面入力値"HEIGYO1"."種類１"
                     if (HEIGYO1Row_.A_C9117 != 3) { HEIGYO1Row_.A_C9117 = 4; HEIGYO1Row_.C9117 = HEIGYO1Row_.C12; }//画面入力値"HEIGYO1"."種類２"
-                    HEIGYO1Row_.C9124 = HEIGYO1Row_.C403;//画面入力値"HEIGYO1"."課税価格算入価額"
+                    if (HEIGYO1Row_.A_C9124 != 3) { HEIGYO1Row_.A_C9124 = 4; HEIGYO1Row_.C9124 = HEIGYO1Row_.C403; }//画面入力値"HEIGYO1"."課税価格算入価額"
 
                 }
 
