@@ -120,47 +120,47 @@ namespace Hand.Fendevio.Sozok37 {
 				//*先に取得可能なところでデータを取得しておく*
 				//*******************************************
 				_DR = ((DB)D.T).HHZ0KN1.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HHZ0KN1Row_ = _DR[0] as DB.HHZ0KN1Row;
 				}
 				_DR = ((DB)D.T).HTOTIK1.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HTOTIK1Row_ = _DR[0] as DB.HTOTIK1Row;
 				}
 				_DR = ((DB)D.T).HHZ0101.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HHZ0101Row_ = _DR[0] as DB.HHZ0101Row;
 				}
 				_DR = ((DB)D.T).HHZ0121.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HHZ0121Row_ = _DR[0] as DB.HHZ0121Row;
 				}
 				_DR = ((DB)D.T).HHZ0201.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HHZ0201Row_ = _DR[0] as DB.HHZ0201Row;
 				}
 				_DR = ((DB)D.T).HHZ0301.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HHZ0301Row_ = _DR[0] as DB.HHZ0301Row;
 				}
 				_DR = ((DB)D.T).HHZ0401.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HHZ0401Row_ = _DR[0] as DB.HHZ0401Row;
 				}
 				_DR = ((DB)D.T).HHZ0501.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HHZ0501Row_ = _DR[0] as DB.HHZ0501Row;
 				}
 				_DR = ((DB)D.T).HHZ0601.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HHZ0601Row_ = _DR[0] as DB.HHZ0601Row;
 				}
 				_DR = ((DB)D.T).HHZ0701.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HHZ0701Row_ = _DR[0] as DB.HHZ0701Row;
 				}
 				_DR = ((DB)D.T).HHZ0801.Select("C1=" + Key_.ToString());
-				if (_DR != null) {
+				if (_DR.Length != 0) {
 					HHZ0801Row_ = _DR[0] as DB.HHZ0801Row;
 				}
 				//****************
