@@ -17,7 +17,7 @@ namespace Hand.Fendevio.Sozok37
         /// <summary>
         /// フォーム名を取得します。
         /// </summary>
-        public string FormName { get { return "HSYAK1"; } }
+        public string FormName { get { return "HNOUTI1"; } }
         #endregion // プロパティの実装
 
         #region メソッドの実装

@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Sozok37
     {
         public string FormName
         {
-            get { return "HSYAK1"; }
+            get { return "HTEIKI1"; }
         }
 
         public delegate void Event_OverflowErrorOccured(EventArgs e);
