@@ -799,7 +799,7 @@ namespace Hand.Fendevio.Sozok37 {
 				HTOTI11Row_.C252 = (HTOTI11Row_.C251 != 0) ? SozokuUtility.NoZeroTarget(HTOTI11Row_.C177, HTOTI11Row_.C249, HTOTI11Row_.C165, HTOTI11Row_.C146, HTOTI11Row_.C139, HTOTI11Row_.C129, HTOTI11Row_.C119, HTOTI11Row_.C103) : decimal.Zero;
 
 				// 特別警戒区域の算入額
-				if (HTOTI11Row_.F11) {
+				if (HTOTI11Row_.F1) {
 					HTOTI11Row_.A_C254 = 1;
 					HTOTI11Row_.C254 = decimal.Zero;
 					HTOTI11Row_.A_C255 = 1;
