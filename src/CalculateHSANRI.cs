@@ -254,9 +254,9 @@ namespace Hand.Fendevio.Sozok37
                     HSANRI1Row_.C111 != 0M ||
                     HSANRI1Row_.C112 != 0M ||
                     HSANRI1Row_.C121 != 0M ||
-                    HSANRI1Row_.C122 != 0M ||
+                    (HSANRI1Row_.A_C122 == 3 && HSANRI1Row_.C122 != 0M) ||
                     SozokuUtility.StringToDecimal(HSANRI1Row_.C131) != 0M ||
-                    HSANRI1Row_.C140 != 0M) result = true;
+                    (HSANRI1Row_.A_C140 == 3 && HSANRI1Row_.C140 != 0M)) result = true;
             }
             catch { }
             return result;
@@ -285,7 +285,7 @@ namespace Hand.Fendevio.Sozok37
                     HSANRI1Row_.C232 != 0M ||
                     SozokuUtility.StringToDecimal(HSANRI1Row_.C233) != 0M ||
                     SozokuUtility.StringToDecimal(HSANRI1Row_.C234) != 0M ||
-                    HSANRI1Row_.C240 != 0M) result = true;
+                    (HSANRI1Row_.A_C240 == 3 && HSANRI1Row_.C240 != 0M)) result = true;
             }
             catch { }
             return result;

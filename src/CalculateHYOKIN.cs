@@ -211,10 +211,10 @@ namespace Hand.Fendevio.Sozok37
                     HYOKIN1Row_.C18 != 0 ||
                     HYOKIN1Row_.C19 != 0 ||
                     HYOKIN1Row_.C20 != 0 ||
-                    HYOKIN1Row_.C21 != 0 ||
-                    HYOKIN1Row_.C22 != 0 ||
-                    HYOKIN1Row_.C23 != 0 ||
-                    HYOKIN1Row_.C24 != 0 ||
+                    (HYOKIN1Row_.A_C21 == (byte)Lambda.FieldAttribute.System && HYOKIN1Row_.C21 != 0) ||
+                    (HYOKIN1Row_.A_C22 == (byte)Lambda.FieldAttribute.System && HYOKIN1Row_.C22 != 0) ||
+                    (HYOKIN1Row_.A_C23 == (byte)Lambda.FieldAttribute.System && HYOKIN1Row_.C23 != 0) ||
+                    (HYOKIN1Row_.A_C24 == (byte)Lambda.FieldAttribute.System && HYOKIN1Row_.C24 != 0) ||
                     HYOKIN1Row_.C15 != string.Empty)
                 {
                     flag = true;
