@@ -554,8 +554,8 @@ namespace Hand.Fendevio.Sozok37
         }
         /// <summary>
         /// Runs the whole GroupOrder sequence, whatever form triggered it. The FormName_ argument
-        /// is not used for selection. The wrapped LambdaException is absorbed by the outer empty
-        /// catch, so a failing calculator stops the remaining steps without reaching the caller.
+        /// is not used for selection. An overflow shows the message and the loop continues. Any
+        /// other failure stops the remaining steps and reaches the caller as a LambdaException.
         /// The finally block still raises any close events that KSOZK1 requested.
         /// </summary>
         private void RealTimeCalculate(string FormName_, EventArgs eventArgs_) {
@@ -563,6 +563,8 @@ namespace Hand.Fendevio.Sozok37
                 for (int i = 0; i < calculateOrder.Count; i++) {
                     try {
                         calculateOrder[i].Calculate(D, eventArgs_);
+                    } catch (OverflowException) {
+                        D.MessageManKobetu.MessageShow("SOZOKI048");
                     } catch (Exception x) {
                         string formName = "Calculation FormName = " + calculateOrder[i].FormName;
                         if (x is LambdaException) {
@@ -573,6 +575,7 @@ namespace Hand.Fendevio.Sozok37
                     }
                 }
             } catch {
+                throw;
             } finally {
                 // Events are raised without a null check, so a close request with no subscriber
                 // throws from here.
