@@ -96,7 +96,7 @@ namespace Hand.Fendevio.Sozok37
                     D[string.Format("S07000_T_{0}_1_4", 3 + (100 * i))].C = D[string.Format("S07000_T_{0}_1_4", 2 + (100 * i))].C;
 
                     // The branch compares the _1_2 field (from S01000_T_1_1_4) with the _1_7 field
-                    // (_1_5 minus _1_6). A hand-protected _1_5 field is kept only in this branch.
+                    // (_1_5 minus _1_6). A hand-protected _1_5 field is kept in both branches.
                     if (D[string.Format("S07000_T_{0}_1_2", 3 + (100 * i))].C > D[string.Format("S07000_T_{0}_1_3", 3 + (100 * i))].C)
                     {  // 本来の相続分 > 課税遺産合計の場合
                         if (D[string.Format("S07000_T_{0}_1_5", 3 + (100 * i))].A != FieldAttribute.Protect)
@@ -104,12 +104,13 @@ namespace Hand.Fendevio.Sozok37
                     }
                     else
                     {   // 本来の相続分 <= 課税遺産合計の場合
-                        // This branch always overwrites the value, even when the field is
-                        // protected. The ratio is forced to 0 when either operand is 0, which
-                        // avoids dividing by zero.
-                        D[string.Format("S07000_T_{0}_1_5", 3 + (100 * i))].C = (D[string.Format("S07000_T_{0}_1_1", 3 + (100 * i))].C *
-                            (D[string.Format("S07000_T_{0}_1_2", 3 + (100 * i))].C * D[string.Format("S07000_T_{0}_1_3", 3 + (100 * i))].C == 0 ? 0 : D[string.Format("S07000_T_{0}_1_2", 3 + (100 * i))].C / D[string.Format("S07000_T_{0}_1_3", 3 + (100 * i))].C) *
-                            D[string.Format("S07000_T_{0}_1_4", 3 + (100 * i))].C / 10).RoundDown(0);
+                        // This branch also keeps the value when the field is protected. The
+                        // ratio is forced to 0 when either operand is 0, which avoids dividing by
+                        // zero.
+                        if (D[string.Format("S07000_T_{0}_1_5", 3 + (100 * i))].A != FieldAttribute.Protect)
+                            D[string.Format("S07000_T_{0}_1_5", 3 + (100 * i))].C = (D[string.Format("S07000_T_{0}_1_1", 3 + (100 * i))].C *
+                                (D[string.Format("S07000_T_{0}_1_2", 3 + (100 * i))].C * D[string.Format("S07000_T_{0}_1_3", 3 + (100 * i))].C == 0 ? 0 : D[string.Format("S07000_T_{0}_1_2", 3 + (100 * i))].C / D[string.Format("S07000_T_{0}_1_3", 3 + (100 * i))].C) *
+                                D[string.Format("S07000_T_{0}_1_4", 3 + (100 * i))].C / 10).RoundDown(0);
                     }
                     // The results go to group 4 when C39_ is false and to group 5 when it is true.
                     // The group that is not used is zeroed, so only one group ever carries values.
