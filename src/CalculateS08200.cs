@@ -231,6 +231,7 @@ namespace Hand.Fendevio.Sozok37
                 // Only when two or more S082A01 rows point to this heir are S082003 rows rebuilt.
                 // Each call adds its C101 to B2, and A3 counts the rows that give a nonzero
                 // amount.
+                B2 = 0;
                 if (Key is DBNull == false && (int)Key >= 2)
                 { foreach (DataRow iDr1 in ((DB)D.T).S082A01.Select("C11=" 
                         + iKSOZK11Row.C2.ToString(),"C20"))
