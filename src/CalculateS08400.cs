@@ -193,10 +193,11 @@ namespace Hand.Fendevio.Sozok37
                 D["S08400_T_1_1_332"].C
                      = Hand.Fendevio.Lambda.Utility.NegativeToZero(D["S08400_T_1_1_301"].C + D["S08400_T_1_1_313"].C - D["S08400_T_1_1_323"].C - D["S08400_T_1_1_331"].C);
 
-                D["S08400_T_1_1_341"].C
-                     = Hand.Fendevio.Lambda.Utility.NegativeToZero(Hand.Fendevio.Lambda.Utility.RoundDown(D["S08400_T_1_1_313"].C - D["S08400_T_1_1_323"].C - D["S08400_T_1_1_332"].C, 2));
+                if (D["S08400_T_1_1_341"].A != Lambda.FieldAttribute.O)
+                    D["S08400_T_1_1_341"].C
+                         = Hand.Fendevio.Lambda.Utility.NegativeToZero(Hand.Fendevio.Lambda.Utility.RoundDown(D["S08400_T_1_1_313"].C - D["S08400_T_1_1_323"].C - D["S08400_T_1_1_332"].C, 2));
 
-                // 計算値 repeats the value just assigned to field 341 and is then used to choose
+                // 計算値 repeats the value computed above for field 341 and is then used to choose
                 // between it and field 1_2_341.
                 decimal 計算値 = Hand.Fendevio.Lambda.Utility.NegativeToZero(Hand.Fendevio.Lambda.Utility.RoundDown(D["S08400_T_1_1_313"].C - D["S08400_T_1_1_323"].C - D["S08400_T_1_1_332"].C, 2));
                 // Once the return is final, the field is forced to N and takes the computed value.
