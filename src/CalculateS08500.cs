@@ -183,7 +183,7 @@ namespace Hand.Fendevio.Sozok37
                     rowS085001.C201 = Utility.RoundDown(decKwari_C114, 2);
 
                     // ⑲の計算 / 画面上の⑤(５．租猶相当税額の計算)
-                    rowS085001.C301 = rowS010001.C311 + rowS010001.C501 - rowS010001.C301;
+                    rowS085001.C301 = rowS010001 != null ? rowS010001.C311 + rowS010001.C501 - rowS010001.C301 : decimal.Zero;
 
                     // ⑳の計算 / 画面上の⑥(６．基となる税額の計算)
                     rowS085001.C311 = (rowS085001.C111 + rowS085001.C121 == decimal.Zero) ? decimal.Zero : Utility.RoundDown(rowS085001.C201 * rowS085001.C111 / (rowS085001.C111 + rowS085001.C121), 0);
