@@ -41,8 +41,6 @@ namespace Hand.Fendevio.Sozok37
                 {
                     s090002_Row = row as DB.S090002Row;
 
-                    // This can return null when the lookup does not find exactly one row, or when
-                    // it fails. The assignments that follow would then throw.
                     szairi1_Row = IsSZAIRI1Row(D);
 
                     szairi1_Row.C101 = "生命保険金等";
@@ -357,8 +355,8 @@ namespace Hand.Fendevio.Sozok37
                 }
                 else
                 {
-                    aRow_ALL = (D.T as DB).SZAIRI1.Select("C2=7 AND C3=" + id.ToString());
-                    if (aRow_ALL.Length == 1)
+                    aRow_ALL = (D.T as DB).SZAIRI1.Select(SozokCommonCls.SZAIRI1_Where1 + " AND C2=7 AND C3=" + id.ToString());
+                    if (aRow_ALL.Length >= 1)
                     {
                         szairi1_Row = aRow_ALL[0] as DB.SZAIRI1Row;
                         // When the row reused is the only one matching the condition, a totals row
@@ -370,7 +368,7 @@ namespace Hand.Fendevio.Sozok37
                     }
                 }
             }
-            catch { }
+            catch { throw; }
 
             return szairi1_Row;
         }
