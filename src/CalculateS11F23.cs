@@ -213,7 +213,7 @@ namespace Hand.Fendevio.Sozok37 {
 
           // 2009/07/21 分割方法、分割割合をSELECT1テーブルに保存する
           SELECT1Row = CalculateCommon.IsSELECT1Row( D, 2, S11F231Row.C232, S11F231Row.F1 );
-          if ( SELECT1Row != null ) {
+          if ( SELECT1Row != null && SZAIRI1Row != null ) {
             // SZAIRI1Row here is the first asset picked in the loop above. It is still null if
             // that loop found no asset for this key.
             SELECT1Row.C3 = SZAIRI1Row.C1;
@@ -602,7 +602,7 @@ namespace Hand.Fendevio.Sozok37 {
 
         // Selects every reduction row of the land's assets for this heir only (C102 matches the
         // heir's C3).
-        SZAKYO1Rows = ( D.T as DB ).SZAKYO1.Select( "(" + Where_ + ") AND " + "C102=" + S11F232Row_.C3 );
+        SZAKYO1Rows = Where_ == string.Empty ? new DataRow[0] : ( D.T as DB ).SZAKYO1.Select( "(" + Where_ + ") AND " + "C102=" + S11F232Row_.C3 );
 
         foreach ( DataRow SZAKYO1Row_ in SZAKYO1Rows ) {
           SZAKYO1Row = SZAKYO1Row_ as DB.SZAKYO1Row;
