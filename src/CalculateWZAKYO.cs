@@ -232,6 +232,11 @@ namespace Hand.Fendevio.Sozok37
                 }
                 catch
                 {
+                    if (WZAKYO1Row_ != null)
+                    {
+                        WZAKYO1Row_.CancelEdit();
+                    }
+                    throw;
                 }
             }
             catch (Exception error_)
