@@ -1227,6 +1227,21 @@ namespace Hand.Fendevio.Sozok37
 
                 }
             }
+            else
+            {
+                for (i = 0; i < rows_.Length; i++)
+                {
+                    // 受遺者の合算表
+                    DB.KSA0201Row _KSA0201Row = (DB.KSA0201Row)rows_[i];
+                    if (_KSA0201Row.A_C103 != 3)
+                    {
+                        _KSA0201Row.A_C103 = 4;
+                        _KSA0201Row.C103 = Rev_[i];
+
+                        _KSA0201Row.C13 = _KSA0201Row.C103.ToString("#,##0");
+                    }
+                }
+            }
         }
         #endregion
 
