@@ -122,7 +122,7 @@ namespace Hand.Fendevio.Sozok37
 						newrow.VIEWIDX = maxIdx_++;
 						newrow.C13 = "無";
 						newrow.C14 = "無";
-						newrow.C14 = "無";
+						newrow.C15 = "無";
 						(D.T as DB).TEA0681.AddTEA0681Row(newrow);
 					}
 				}
