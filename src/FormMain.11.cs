@@ -599,8 +599,8 @@ namespace Hand.Fendevio.Sozok37
 					//変更があったDBで再計算を実行
 					_dataManager.AllCalculate = true;
 
-					// Any exception from the calculation is swallowed. The pending state below is
-					// reset even when the calculation failed.
+					// If the calculation throws, the error is shown and the pending state below is
+					// kept so the recalculation can be run again.
 					_dataManager.ForcedInvokeCalculate();
 
 					// パフォーマンス計測終了
@@ -615,8 +615,11 @@ namespace Hand.Fendevio.Sozok37
 						}
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					this.IsFormDebug.EventLogAdd(ex.ToString());
+					MessageBox.Show(this, ex.Message);
+					return;
 				}
 			}
 
