@@ -162,15 +162,15 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
         {
             this.LeaveCell();
 
-            // The result is set before the handler runs, so the dialog closes with OK even if the
-            // handler is missing or throws. In that case isNo keeps its previous value.
-            this.DialogResult = DialogResult.OK;
+            // The result is set after the handler returns, so the dialog closes with OK only if the
+            // handler is present and succeeds. Otherwise isNo keeps its previous value.
             try
             {
                 //処理に時間がかかるため砂時計に
                 this.Cursor = Cursors.WaitCursor;
 
                 this.isNo = ButtonMakeClick(SozokCommonCls.ZaisanSelectFormType.第11表付表1);
+                this.DialogResult = DialogResult.OK;
             }
             catch { }
             finally

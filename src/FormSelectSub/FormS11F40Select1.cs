@@ -168,13 +168,13 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
         {
             this.LeaveCell();
 
-            // OK is set before the handler runs, so the dialog closes as OK even if building
-            // fails. In that case isNo keeps its previous value.
-            this.DialogResult = DialogResult.OK;
+            // OK is set after the handler returns, so the dialog closes as OK only if building
+            // succeeds. Otherwise isNo keeps its previous value.
             try
             {
                 this.Cursor = Cursors.WaitCursor;
                 this.isNo = ButtonMakeClick.Invoke(SozokCommonCls.ZaisanSelectFormType.第11表付表4);
+                this.DialogResult = DialogResult.OK;
             }
             catch { }
             finally
