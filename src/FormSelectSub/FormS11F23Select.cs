@@ -161,7 +161,11 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
                 }
                 this.camelIsShowForm1 = false;
             }
-            catch { };
+            catch { }
+            finally
+            {
+                this.camelIsShowForm1 = false;
+            }
         }
         /// <summary>
         /// 画面構築前に実行
@@ -378,7 +382,11 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
                 ButtonKubunClick((int)this.rowList1.meisai.DataRows[rowList1.CurrentRowNum]["C1"], cameC1, camelIsS11F24);
                 this.camelIsShowForm1 = false;
             }
-            catch { };
+            catch { }
+            finally
+            {
+                this.camelIsShowForm1 = false;
+            }
         }
         /// <summary>
         /// 作成ボタン
