@@ -148,9 +148,9 @@ namespace Hand.Fendevio.Sozok37.FormSub
             /// 項目編集できない場合
             if (this.GetActiveFldNo() == "S0822A_T_1_1_4")
             {
-                // The edit button is enabled only on field S0822A_T_1_1_4, and only when the combo
-                // box has more than one choice.
-                this.btnHensyu.Enabled = ChangeSelectComboBox_S08200();
+                // The edit button is enabled only on field S0822A_T_1_1_4, only when the data is
+                // not read-only, and only when the combo box has more than one choice.
+                this.btnHensyu.Enabled = D.IsReadOnly != true && ChangeSelectComboBox_S08200();
             }
             else
             {

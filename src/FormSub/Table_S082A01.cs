@@ -99,7 +99,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
         {
             if (GetActiveFldNo() == "S082A0_T_1_1_4")
             {
-                btnHensyu.Enabled = this.ChangeSelectComboBox_S08200();
+                btnHensyu.Enabled = !this.D.IsReadOnly && this.ChangeSelectComboBox_S08200();
             }
             else
             {
