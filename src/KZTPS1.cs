@@ -523,7 +523,8 @@ namespace Hand.Fendevio.Sozok37
                         // The set index comes from the field name: 要素１ must parse to 2 to 5, so
                         // that minus one it reaches the KTOKUT1 sets in DataRows[1] to
                         // DataRows[4]. C19 is hidden when C11 on the same row is empty.
-                        if((string)DataRows[int.Parse(outrec_.FieldName.要素１)-1][recno_]["C11"]==string.Empty)
+                        if(recno_ >= DataRows[int.Parse(outrec_.FieldName.要素１)-1].Length ||
+                           (string)DataRows[int.Parse(outrec_.FieldName.要素１)-1][recno_]["C11"]==string.Empty)
                         {   //DBの記述では、C11~C16の持分(持分なし)に該当するときに入力することになっている。
                             outrec_.IsPrint = false;
                         }
