@@ -1132,6 +1132,7 @@ namespace Hand.Fendevio.Sozok37
       catch(Exception E_)
       {
         string ERROR = E_.Message ;
+        throw;
       }
     }
 
