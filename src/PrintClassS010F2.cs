@@ -59,12 +59,10 @@ namespace Hand.Fendevio.Sozok37
             }
             SetSelectedItems();
 
-            List<DB.HSANRI1Row> hsanriRows = new List<DB.HSANRI1Row>();
+            List<DB.S010F21Row> hsanriRows = new List<DB.S010F21Row>();
             foreach (var row in ((SozokuDrawClass)DrawClasses[0]).DataRows[0])
             {
-                // The as cast gives null for rows of another type. Indexing such a row below
-                // throws.
-                hsanriRows.Add(row as DB.HSANRI1Row);
+                hsanriRows.Add(row as DB.S010F21Row);
             }
             List<int> pages = new List<int>();
 
@@ -76,7 +74,7 @@ namespace Hand.Fendevio.Sozok37
                 {
                     if ((int)hsanriRows[j][columnName] == value)
                     {
-                        if (pages.IndexOf(j) >= 0)
+                        if (pages.IndexOf(j / ROWNUM_PERPAGE + 1) >= 0)
                         {
                             break;
                         }
