@@ -110,7 +110,7 @@ namespace Hand.Fendevio.Sozok37
                 {
                     if ((int)drLst[j][col] == rowno)
                     {
-                        if (pageno.IndexOf(j) >= 0) break;
+                        if (pageno.IndexOf(j / ROWNUM_PERPAGE + 1) >= 0) break;
                         pageno.Add(j / ROWNUM_PERPAGE + 1);
                         break;
                     }
