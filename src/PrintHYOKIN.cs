@@ -64,7 +64,7 @@ namespace Hand.Fendevio.Sozok37
                     // Only the first row matching each selection is used. Its 1-based page is
                     // recorded, e.g. row index 12 gives 12 / 12 + 1 = 2.
                     if ((int)rows[j][key] == viewIdx) {
-                        if (putPageList.IndexOf(j) >= 0) {
+                        if (putPageList.IndexOf(j / ROWNUM_PERPAGE + 1) >= 0) {
                             break;
                         }
 
