@@ -60,7 +60,7 @@ namespace Hand.Fendevio.Sozok37
                 int viewIdx = valueList_[i];
                 for (int j = 0; j < rows.Count; j++) {
                     if ((int)rows[j][key] == viewIdx) {
-                        if (putPageList.IndexOf(j) >= 0) {
+                        if (putPageList.IndexOf(j / ROWNUM_PERPAGE + 1) >= 0) {
                             break;
                         }
 
