@@ -152,7 +152,7 @@ namespace Hand.Fendevio.Sozok37
               if (!ConfigManager.GetInstance().Setting.SozokSetting.IsTPZ1_1_2) { outrec_.IsPrint = false; }
               break;
             case "KSB010_D_1_C19":
-              outrec_.Text[0] = PrintSozokuCommonCls.ReiwaTaio(outrec_, (string)this.DataRows[0][0]["C18"], (int)this.DataRows[0][0]["C19"]);
+              outrec_.Text[0] = PrintSozokuCommonCls.ReiwaTaio(outrec_, (string)this.DataRows[0][recno_]["C18"], (int)this.DataRows[0][recno_]["C19"]);
               break;
             case "KSB010_D_1_C116":
               outrec_.Text[0] = PrintSozokuCommonCls.ReiwaTaio(outrec_, (string)this.DataRows[0][recno_]["C115"], (int)this.DataRows[0][recno_]["C116"]);
@@ -161,7 +161,7 @@ namespace Hand.Fendevio.Sozok37
               // Only the layout whose condition equals the era string for 4 is limited; it prints
               // when C18 is either era 4 or era 5.
               if (outrec_.Jyoken.個別判定要素 == Utility.GengoString(4))
-                outrec_.IsPrint = ((string)this.DataRows[0][0]["C18"] == Utility.GengoString(4)) || ((string)this.DataRows[0][0]["C18"] == Utility.GengoString(5));
+                outrec_.IsPrint = ((string)this.DataRows[0][recno_]["C18"] == Utility.GengoString(4)) || ((string)this.DataRows[0][recno_]["C18"] == Utility.GengoString(5));
               break;
             #endregion
             #region 申請者（オンライン版追加項目）
