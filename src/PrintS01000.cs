@@ -853,9 +853,12 @@ namespace Hand.Fendevio.Sozok37
             private bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_)
             {
                 object obj2 = null;
-                // The row is cast for every field, including title fields, so recno_ must index an
-                // existing DataRows[0] slot. A null slot only fails on the cases that dereference
-                // row.
+                // A recno_ past the heir arrays has no row, so every field returns false for it.
+                // A null slot only fails on the cases that dereference row.
+                if (base.DataRows[0].Length <= recno_)
+                {
+                    return false;
+                }
                 DB.S010001Row row = (DB.S010001Row) base.DataRows[0][recno_];
                 switch (fieldname_.ToString())
                 {
