@@ -158,6 +158,7 @@ namespace Hand.Fendevio.Sozok37
 				{
 					dc_.DataRows[DBID_][ii] = camelDataTableS082201.NewRow();
 					dc_.DataRows[DBID_][ii]["C12"] = S082201Row_.C12;
+					dc_.DataRows[DBID_][ii]["C1"] = 0;
 				}
 
 				// The record's values go on its first page only; the other pages carry just C12.
