@@ -171,8 +171,8 @@ namespace Hand.Fendevio.Sozok37
 
 			for (int i = 0; i < MaxPageNo_; i++)
 			{
-				// With no S112002 row, nothing is added to that list, so it holds fewer entries
-				// than there are pages for this heir.
+				// With no S112002 row, a blank row is added so that list still holds one entry
+				// per page for this heir.
 				if (Rows2.Length != 0)
 				{
 					if (i == 0)
@@ -192,6 +192,10 @@ namespace Hand.Fendevio.Sozok37
 
 						dataRows2_.Add(dr);
 					}
+				}
+				else
+				{
+					dataRows2_.Add(camelDataTableS112002.NewRow());
 				}
 
 
