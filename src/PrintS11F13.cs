@@ -106,9 +106,13 @@ namespace Hand.Fendevio.Sozok37
                 {
                     tableRow_ = dr_SELECT1 as DB.SELECT1Row;
 
-                    // When this returns null, the record adds no header rows, yet its detail slots
-                    // and pages below are still added.
+                    // When this returns null, the record adds no header rows, detail slots or
+                    // pages.
                     S11F231row_ = CalculateCommon.IsS11F231Row(DataManager, tableRow_.C233);
+                    if (S11F231row_ == null)
+                    {
+                        continue;
+                    }
 
                     d1_ = ((DB)DataManager.T).S11F232.Select("C1=" + tableRow_.C233.ToString() + " AND F1=true", "C2");
                     // rowsCnt_ serves as this record's page count, with one header row and two
