@@ -184,6 +184,7 @@ namespace Hand.Fendevio.Sozok37
 				case "HTOTI1":
 				case "HTOTI2":
 				case "HTOTI3":
+				case "HTOTI4":
 				case "HSYAK1":
 				case "HSYAK2":
 				case "HNOUTI":
