@@ -485,6 +485,10 @@ namespace Hand.Fendevio.Sozok37
 
                 }
 
+                else if (Wariai_.Substring(0, 1) == "-" && ZeroStr.Substring(0, 1) != "-")
+
+                    ZeroStr = "-" + ZeroStr;
+
             }
 
             catch { }
