@@ -247,6 +247,7 @@ namespace Hand.Fendevio.Sozok37
                                     if (e_.KeyEventArgs.KeyCode == Keys.Down)//「▼」キー押下時
                                     {
                                         rowList9.footer.MoveFieldNo("HHZ050_T_1_1_1");
+                                        e_.Handled = true;
                                     }
                                 }
                                 break;
@@ -257,6 +258,7 @@ namespace Hand.Fendevio.Sozok37
                                     if (e_.KeyEventArgs.KeyCode == Keys.Down)//「▼」キー押下時
                                     {
                                         rowList9.footer.MoveFieldNo("HHZ050_T_1_1_2");
+                                        e_.Handled = true;
                                     }
                                 }
                                 break;
@@ -267,10 +269,14 @@ namespace Hand.Fendevio.Sozok37
                                     if (e_.KeyEventArgs.KeyCode == Keys.Down)//「▼」キー押下時
                                     {
                                         rowList9.footer.MoveFieldNo("HHZ050_T_1_1_3");
+                                        e_.Handled = true;
                                     }
                                     else if ((!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return)
                                       || (!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab))
+                                    {
                                         rowList9.footer.MoveFieldNo("HHZ050_T_1_1_1");
+                                        e_.Handled = true;
+                                    }
                                 }
                                 break;
                             case "HHZ050_T_1_1_1":
@@ -278,12 +284,14 @@ namespace Hand.Fendevio.Sozok37
                                 if (e_.KeyEventArgs.KeyCode == Keys.Up)
                                 {
                                     rowList9.meisai.MoveFieldNo("HHZ050_D_2_C102", rowList9.meisai.RowsCount - 1);
+                                    e_.Handled = true;
                                 }
                                     // REV-229 S
                                 else if ((e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return)
                                    || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab))
                                 {
                                     rowList9.meisai.MoveFieldNo("HHZ050_D_2_C104", rowList9.meisai.RowsCount - 1);
+                                    e_.Handled = true;
                                 }
                                 // REV-229 E
                                 break;
@@ -292,6 +300,7 @@ namespace Hand.Fendevio.Sozok37
                                 if (e_.KeyEventArgs.KeyCode == Keys.Up)
                                 {
                                     rowList9.meisai.MoveFieldNo("HHZ050_D_2_C103", rowList9.meisai.RowsCount - 1);
+                                    e_.Handled = true;
                                 }
                                 break;
                             case "HHZ050_T_1_1_3":
@@ -299,6 +308,7 @@ namespace Hand.Fendevio.Sozok37
                                 if (e_.KeyEventArgs.KeyCode == Keys.Up)
                                 {
                                     rowList9.meisai.MoveFieldNo("HHZ050_D_2_C104", rowList9.meisai.RowsCount - 1);
+                                    e_.Handled = true;
                                 }
                                 break;
                             //REV-229 S
@@ -308,6 +318,7 @@ namespace Hand.Fendevio.Sozok37
                                 if (e_.KeyEventArgs.KeyCode == Keys.Down)
                                 {
                                     rowList11.meisai.MoveFieldNo("HHZ050_D_1_C420");
+                                    e_.Handled = true;
                                 }
                                 break;
                             case "HHZ050_T_1_1_11":
@@ -316,10 +327,12 @@ namespace Hand.Fendevio.Sozok37
                                   || (!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab))
                                 {
                                     rowList10.meisai.MoveFieldNo("HHZ050_D_3_C101", 0);
+                                    e_.Handled = true;
                                 }
                                 else if (e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Down)//「▼」キー押下
                                 {
                                     rowList11.meisai.MoveFieldNo("HHZ050_D_1_C420");
+                                    e_.Handled = true;
                                 }
                                 break;
                             case "HHZ050_D_3_C101":
@@ -330,6 +343,7 @@ namespace Hand.Fendevio.Sozok37
                                   || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab)))
                                 {
                                     rowList9.footer.MoveFieldNo("HHZ050_T_1_1_11");
+                                    e_.Handled = true;
                                 }
                                 break;
                             case "HHZ050_D_3_C102":
@@ -339,6 +353,7 @@ namespace Hand.Fendevio.Sozok37
                                     if (e_.KeyEventArgs.KeyCode == Keys.Down)//「▼」キー押下時
                                     {
                                         rowList10.footer.MoveFieldNo("HHZ050_T_2_1_1");
+                                        e_.Handled = true;
                                     }
                                 }
                                 break;
@@ -349,6 +364,7 @@ namespace Hand.Fendevio.Sozok37
                                     if (e_.KeyEventArgs.KeyCode == Keys.Down)//「▼」キー押下時
                                     {
                                         rowList10.footer.MoveFieldNo("HHZ050_T_2_1_2");
+                                        e_.Handled = true;
                                     }
                                 }
                                 break;
@@ -357,48 +373,66 @@ namespace Hand.Fendevio.Sozok37
                                 if (GetIsFinalRow() && e_.KeyEventArgs.KeyCode == Keys.Down)//最終行で、「▼」キー押下時
                                 {
                                     rowList10.footer.MoveFieldNo("HHZ050_T_2_1_3");
+                                    e_.Handled = true;
                                 }
-                                else if ((!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return)
-                                  || (!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab))
+                                else if (GetIsFinalRow() && ((!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return)
+                                  || (!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab)))
+                                {
                                     rowList10.footer.MoveFieldNo("HHZ050_T_2_1_1");
+                                    e_.Handled = true;
+                                }
                                 break;
                             case "HHZ050_T_2_1_1":
                                 //入籍
                                 if (e_.KeyEventArgs.KeyCode == Keys.Up)
+                                {
                                     rowList10.meisai.MoveFieldNo("HHZ050_D_3_C102", rowList10.meisai.RowsCount - 1);
+                                    e_.Handled = true;
+                                }
                                     // REV-229 S
                                 else if ((e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return)
                                    || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab))
                                 {
                                     rowList10.meisai.MoveFieldNo("HHZ050_D_3_C104", rowList10.meisai.RowsCount - 1);
+                                    e_.Handled = true;
                                 }
                                     // REV-229 E
                                 else if (e_.KeyEventArgs.KeyCode == Keys.Down)//「▼」キー押下
                                 {
                                     rowList12.meisai.MoveFieldNo("HHZ050_D_1_C520");
+                                    e_.Handled = true;
                                 }
                                 break;
                             case "HHZ050_T_2_1_2":
                                 //分籍
                                 if (e_.KeyEventArgs.KeyCode == Keys.Up)
+                                {
                                     rowList10.meisai.MoveFieldNo("HHZ050_D_3_C103", rowList10.meisai.RowsCount - 1);
+                                    e_.Handled = true;
+                                }
                                 else if (e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Down)//「▼」キー押下時
+                                {
                                     rowList12.meisai.MoveFieldNo("HHZ050_D_1_C520");
+                                    e_.Handled = true;
+                                }
                                 break;
                             case "HHZ050_T_2_1_3":
                                 //国籍
                                 if (e_.KeyEventArgs.KeyCode == Keys.Up)
                                 {
                                     rowList10.meisai.MoveFieldNo("HHZ050_D_3_C104", rowList10.meisai.RowsCount - 1);
+                                    e_.Handled = true;
                                 }
                                 else if ((!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return)
                                   || (!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab))
                                 {
                                     rowList11.meisai.MoveFieldNo("HHZ050_D_1_C420");
+                                    e_.Handled = true;
                                 }
                                 else if (e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Down)//「▼」キー押下時
                                 {
                                     rowList12.meisai.MoveFieldNo("HHZ050_D_1_C520");
+                                    e_.Handled = true;
                                 }
                                 break;
                             case "HHZ050_D_1_C420":
@@ -406,15 +440,18 @@ namespace Hand.Fendevio.Sozok37
                                 if (e_.KeyEventArgs.KeyCode == Keys.Up)
                                 {
                                     rowList9.footer.MoveFieldNo("HHZ050_T_1_1_10");
+                                    e_.Handled = true;
                                 }
                                 else if (e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Right)//「▶」キー押下
                                 {
                                     rowList12.meisai.MoveFieldNo("HHZ050_D_1_C520");
+                                    e_.Handled = true;
                                 }
                                 else if ((e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return)
                                     || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab))
                                 {
                                     rowList10.footer.MoveFieldNo("HHZ050_T_2_1_3");
+                                    e_.Handled = true;
                                 }
                                 break;
                             case "HHZ050_D_1_C440":
@@ -423,6 +460,7 @@ namespace Hand.Fendevio.Sozok37
                                    || (!e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab))
                                 {
                                     rowList12.meisai.MoveFieldNo("HHZ050_D_1_C520");
+                                    e_.Handled = true;
                                 }
                                 break;
                             case "HHZ050_D_1_C520":
@@ -430,15 +468,18 @@ namespace Hand.Fendevio.Sozok37
                                 if (e_.KeyEventArgs.KeyCode == Keys.Up)//「▲」キー押下時
                                 {
                                     rowList10.footer.MoveFieldNo("HHZ050_T_2_1_2");
+                                    e_.Handled = true;
                                 }
                                 else if (e_.KeyEventArgs.KeyCode == Keys.Left)//「◀」キー押下時
                                 {
                                     rowList11.meisai.MoveFieldNo("HHZ050_D_1_C420");
+                                    e_.Handled = true;
                                 }
                                 else if ((e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return)
                                     || (e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Tab))
                                 {
                                     rowList11.meisai.MoveFieldNo("HHZ050_D_1_C440");
+                                    e_.Handled = true;
                                 }
                                 break;
                             // REV-229 E
@@ -450,8 +491,7 @@ namespace Hand.Fendevio.Sozok37
             finally
             {
                 // The base movement runs only when no branch above set Handled. Tab 5 branches
-                // move focus but never set Handled, so the base handler also processes those keys
-                // after the custom move.
+                // set Handled after their custom move, so the base handler skips those keys.
                 if (!(e_.Handled))
                     base.FormMDIBase_MovingCell(e_);
             }
