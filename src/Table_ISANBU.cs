@@ -91,8 +91,9 @@ namespace Hand.Fendevio.Sozok37 {
 					} else if (e_.KeyEventArgs.Shift == false && e_.KeyEventArgs.KeyCode == Keys.Tab ||
 						e_.KeyEventArgs.Shift == false && e_.KeyEventArgs.KeyCode == Keys.Return ||
 						e_.KeyEventArgs.KeyCode == Keys.Down && GetIsFinalRow()) {
-						// Handled is not set here, so the base handler still runs after this move.
+						// Handled is set here, so the base handler does not run after this move.
 						MoveFieldNo(rowList2, "ISANBU_D_2_C10", true);
+						e_.Handled = true;
 					}
 					break;
 
