@@ -256,11 +256,14 @@ namespace Hand.Fendevio.Sozok37
 
                 }
 
-                // When no record matches, s stays empty and DataRows is not reassigned, so
-                // rowList5 keeps the rows it showed before.
+                // When no record matches, s stays empty and rowList5 is given an empty set of rows.
                 if (s != "")
                 {
                     this.rowList5.DataRows = ((DB)this.D.T).SOZ0521.Select(s, "C1");
+                }
+                else
+                {
+                    this.rowList5.DataRows = new DataRow[0];
                 }
 
                 // row6 is moved up by three AdjustmentHeight units when exactly one detail row is
