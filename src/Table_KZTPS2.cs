@@ -218,9 +218,10 @@ namespace Hand.Fendevio.Sozok37
 
                     SortedNumList.Add(row.C1);
                 }
-                // With no matching heir the filter stays empty and rowList5 keeps its previous
-                // DataRows rather than being cleared.
+                // With no matching heir the filter stays empty and rowList5 is given an empty set
+                // of rows.
                 if (filter_ != "") rowList5.DataRows = (D.T as DB).SOZ0421.Select(filter_, "C1");
+                else rowList5.DataRows = new DataRow[0];
 
                 // With a single heir the list shows one row, so row6 is raised by three
                 // AdjustmentHeight steps. IsShrink makes the shift happen once, and it is undone
@@ -1132,6 +1133,7 @@ namespace Hand.Fendevio.Sozok37
             this.Name = "Table_KZTPS2";
             this.Text = "Table_Table_KZTPS2";
             this.Load += new System.EventHandler(this.Table_KZTPS2_Load);
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             this.Controls.SetChildIndex(this.tabControl1, 0);
             this.Controls.SetChildIndex(this.DummyScrollControl, 0);
             this.tabControl1.ResumeLayout(false);
