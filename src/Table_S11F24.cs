@@ -196,7 +196,7 @@ namespace Hand.Fendevio.Sozok37
                         {
                             // With no subtotal rows there is no target cell, so the move is left
                             // to the base.
-                            if (this.rowList2.DataRows.Length == 0)
+                            if (this.rowList2.DataRows == null || this.rowList2.DataRows.Length == 0)
                                 break;
 
                             MoveFieldNo(rowList2, "S11F23_D_2_C11", true);
@@ -209,7 +209,7 @@ namespace Hand.Fendevio.Sozok37
                     // first cell (C11).
                     if (e_.KeyEventArgs.KeyCode == Keys.Down)
                     {
-                        if (this.rowList2.DataRows.Length == 0)
+                        if (this.rowList2.DataRows == null || this.rowList2.DataRows.Length == 0)
                             break;
 
                         MoveFieldNo(rowList2, "S11F23_D_2_C12", true);
@@ -220,7 +220,7 @@ namespace Hand.Fendevio.Sozok37
                 case "S11F23_D_1_C127":
                     if (e_.KeyEventArgs.KeyCode == Keys.Down)
                     {
-                        if (this.rowList2.DataRows.Length == 0)
+                        if (this.rowList2.DataRows == null || this.rowList2.DataRows.Length == 0)
                             break;
 
                         MoveFieldNo(rowList2, "S11F23_D_2_C21", true);
@@ -231,7 +231,7 @@ namespace Hand.Fendevio.Sozok37
                 case "S11F23_D_1_C137":
                     if (e_.KeyEventArgs.KeyCode == Keys.Down)
                     {
-                        if (this.rowList2.DataRows.Length == 0)
+                        if (this.rowList2.DataRows == null || this.rowList2.DataRows.Length == 0)
                             break;
 
                         MoveFieldNo(rowList2, "S11F23_D_2_C31", true);
@@ -242,7 +242,7 @@ namespace Hand.Fendevio.Sozok37
                 case "S11F23_D_1_C146":
                     if (e_.KeyEventArgs.KeyCode == Keys.Down)
                     {
-                        if (this.rowList2.DataRows.Length == 0)
+                        if (this.rowList2.DataRows == null || this.rowList2.DataRows.Length == 0)
                             break;
 
                         MoveFieldNo(rowList2, "S11F23_D_2_C11", true);
