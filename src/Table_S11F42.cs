@@ -110,7 +110,7 @@ namespace Hand.Fendevio.Sozok37
 					down = 0;
 					rows1.Width += (int)(20 * SozokCommonCls.BaseDPISize);
 				}
-				if (SozokCommonCls.GetDPI == 120f)
+				else if (SozokCommonCls.GetDPI == 120f)
 				{
 					down = 0;
 				}
