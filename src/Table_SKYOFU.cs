@@ -129,8 +129,6 @@ namespace Hand.Fendevio.Sozok37
             {
                 base.Form_FormClosing(sender, e);
             }
-
-            base.Form_FormClosing(sender, e);
         }
 
         /// <summary>
