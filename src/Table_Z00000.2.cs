@@ -254,8 +254,7 @@ namespace Hand.Fendevio.Sozok37
                             }
                             break;
                         // From the last row Down jumps to rowList1 C101; on other rows it moves to
-                        // C127 of the next row. The non-final branch does not set Handled, so the
-                        // base handling also runs after that move.
+                        // C127 of the next row.
                         case "KSA010_D_2_C123":
                             if (e_.KeyEventArgs.KeyCode == Keys.Down)
                             {
@@ -267,6 +266,7 @@ namespace Hand.Fendevio.Sozok37
                                 else
                                 {
                                     rowList2.meisai.MoveFieldNo("KSA010_D_2_C127", this.GetActiveRowIndex() + 1);
+                                    e_.Handled = true;
                                 }
                             }
                             break;
@@ -285,8 +285,7 @@ namespace Hand.Fendevio.Sozok37
                             else
                             {
                                 // Up checks the flags in the reverse order from Down at C110: C130
-                                // first, then C501, falling back to C110. This branch does not set
-                                // Handled, so the base handling also runs after the move.
+                                // first, then C501, falling back to C110.
                                 if (e_.KeyEventArgs.KeyCode == Keys.Up)
                                 {
                                     if ((byte)rowList2.DataRows[this.GetActiveRowIndex()]["A_C130"] == (byte)2)
@@ -301,6 +300,7 @@ namespace Hand.Fendevio.Sozok37
                                     {
                                         rowList2.meisai.MoveFieldNo("KSA010_D_2_C110", this.GetActiveRowIndex());
                                     }
+                                    e_.Handled = true;
                                 }
                                 if (e_.KeyEventArgs.KeyCode == Keys.Down)
                                 {
@@ -450,11 +450,11 @@ namespace Hand.Fendevio.Sozok37
                                 {
                                     this.MoveFieldNo(rowList2, "KSA010_D_2_C131", false);
                                 }
-                                else if ((byte)rowList10.DataRows[this.GetActiveRowIndex()]["A_C130"] == (byte)2)
+                                else if ((byte)rowList10.DataRows[this.GetActiveRowIndex() - 1]["A_C130"] == (byte)2)
                                 {
                                     rowList10.meisai.MoveFieldNo("KSA010_D_3_C130", this.GetActiveRowIndex() - 1);
                                 }
-                                else if ((byte)rowList10.DataRows[this.GetActiveRowIndex()]["A_C501"] == (byte)2)
+                                else if ((byte)rowList10.DataRows[this.GetActiveRowIndex() - 1]["A_C501"] == (byte)2)
                                 {
                                     rowList10.meisai.MoveFieldNo("KSA010_D_3_C501", this.GetActiveRowIndex() - 1);
                                 }
