@@ -168,6 +168,7 @@ namespace Hand.Fendevio.Sozok37
                 }
                 catch
                 {
+                    camelIsShowForm = false;
                 }
                 finally
                 {

@@ -89,8 +89,8 @@ namespace Hand.Fendevio.Sozok37
 					if (this.Parent.Parent is FormMain)
 					{
 						// The flag is set before ShowDialog so a second click while the dialog is
-						// open returns early; it is cleared only after the result is handled, so
-						// the finally block's cleanup runs once per successful open.
+						// open returns early; it is cleared after the result is handled, or in the
+						// catch, so the finally block's cleanup runs once per open.
 						this.camelIsShowForm1 = true;
 						(this.MdiParent as FormMain).IsShowSubForm = true;
 
@@ -124,11 +124,11 @@ namespace Hand.Fendevio.Sozok37
 				}
 				catch
 				{
+					this.camelIsShowForm1 = false;
 				}
 				finally
 				{
-					// If an exception skipped the flag reset, the flag stays true and cleanup is
-					// skipped, which also blocks every later click on this button.
+					// The flag is also reset in the catch, so cleanup runs after an exception too.
 					if (!camelIsShowForm1)
 					{
 						(this.MdiParent as FormMain).IsShowSubForm = false;
@@ -206,6 +206,7 @@ namespace Hand.Fendevio.Sozok37
 				}
 				catch
 				{
+					this.camelIsShowForm2 = false;
 				}
 				finally
 				{

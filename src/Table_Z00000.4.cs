@@ -163,11 +163,12 @@ namespace Hand.Fendevio.Sozok37
         }
         catch
         {
+          camelIsShowForm3 = false;
         }
         finally
         {
           // Cleanup runs only if the flag was reset. If an exception is thrown after the dialog
-          // opens, the flag stays true and cleanup is skipped.
+          // opens, the flag is reset in the catch so that cleanup still runs.
           if (camelIsShowForm3 == false)
           {
             ((FormMain)this.MdiParent).IsShowSubForm = false;
