@@ -407,6 +407,7 @@ namespace Hand.Fendevio.Sozok37
             }
             finally
             {
+                base.D.InvokeEvent = InvokeEscape;
                 this.Cursor = Cursors.Default;
             }
         }
@@ -625,8 +626,8 @@ namespace Hand.Fendevio.Sozok37
             string fno = e.FNo;
             if (fno == "KSA010_D_3_C131" || fno == "KSA011_D_1_C704" || fno == "KSA011_D_1_C714" || fno == "KSA011_D_1_C724" || fno == "KSA010_D_1_C121" || fno == "KSA010_D_1_C122") {
                 // For these code fields a value that is not alphanumeric is handled here, before
-                // the base calculation runs.
-                e.Handled = Utility.IsAlphameric(e.Value);
+                // the base calculation runs. An empty value clears the field.
+                e.Handled = !string.IsNullOrEmpty(e.Value) && !Utility.IsAlphameric(e.Value);
             }
 
             base.FormMDIBase_BeforeCalculate(e);
