@@ -369,6 +369,31 @@ namespace Sozoku37.Tests
         }
 
         [Fact]
+        public void GiftTaxReturn_TakesAndClearsARealEstateNumber()
+        {
+            Ui.Run(() =>
+            {
+                using (var w = MainWindow.Behind())
+                {
+                    w.New();
+                    Dialogs.Press("新規作成");
+                    w.Click("KZYUZO_KIHON");
+                    w.Type("KZYUZO_D_1_C17", "贈与 一子", 0);
+                    Dialogs.Press("選択");
+                    w.Click("Z00000_ZOUYO");
+                    // 不動産番号: 13 half-width digits, printed in the OCR font (PrintKSA010)
+                    w.Type("KSA010_D_1_C121", "1234567890123", 0);
+                    DataRow row = w.Active.GetActiveRow();
+                    Assert.Equal("1234567890123", row["C121"]);
+                    w.Type("KSA010_D_1_C121", "１２３", 0);
+                    Assert.Equal("1234567890123", row["C121"]);
+                    w.Type("KSA010_D_1_C121", "", 0);
+                    Assert.Equal("", row["C121"]);
+                }
+            });
+        }
+
+        [Fact]
         public void HeirNumber_OnAReturnsList_FillsInTheHeir()
         {
             Ui.Run(() =>

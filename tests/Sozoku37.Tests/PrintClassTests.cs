@@ -14,12 +14,12 @@ namespace Sozoku37.Tests
     /// </summary>
     public class PrintClassTests
     {
-        private static SozokuPrintClass Load(string id_, DataManager D)
+        private static SozokuPrintClass Load(string id_, DataManager D, bool select_ = true)
         {
             var load = typeof(FormMain).Assembly.GetType("Hand.Fendevio.Sozok37.PrintSozoku")
                 .GetMethod("Load", new[] { typeof(string), typeof(DataManager) });
             var pc = (SozokuPrintClass)load.Invoke(null, new object[] { id_, D });
-            pc.SetSelectedItems();
+            if (select_) pc.SetSelectedItems();
             return pc;
         }
 
@@ -101,6 +101,26 @@ namespace Sozoku37.Tests
             Assert.Equal("0", page["S02000_T_2_1_1"]);
             Assert.Equal("", page["S02000_T_1_3_2"]);
             Assert.Equal("", page["S02000_T_2_1_2"]);
+        }
+
+        [Fact]
+        public void KSB010_SeveralRecords_EachPagePrintsItsOwnYear()
+        {
+            DataManager D = Data.New();
+            DB db = D.Db();
+            for (int i = 1; i <= 2; i++)
+            {
+                db.KSB0101.Add("C1", i, "C2", i, "C3", i, "C4", i, "C18", Utility.GengoString(5), "C19", i + 3);
+                db.KTOKUT1.Add("C1", i, "C2", i, "C3", i, "C19", "作成する");
+            }
+            // the range of 白紙印刷 with both records chosen
+            SozokuPrintClass pc = Load("KSB010", D, false);
+            pc.SetSelectedItems(new List<string> { "C3=", "C3=" }, new List<int> { 1, 2 });
+            DrawClass dc = (DrawClass)pc.DrawClasses[0];
+
+            Assert.Equal(2, dc.MaxPageNo);
+            Assert.Equal("4", Printed(dc, 1, 0)["KSB010_D_1_C19"]);
+            Assert.Equal("5", Printed(dc, 2, 0)["KSB010_D_1_C19"]);
         }
     }
 }
