@@ -565,6 +565,10 @@ namespace Hand.Fendevio.Sozok37 {
                     this.camelIsShowForm = false;
                 }
             }
+            catch {
+                this.camelIsShowForm = false;
+                throw;
+            }
             finally {
                 // Cleanup runs only when no dialog is still marked as open. It clears the shared
                 // sub form reference, returns the cursor to the button's list and rebuilds the
