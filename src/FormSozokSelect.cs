@@ -24,7 +24,7 @@ namespace Hand.Fendevio.Sozok37
 			this.Name = "FormSozokSelect";
 			this.Text = id_ == "KZDIRS" ? "相続人の選択" : "受贈者の選択";
 			this.AddColumn("C1", "№", 40);
-			this.AddColumn("C11", "氏名", 300);
+			this.AddColumn(id_ == "KZDIRS" ? "C11" : "C17", "氏名", 300);
 			this.btnCopy = this.AddButton("取得(&C)", this.btnCopy_Click);
 			this.btnPaste = this.AddButton("貼付け(&V)", this.btnPaste_Click);
 		}
