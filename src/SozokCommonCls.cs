@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Sozok37
 {
     /// <summary>
     /// 相続税の共通処理（画面の大きさ、子画面の受渡し、財産リストの条件、判定、按分など）
-    /// 財産評価の補正率などは SozokCommonCls.2.cs
+    /// 財産評価の補正率などは SozokCommonCls.ValuationTables.cs
     /// </summary>
     public static partial class SozokCommonCls
     {

@@ -26,7 +26,7 @@ namespace Hand.Fendevio.Sozok37
 			家庭用財産,
 			その他の財産,
 			代償財産,
-			// Named only in Table_SZAIRI.3.cs; no tab of ultraTabControl1 stands at these values.
+			// Named only in Table_SZAIRI.RowEdit.cs; no tab of ultraTabControl1 stands at these values.
 			ソ = -1, 二書 = -2, _七十百 = -3, 一 = -4, 二 = -5, 二分 = -6, 一百 = -7
 		}
     }
