@@ -17,8 +17,8 @@ namespace Hand.Fendevio.Sozok37
         /// These are sequence counters that are reset on every Calculate call. Land rows are
         /// numbered from 1201 and timber rows from 201.
         /// </summary>
-        int camelNo;
-        int camelNo1;
+        int _No;
+        int _No1;
         #endregion // 変数の宣言
 
         #region プロパティの実装
@@ -52,8 +52,8 @@ namespace Hand.Fendevio.Sozok37
             DB.SZAIRI1Row SZAIRI1Row = null;
             try
             {
-                camelNo = 1201;
-                camelNo1 = 201;
+                _No = 1201;
+                _No1 = 201;
                 // Rows are processed in VIEWIDX order, so the numbers assigned to C9 and C10
                 // follow the on-screen order.
                 foreach (DB.HSANRI1Row HSANRI1Row_ in (D.T as DB).HSANRI1.Select(string.Empty, "VIEWIDX"))
@@ -69,12 +69,12 @@ namespace Hand.Fendevio.Sozok37
                     }
                     // Only rows with some land input get a number, and empty rows get 0. The
                     // numbers therefore stay consecutive with no gaps for empty rows.
-                    if (IsC9(HSANRI1Row_)) { HSANRI1Row_.C9 = camelNo; camelNo += 1; } else { HSANRI1Row_.C9 = 0; }
+                    if (IsC9(HSANRI1Row_)) { HSANRI1Row_.C9 = _No; _No += 1; } else { HSANRI1Row_.C9 = 0; }
                     // The number is also copied into the linked SZAIRI1Row. The true/false
                     // argument selects the land entry or the timber entry for the same C1.
                     SZAIRI1Row = CalculateCommon.IsSZAIRI1Row(D, HSANRI1Row_.C1, "HSANRI", true);
                     if (SZAIRI1Row != null) SZAIRI1Row.C102 = HSANRI1Row_.C9;
-                    if (IsC10(HSANRI1Row_)) { HSANRI1Row_.C10 = camelNo1; camelNo1 += 1; } else { HSANRI1Row_.C10 = 0; }
+                    if (IsC10(HSANRI1Row_)) { HSANRI1Row_.C10 = _No1; _No1 += 1; } else { HSANRI1Row_.C10 = 0; }
                     SZAIRI1Row = CalculateCommon.IsSZAIRI1Row(D, HSANRI1Row_.C1, "HSANRI", false);
                     if (SZAIRI1Row != null) SZAIRI1Row.C102 = HSANRI1Row_.C10;
 

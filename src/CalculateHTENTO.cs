@@ -9,14 +9,14 @@ namespace Hand.Fendevio.Sozok37 {
 			get{ return "HTENTO";}
 		}
 		
-		private int camelNo;
+		private int _No;
 
 		public void Calculate(DataManager D,EventArgs eventArgs_){
 			Object O;
 			DB.SZAIRI1Row SZAIRI1Row_ = null;
 
 			try{
-				camelNo = 801; // キャメルNoは801からスタート
+				_No = 801; // _Noは801からスタート
 				// A reference month marked Uchiwake is kept as entered, and the months after it
 				// count back from that value.
 				if ( D[ "HTENTO_T_1_1_1" ].A != FieldAttribute.Uchiwake ) {
@@ -41,17 +41,17 @@ namespace Hand.Fendevio.Sozok37 {
 						O = ((DB)D.T).HTENTO1.Compute( "MAX(C1)", string.Empty );
 						HTENTO1Row_.C1 = O is DBNull ? 1 : (int)O + 1;
 					}
-					// Only rows with some entered content take a camel number, counted up from 801
+					// Only rows with some entered content take a number, counted up from 801
 					// in VIEWIDX order; blank rows get 0 and are kept out of the summary table.
 					if ( IsC10( HTENTO1Row_ ) ) {
-						HTENTO1Row_.C10 = camelNo;
-						camelNo++;
+						HTENTO1Row_.C10 = _No;
+						_No++;
 					} else {
 						HTENTO1Row_.C10 = 0;
 					}
 					SZAIRI1Row_ = CalculateCommon.IsSZAIRI1Row( D, HTENTO1Row_.C1, FormName, false );
 					if ( SZAIRI1Row_ != null ) {
-						// 相続開始時の他の財産（相続人一覧）のキャメルNo
+						// 相続開始時の他の財産（相続人一覧）の_No
 						SZAIRI1Row_.C102 = HTENTO1Row_.C10;
 					}
 

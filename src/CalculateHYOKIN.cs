@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Sozok37
     /// </summary>
     public class CalculateHYOKIN : Lambda.ICalculate
     {
-        private int camelNo;
+        private int _No;
 
         #region ICalculate メンバ
 
@@ -35,7 +35,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 // Reset on each call because the field lives on the instance and would otherwise
                 // keep counting from the previous run.
-                this.camelNo = 1;
+                this._No = 1;
                 foreach (DB.HYOKIN1Row HYOKIN1Row_ in ((DB)D.T).HYOKIN1.Select(string.Empty, "VIEWIDX"))
                 {
                     HYOKIN1Row_.BeginEdit();
@@ -52,8 +52,8 @@ namespace Hand.Fendevio.Sozok37
                     {
                         // Only rows with some input get a serial number; blank rows get 0, which
                         // later blanks their statement columns.
-                        HYOKIN1Row_.C10 = this.camelNo;
-                        this.camelNo++;
+                        HYOKIN1Row_.C10 = this._No;
+                        this._No++;
                     }
                     else
                     {

@@ -9,7 +9,7 @@ namespace Hand.Fendevio.Sozok37
     /// </summary>
     public class CalculateHZYOZY : Lambda.ICalculate
     {
-        private int camelNo;
+        private int _No;
 
         #region ICalculate メンバ
 
@@ -29,7 +29,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 // Share rows are numbered from 101, not from 1 as in HYOKIN, so the two kinds do
                 // not share serial numbers on the statement.
-                this.camelNo = 101;
+                this._No = 101;
                 //評価する年の月
                 if (D["HZYOZY_T_1_1_1"].A != Lambda.FieldAttribute.System)
                 {
@@ -78,8 +78,8 @@ namespace Hand.Fendevio.Sozok37
                     {
                         // Only rows with input take the next number; blank rows get 0 and their
                         // statement columns are left empty below.
-                        HZYOZY1Row_.C10 = this.camelNo;
-                        this.camelNo++;
+                        HZYOZY1Row_.C10 = this._No;
+                        this._No++;
                     }
                     else
                     {

@@ -23,86 +23,86 @@ namespace Hand.Fendevio.Sozok37
         /// One shared calculator per form. These fields stay null until the constructor has run
         /// once. Every static Execute helper below depends on that.
         /// </summary>
-        private static CalculateKKIHON          camelCalculateKKIHON;
-	    private static CalculateKSOZK1          camelCalculateKSOZK1;
-        private static CalculateKZYUZO          camelCalculateKZYUZO;
-        private static CalculateKZDIRS          camelCalculateKZDIRS;
-        private static CalculateKZTPS1          camelCalculateKZTPS1;
-        private static CalculateKZTPS2          camelCalculateKZTPS2;
-        private static CalculateKZDIRZ          camelCalculateKZDIRZ;
-        private static CalculateKZTPZ1          camelCalculateKZTPZ1;
-        private static CalculateKZTPZ2          camelCalculateKZTPZ2;
-        private static CalculateKZKIHO          camelCalculateKZKIHO;
-        private static CalculateHTOTI1          camelCalculateHTOTI1;
-        private static CalculateHSYAK1          camelCalculateHSYAK1;
-        private static CalculateHNOUTI          camelCalculateHNOUTI;
-        private static CalculateHEIGYO          camelCalculateHEIGYO;
-        private static CalculateHZYOZY          camelCalculateHZYOZY;
-        private static CalculateHTENTO          camelCalculateHTENTO;
-        private static CalculateHYOKIN          camelCalculateHYOKIN;
-        private static CalculateHSANRI          camelCalculateHSANRI;
-        private static CalculateHTEIKI          camelCalculateHTEIKI;
-        private static CalculateHHZ000          camelCalculateHHZ000;
-        private static CalculateHHAIGU          camelCalculateHHAIGU;
-        private static CalculateSZASUM          camelCalculateSZASUM;
-        private static CalculateSZAIRI          camelCalculateSZAIRI;
-        private static CalculateS01000          camelCalculateS01000;
-        private static CalculateS01001          camelCalculateS01001;
-        private static CalculateS010F1          camelCalculateS010F1;
-        private static CalculateS010F2          camelCalculateS010F2;
-        private static CalculateS02000          camelCalculateS02000;
-        private static CalculateS03000          camelCalculateS03000;
-        private static CalculateS03001          camelCalculateS03001;
-        private static CalculateS04000          camelCalculateS04000;
-        private static CalculateS040F0          camelCalculateS040F0;
-        private static CalculateS04020          camelCalculateS04020;
-        private static CalculateS05000          camelCalculateS05000;
-        private static CalculateS050F0          camelCalculateS050F0;
-        private static CalculateS06000          camelCalculateS06000;
-        private static CalculateS07000          camelCalculateS07000;
-        private static CalculateS08000          camelCalculateS08000;
-        private static CalculateS08001          camelCalculateS08001;
-        private static CalculateS0820A          camelCalculateS0820A;
-        private static CalculateS08200          camelCalculateS08200;
-        private static CalculateS082F1          camelCalculateS082F1;
-        private static CalculateS082F2          camelCalculateS082F2;
-        private static CalculateS082F3          camelCalculateS082F3;
-        private static CalculateS0822A          camelCalculateS0822A;
-        private static CalculateS08220          camelCalculateS08220;
-        private static CalculateS08221          camelCalculateS08221;
-        private static CalculateS08222          camelCalculateS08222;
-        private static CalculateS08400          camelCalculateS08400;
-        private static CalculateS0850A          camelCalculateS0850A;
-        private static CalculateS08500          camelCalculateS08500;
-        private static CalculateS085F1          camelCalculateS085F1;
-        private static CalculateS084F1          camelCalculateS084F1;
-        private static CalculateS08300          camelCalculateS08300;
-        private static CalculateS08800          camelCalculateS08800;
-        private static CalculateS09000          camelCalculateS09000;
-        private static CalculateS09001          camelCalculateS09001;
-        private static CalculateS10000          camelCalculateS10000;
-        private static CalculateS11000          camelCalculateS11000;
-        private static CalculateS11200          camelCalculateS11200;
-        private static CalculateS11F10          camelCalculateS11F10;
-        private static CalculateS11F20          camelCalculateS11F20;
-        private static CalculateS11F21          camelCalculateS11F21;
-        private static CalculateS11F23          camelCalculateS11F23;
-        private static CalculateS11F30          camelCalculateS11F30;
-        private static CalculateS11F41          camelCalculateS11F41;
-        private static CalculateS12000          camelCalculateS12000;
-        private static CalculateS13000          camelCalculateS13000;
-        private static CalculateS14000          camelCalculateS14000;
-        private static CalculateS15000          camelCalculateS15000;
-        private static CalculateCRZ310          camelCalculateCRZ310;
-        private static CalculateCRZ160          camelCalculateCRZ160;
-        private static CalculateTEZ020          camelCalculateTEZ020;
-        private static CalculateMUL010          camelCalculateMUL010;
-        private static CalculateZ01000          camelCalculateZ01000;
-        private static CalculateKSB010          camelCalculateKSB010;
-        private static CalculateTEA068          camelCalculateTEA068;
-        private static CalculateWZAKYO          camelCalculateWZAKYO;
-        private static CalculateWSELTB          camelCalculateWSELTB;
-        private static CalculateWKYOFU          camelCalculateWKYOFU;
+        private static CalculateKKIHON          _CalculateKKIHON;
+	    private static CalculateKSOZK1          _CalculateKSOZK1;
+        private static CalculateKZYUZO          _CalculateKZYUZO;
+        private static CalculateKZDIRS          _CalculateKZDIRS;
+        private static CalculateKZTPS1          _CalculateKZTPS1;
+        private static CalculateKZTPS2          _CalculateKZTPS2;
+        private static CalculateKZDIRZ          _CalculateKZDIRZ;
+        private static CalculateKZTPZ1          _CalculateKZTPZ1;
+        private static CalculateKZTPZ2          _CalculateKZTPZ2;
+        private static CalculateKZKIHO          _CalculateKZKIHO;
+        private static CalculateHTOTI1          _CalculateHTOTI1;
+        private static CalculateHSYAK1          _CalculateHSYAK1;
+        private static CalculateHNOUTI          _CalculateHNOUTI;
+        private static CalculateHEIGYO          _CalculateHEIGYO;
+        private static CalculateHZYOZY          _CalculateHZYOZY;
+        private static CalculateHTENTO          _CalculateHTENTO;
+        private static CalculateHYOKIN          _CalculateHYOKIN;
+        private static CalculateHSANRI          _CalculateHSANRI;
+        private static CalculateHTEIKI          _CalculateHTEIKI;
+        private static CalculateHHZ000          _CalculateHHZ000;
+        private static CalculateHHAIGU          _CalculateHHAIGU;
+        private static CalculateSZASUM          _CalculateSZASUM;
+        private static CalculateSZAIRI          _CalculateSZAIRI;
+        private static CalculateS01000          _CalculateS01000;
+        private static CalculateS01001          _CalculateS01001;
+        private static CalculateS010F1          _CalculateS010F1;
+        private static CalculateS010F2          _CalculateS010F2;
+        private static CalculateS02000          _CalculateS02000;
+        private static CalculateS03000          _CalculateS03000;
+        private static CalculateS03001          _CalculateS03001;
+        private static CalculateS04000          _CalculateS04000;
+        private static CalculateS040F0          _CalculateS040F0;
+        private static CalculateS04020          _CalculateS04020;
+        private static CalculateS05000          _CalculateS05000;
+        private static CalculateS050F0          _CalculateS050F0;
+        private static CalculateS06000          _CalculateS06000;
+        private static CalculateS07000          _CalculateS07000;
+        private static CalculateS08000          _CalculateS08000;
+        private static CalculateS08001          _CalculateS08001;
+        private static CalculateS0820A          _CalculateS0820A;
+        private static CalculateS08200          _CalculateS08200;
+        private static CalculateS082F1          _CalculateS082F1;
+        private static CalculateS082F2          _CalculateS082F2;
+        private static CalculateS082F3          _CalculateS082F3;
+        private static CalculateS0822A          _CalculateS0822A;
+        private static CalculateS08220          _CalculateS08220;
+        private static CalculateS08221          _CalculateS08221;
+        private static CalculateS08222          _CalculateS08222;
+        private static CalculateS08400          _CalculateS08400;
+        private static CalculateS0850A          _CalculateS0850A;
+        private static CalculateS08500          _CalculateS08500;
+        private static CalculateS085F1          _CalculateS085F1;
+        private static CalculateS084F1          _CalculateS084F1;
+        private static CalculateS08300          _CalculateS08300;
+        private static CalculateS08800          _CalculateS08800;
+        private static CalculateS09000          _CalculateS09000;
+        private static CalculateS09001          _CalculateS09001;
+        private static CalculateS10000          _CalculateS10000;
+        private static CalculateS11000          _CalculateS11000;
+        private static CalculateS11200          _CalculateS11200;
+        private static CalculateS11F10          _CalculateS11F10;
+        private static CalculateS11F20          _CalculateS11F20;
+        private static CalculateS11F21          _CalculateS11F21;
+        private static CalculateS11F23          _CalculateS11F23;
+        private static CalculateS11F30          _CalculateS11F30;
+        private static CalculateS11F41          _CalculateS11F41;
+        private static CalculateS12000          _CalculateS12000;
+        private static CalculateS13000          _CalculateS13000;
+        private static CalculateS14000          _CalculateS14000;
+        private static CalculateS15000          _CalculateS15000;
+        private static CalculateCRZ310          _CalculateCRZ310;
+        private static CalculateCRZ160          _CalculateCRZ160;
+        private static CalculateTEZ020          _CalculateTEZ020;
+        private static CalculateMUL010          _CalculateMUL010;
+        private static CalculateZ01000          _CalculateZ01000;
+        private static CalculateKSB010          _CalculateKSB010;
+        private static CalculateTEA068          _CalculateTEA068;
+        private static CalculateWZAKYO          _CalculateWZAKYO;
+        private static CalculateWSELTB          _CalculateWSELTB;
+        private static CalculateWKYOFU          _CalculateWKYOFU;
 
         /// <summary>
         /// Comma-separated combo captions for the Hyo15 lists. Every list begins with the same
@@ -149,15 +149,15 @@ namespace Hand.Fendevio.Sozok37
         /// exists fails, because the instance is still null.
         /// </summary>
         public static bool IsCloseKoseiForm {
-            get { return camelCalculateKSOZK1.IsCloseKoseiForm; }
-            set { camelCalculateKSOZK1.IsCloseKoseiForm = value; }
+            get { return _CalculateKSOZK1.IsCloseKoseiForm; }
+            set { _CalculateKSOZK1.IsCloseKoseiForm = value; }
         }
         /// <summary>
         /// Re-entrancy guard. It stays true while AllExecute runs, so data-change events raised by
         /// the group calculations come back through Execute and return at once instead of starting
         /// another dispatch.
         /// </summary>
-        private static bool camelAllCalcFlg = false;
+        private static bool _AllCalcFlg = false;
 
         /// <summary>
         /// Ordered calculator lists. The same calculator may appear several times on purpose, so a
@@ -181,86 +181,86 @@ namespace Hand.Fendevio.Sozok37
 			Make_CalculateGroup(D);
         }
         private void firstSetting() {
-            camelCalculateKKIHON = new CalculateKKIHON();
-            camelCalculateKSOZK1 = new CalculateKSOZK1();
-            camelCalculateKZYUZO = new CalculateKZYUZO();
-            camelCalculateKZDIRS = new CalculateKZDIRS();
-            camelCalculateKZTPS1 = new CalculateKZTPS1();
-            camelCalculateKZTPS2 = new CalculateKZTPS2();
-            camelCalculateKZDIRZ = new CalculateKZDIRZ();
-            camelCalculateKZTPZ1 = new CalculateKZTPZ1();
-            camelCalculateKZTPZ2 = new CalculateKZTPZ2();
-            camelCalculateKZKIHO = new CalculateKZKIHO();
-            camelCalculateHTOTI1 = new CalculateHTOTI1();
-            camelCalculateHSYAK1 = new CalculateHSYAK1();
-            camelCalculateHNOUTI = new CalculateHNOUTI();
-            camelCalculateHEIGYO = new CalculateHEIGYO();
-            camelCalculateHZYOZY = new CalculateHZYOZY();
-            camelCalculateHTENTO = new CalculateHTENTO();
-            camelCalculateHYOKIN = new CalculateHYOKIN();
-            camelCalculateHSANRI = new CalculateHSANRI();
-            camelCalculateHTEIKI = new CalculateHTEIKI();
-            camelCalculateHHZ000 = new CalculateHHZ000();
-            camelCalculateHHAIGU = new CalculateHHAIGU();
-            camelCalculateSZASUM = new CalculateSZASUM();
-            camelCalculateSZAIRI = new CalculateSZAIRI();
-            camelCalculateS01000 = new CalculateS01000();
-            camelCalculateS01001 = new CalculateS01001();
-            camelCalculateS010F1 = new CalculateS010F1();
-            camelCalculateS010F2 = new CalculateS010F2();
-            camelCalculateS02000 = new CalculateS02000();
-            camelCalculateS03000 = new CalculateS03000();
-            camelCalculateS03001 = new CalculateS03001();
-            camelCalculateS04000 = new CalculateS04000();
-            camelCalculateS040F0 = new CalculateS040F0();
-            camelCalculateS04020 = new CalculateS04020();
-            camelCalculateS05000 = new CalculateS05000();
-            camelCalculateS050F0 = new CalculateS050F0();
-            camelCalculateS06000 = new CalculateS06000();
-            camelCalculateS07000 = new CalculateS07000();
-            camelCalculateS08000 = new CalculateS08000();
-            camelCalculateS08001 = new CalculateS08001();
-            camelCalculateS0820A = new CalculateS0820A();
-            camelCalculateS08200 = new CalculateS08200();
-            camelCalculateS08220 = new CalculateS08220();
-            camelCalculateS08221 = new CalculateS08221();
-            camelCalculateS08222 = new CalculateS08222();
-            camelCalculateS0822A = new CalculateS0822A();
-            camelCalculateS082F1 = new CalculateS082F1();
-            camelCalculateS082F2 = new CalculateS082F2();
-            camelCalculateS082F3 = new CalculateS082F3();
-            camelCalculateS08400 = new CalculateS08400();
-            camelCalculateS0850A = new CalculateS0850A();
-            camelCalculateS08500 = new CalculateS08500();
-            camelCalculateS085F1 = new CalculateS085F1();
-            camelCalculateS084F1 = new CalculateS084F1();
-            camelCalculateS08300 = new CalculateS08300();
-            camelCalculateS08800 = new CalculateS08800();
-            camelCalculateS09000 = new CalculateS09000();
-            camelCalculateS10000 = new CalculateS10000();
-            camelCalculateS09001 = new CalculateS09001();
-            camelCalculateS11000 = new CalculateS11000();
-            camelCalculateS11200 = new CalculateS11200();
-            camelCalculateS11F10 = new CalculateS11F10();
-            camelCalculateS11F20 = new CalculateS11F20();
-            camelCalculateS11F21 = new CalculateS11F21();
-            camelCalculateS11F23 = new CalculateS11F23();
-            camelCalculateS11F30 = new CalculateS11F30();
-            camelCalculateS11F41 = new CalculateS11F41();
-            camelCalculateS12000 = new CalculateS12000();
-            camelCalculateS13000 = new CalculateS13000();
-            camelCalculateS14000 = new CalculateS14000();
-            camelCalculateS15000 = new CalculateS15000();
-            camelCalculateCRZ310 = new CalculateCRZ310();
-            camelCalculateCRZ160 = new CalculateCRZ160();
-            camelCalculateTEZ020 = new CalculateTEZ020();
-            camelCalculateMUL010 = new CalculateMUL010();
-            camelCalculateZ01000 = new CalculateZ01000();
-            camelCalculateKSB010 = new CalculateKSB010();
-            camelCalculateTEA068 = new CalculateTEA068();
-            camelCalculateWZAKYO = new CalculateWZAKYO();
-            camelCalculateWSELTB = new CalculateWSELTB();
-            camelCalculateWKYOFU = new CalculateWKYOFU();
+            _CalculateKKIHON = new CalculateKKIHON();
+            _CalculateKSOZK1 = new CalculateKSOZK1();
+            _CalculateKZYUZO = new CalculateKZYUZO();
+            _CalculateKZDIRS = new CalculateKZDIRS();
+            _CalculateKZTPS1 = new CalculateKZTPS1();
+            _CalculateKZTPS2 = new CalculateKZTPS2();
+            _CalculateKZDIRZ = new CalculateKZDIRZ();
+            _CalculateKZTPZ1 = new CalculateKZTPZ1();
+            _CalculateKZTPZ2 = new CalculateKZTPZ2();
+            _CalculateKZKIHO = new CalculateKZKIHO();
+            _CalculateHTOTI1 = new CalculateHTOTI1();
+            _CalculateHSYAK1 = new CalculateHSYAK1();
+            _CalculateHNOUTI = new CalculateHNOUTI();
+            _CalculateHEIGYO = new CalculateHEIGYO();
+            _CalculateHZYOZY = new CalculateHZYOZY();
+            _CalculateHTENTO = new CalculateHTENTO();
+            _CalculateHYOKIN = new CalculateHYOKIN();
+            _CalculateHSANRI = new CalculateHSANRI();
+            _CalculateHTEIKI = new CalculateHTEIKI();
+            _CalculateHHZ000 = new CalculateHHZ000();
+            _CalculateHHAIGU = new CalculateHHAIGU();
+            _CalculateSZASUM = new CalculateSZASUM();
+            _CalculateSZAIRI = new CalculateSZAIRI();
+            _CalculateS01000 = new CalculateS01000();
+            _CalculateS01001 = new CalculateS01001();
+            _CalculateS010F1 = new CalculateS010F1();
+            _CalculateS010F2 = new CalculateS010F2();
+            _CalculateS02000 = new CalculateS02000();
+            _CalculateS03000 = new CalculateS03000();
+            _CalculateS03001 = new CalculateS03001();
+            _CalculateS04000 = new CalculateS04000();
+            _CalculateS040F0 = new CalculateS040F0();
+            _CalculateS04020 = new CalculateS04020();
+            _CalculateS05000 = new CalculateS05000();
+            _CalculateS050F0 = new CalculateS050F0();
+            _CalculateS06000 = new CalculateS06000();
+            _CalculateS07000 = new CalculateS07000();
+            _CalculateS08000 = new CalculateS08000();
+            _CalculateS08001 = new CalculateS08001();
+            _CalculateS0820A = new CalculateS0820A();
+            _CalculateS08200 = new CalculateS08200();
+            _CalculateS08220 = new CalculateS08220();
+            _CalculateS08221 = new CalculateS08221();
+            _CalculateS08222 = new CalculateS08222();
+            _CalculateS0822A = new CalculateS0822A();
+            _CalculateS082F1 = new CalculateS082F1();
+            _CalculateS082F2 = new CalculateS082F2();
+            _CalculateS082F3 = new CalculateS082F3();
+            _CalculateS08400 = new CalculateS08400();
+            _CalculateS0850A = new CalculateS0850A();
+            _CalculateS08500 = new CalculateS08500();
+            _CalculateS085F1 = new CalculateS085F1();
+            _CalculateS084F1 = new CalculateS084F1();
+            _CalculateS08300 = new CalculateS08300();
+            _CalculateS08800 = new CalculateS08800();
+            _CalculateS09000 = new CalculateS09000();
+            _CalculateS10000 = new CalculateS10000();
+            _CalculateS09001 = new CalculateS09001();
+            _CalculateS11000 = new CalculateS11000();
+            _CalculateS11200 = new CalculateS11200();
+            _CalculateS11F10 = new CalculateS11F10();
+            _CalculateS11F20 = new CalculateS11F20();
+            _CalculateS11F21 = new CalculateS11F21();
+            _CalculateS11F23 = new CalculateS11F23();
+            _CalculateS11F30 = new CalculateS11F30();
+            _CalculateS11F41 = new CalculateS11F41();
+            _CalculateS12000 = new CalculateS12000();
+            _CalculateS13000 = new CalculateS13000();
+            _CalculateS14000 = new CalculateS14000();
+            _CalculateS15000 = new CalculateS15000();
+            _CalculateCRZ310 = new CalculateCRZ310();
+            _CalculateCRZ160 = new CalculateCRZ160();
+            _CalculateTEZ020 = new CalculateTEZ020();
+            _CalculateMUL010 = new CalculateMUL010();
+            _CalculateZ01000 = new CalculateZ01000();
+            _CalculateKSB010 = new CalculateKSB010();
+            _CalculateTEA068 = new CalculateTEA068();
+            _CalculateWZAKYO = new CalculateWZAKYO();
+            _CalculateWSELTB = new CalculateWSELTB();
+            _CalculateWKYOFU = new CalculateWKYOFU();
         }
         /// <summary>
         /// Rebuilds every group list from the current data. Call it again whenever IsKakutei may
@@ -269,8 +269,8 @@ namespace Hand.Fendevio.Sozok37
         /// earlier run does not close forms after the rebuild.
         /// </summary>
         public static void Make_CalculateGroup(DataManager D) {
-            camelCalculateKSOZK1.IsCloseKoseiForm = false;
-            camelCalculateKSOZK1.IsCloseDenshiCheckForm = false;
+            _CalculateKSOZK1.IsCloseKoseiForm = false;
+            _CalculateKSOZK1.IsCloseDenshiCheckForm = false;
 
             GroupOrder     (D);
             GroupType1     (D);
@@ -292,71 +292,71 @@ namespace Hand.Fendevio.Sozok37
 
                 // 計算順序　1.進行中のみ
 
-                calculateOrder.Add(camelCalculateCRZ160);    // 「被相続人の妻」が居る場合、5000万要らないから先に計算する
-                calculateOrder.Add(camelCalculateCRZ310);    // 「被相続人の夫」が居る場合、5000万要らないから先に計算する
+                calculateOrder.Add(_CalculateCRZ160);    // 「被相続人の妻」が居る場合、5000万要らないから先に計算する
+                calculateOrder.Add(_CalculateCRZ310);    // 「被相続人の夫」が居る場合、5000万要らないから先に計算する
 
-                calculateOrder.Add(camelCalculateS03000);    // 「被相続人の妻」が居る場合、5000万要らなくなるから
+                calculateOrder.Add(_CalculateS03000);    // 「被相続人の妻」が居る場合、5000万要らなくなるから
 
-                calculateOrder.Add(camelCalculateS03001);
-                calculateOrder.Add(camelCalculateS01000);    // 「相続人の一覧」モードに行った時再計算
+                calculateOrder.Add(_CalculateS03001);
+                calculateOrder.Add(_CalculateS01000);    // 「相続人の一覧」モードに行った時再計算
 
-                calculateOrder.Add(camelCalculateS01001); 
-                calculateOrder.Add(camelCalculateS040F0);
-                calculateOrder.Add(camelCalculateS04000);
-                calculateOrder.Add(camelCalculateS04020);
-                calculateOrder.Add(camelCalculateS01001); 
-                calculateOrder.Add(camelCalculateS05000);
-                calculateOrder.Add(camelCalculateS050F0);
-                calculateOrder.Add(camelCalculateS05000);
-                calculateOrder.Add(camelCalculateS01001); 
-                calculateOrder.Add(camelCalculateS06000);
-                calculateOrder.Add(camelCalculateS01001);
-                calculateOrder.Add(camelCalculateS06000);
+                calculateOrder.Add(_CalculateS01001); 
+                calculateOrder.Add(_CalculateS040F0);
+                calculateOrder.Add(_CalculateS04000);
+                calculateOrder.Add(_CalculateS04020);
+                calculateOrder.Add(_CalculateS01001); 
+                calculateOrder.Add(_CalculateS05000);
+                calculateOrder.Add(_CalculateS050F0);
+                calculateOrder.Add(_CalculateS05000);
+                calculateOrder.Add(_CalculateS01001); 
+                calculateOrder.Add(_CalculateS06000);
+                calculateOrder.Add(_CalculateS01001);
+                calculateOrder.Add(_CalculateS06000);
 
-                calculateOrder.Add(camelCalculateS07000);   // 在日有償　S06000の後
-                calculateOrder.Add(camelCalculateS01001);
-                calculateOrder.Add(camelCalculateS08000);
-                calculateOrder.Add(camelCalculateS08001);
-                calculateOrder.Add(camelCalculateS01001);
-                calculateOrder.Add(camelCalculateS08000);
-                calculateOrder.Add(camelCalculateS08001);
-                calculateOrder.Add(camelCalculateS01001);
+                calculateOrder.Add(_CalculateS07000);   // 在日有償　S06000の後
+                calculateOrder.Add(_CalculateS01001);
+                calculateOrder.Add(_CalculateS08000);
+                calculateOrder.Add(_CalculateS08001);
+                calculateOrder.Add(_CalculateS01001);
+                calculateOrder.Add(_CalculateS08000);
+                calculateOrder.Add(_CalculateS08001);
+                calculateOrder.Add(_CalculateS01001);
 
-                calculateOrder.Add(camelCalculateS0820A);
-                calculateOrder.Add(camelCalculateS082F1);
-                calculateOrder.Add(camelCalculateS082F2);
-                calculateOrder.Add(camelCalculateS082F3);
-                calculateOrder.Add(camelCalculateS08200);
-                calculateOrder.Add(camelCalculateS0822A);
+                calculateOrder.Add(_CalculateS0820A);
+                calculateOrder.Add(_CalculateS082F1);
+                calculateOrder.Add(_CalculateS082F2);
+                calculateOrder.Add(_CalculateS082F3);
+                calculateOrder.Add(_CalculateS08200);
+                calculateOrder.Add(_CalculateS0822A);
 
-                calculateOrder.Add(camelCalculateS08221);     // S08301  S08302  S08303  S08304 場合
-                calculateOrder.Add(camelCalculateS08222);     // S08301  S08302  S08303  S08304 場合
-                calculateOrder.Add(camelCalculateS08220);   
+                calculateOrder.Add(_CalculateS08221);     // S08301  S08302  S08303  S08304 場合
+                calculateOrder.Add(_CalculateS08222);     // S08301  S08302  S08303  S08304 場合
+                calculateOrder.Add(_CalculateS08220);   
 
-                calculateOrder.Add(camelCalculateS084F1);
-                calculateOrder.Add(camelCalculateS08400);
-                calculateOrder.Add(camelCalculateS0850A);
-                calculateOrder.Add(camelCalculateS085F1);
-                calculateOrder.Add(camelCalculateS08500);
-                calculateOrder.Add(camelCalculateS08300);
+                calculateOrder.Add(_CalculateS084F1);
+                calculateOrder.Add(_CalculateS08400);
+                calculateOrder.Add(_CalculateS0850A);
+                calculateOrder.Add(_CalculateS085F1);
+                calculateOrder.Add(_CalculateS08500);
+                calculateOrder.Add(_CalculateS08300);
 
-                calculateOrder.Add(camelCalculateS085F1);
-                calculateOrder.Add(camelCalculateS08500);
-                calculateOrder.Add(camelCalculateS08300);
-                calculateOrder.Add(camelCalculateS08800);
-                calculateOrder.Add(camelCalculateS01001); 
-                calculateOrder.Add(camelCalculateKSOZK1);
-                calculateOrder.Add(camelCalculateKZDIRS);   // 小規模
-                calculateOrder.Add(camelCalculateS08800);
-                calculateOrder.Add(camelCalculateS15000);
-                calculateOrder.Add(camelCalculateS010F1);
+                calculateOrder.Add(_CalculateS085F1);
+                calculateOrder.Add(_CalculateS08500);
+                calculateOrder.Add(_CalculateS08300);
+                calculateOrder.Add(_CalculateS08800);
+                calculateOrder.Add(_CalculateS01001); 
+                calculateOrder.Add(_CalculateKSOZK1);
+                calculateOrder.Add(_CalculateKZDIRS);   // 小規模
+                calculateOrder.Add(_CalculateS08800);
+                calculateOrder.Add(_CalculateS15000);
+                calculateOrder.Add(_CalculateS010F1);
 
                 // TEZ020 only joins the sequence when IsKakutei is false. The list is built once,
                 // so a change in that state needs Make_CalculateGroup again.
                 if (!SozokCommonCls.IsKakutei(D)) {
-                    calculateOrder.Add(camelCalculateTEZ020);
+                    calculateOrder.Add(_CalculateTEZ020);
                 }
-                calculateOrder.Add(camelCalculateTEA068);
+                calculateOrder.Add(_CalculateTEA068);
             } catch {
             }
         }
@@ -369,22 +369,22 @@ namespace Hand.Fendevio.Sozok37
                 calculatelCalculateGroupType1.Clear();
 
                 // 計算順序　2.申告書集計（第１表 ほか）
-                calculatelCalculateGroupType1.Add(camelCalculateKKIHON);
-                calculatelCalculateGroupType1.Add(camelCalculateKSOZK1);
-                calculatelCalculateGroupType1.Add(camelCalculateKZKIHO);
-                calculatelCalculateGroupType1.Add(camelCalculateKZDIRS);
-                calculatelCalculateGroupType1.Add(camelCalculateKZTPS1);
-                calculatelCalculateGroupType1.Add(camelCalculateKZTPS2);
-                calculatelCalculateGroupType1.Add(camelCalculateHSYAK1);
-                calculatelCalculateGroupType1.Add(camelCalculateHEIGYO);
-                calculatelCalculateGroupType1.Add(camelCalculateHZYOZY);
-                calculatelCalculateGroupType1.Add(camelCalculateHTENTO);
-                calculatelCalculateGroupType1.Add(camelCalculateHHZ000);
-                calculatelCalculateGroupType1.Add(camelCalculateHTEIKI);
-                calculatelCalculateGroupType1.Add(camelCalculateHYOKIN);
-                calculatelCalculateGroupType1.Add(camelCalculateHHAIGU);
-                calculatelCalculateGroupType1.Add(camelCalculateCRZ160);
-                calculatelCalculateGroupType1.Add(camelCalculateCRZ310);
+                calculatelCalculateGroupType1.Add(_CalculateKKIHON);
+                calculatelCalculateGroupType1.Add(_CalculateKSOZK1);
+                calculatelCalculateGroupType1.Add(_CalculateKZKIHO);
+                calculatelCalculateGroupType1.Add(_CalculateKZDIRS);
+                calculatelCalculateGroupType1.Add(_CalculateKZTPS1);
+                calculatelCalculateGroupType1.Add(_CalculateKZTPS2);
+                calculatelCalculateGroupType1.Add(_CalculateHSYAK1);
+                calculatelCalculateGroupType1.Add(_CalculateHEIGYO);
+                calculatelCalculateGroupType1.Add(_CalculateHZYOZY);
+                calculatelCalculateGroupType1.Add(_CalculateHTENTO);
+                calculatelCalculateGroupType1.Add(_CalculateHHZ000);
+                calculatelCalculateGroupType1.Add(_CalculateHTEIKI);
+                calculatelCalculateGroupType1.Add(_CalculateHYOKIN);
+                calculatelCalculateGroupType1.Add(_CalculateHHAIGU);
+                calculatelCalculateGroupType1.Add(_CalculateCRZ160);
+                calculatelCalculateGroupType1.Add(_CalculateCRZ310);
             } catch {
             }
         }
@@ -397,11 +397,11 @@ namespace Hand.Fendevio.Sozok37
                 calculatelCalculateGroupType2_1.Clear();
 
                 // 計算順序　3.相続人の権利判定（第１表には影響無い）
-                calculatelCalculateGroupType2_1.Add(camelCalculateS09000);
-                calculatelCalculateGroupType2_1.Add(camelCalculateS10000); 
+                calculatelCalculateGroupType2_1.Add(_CalculateS09000);
+                calculatelCalculateGroupType2_1.Add(_CalculateS10000); 
 
                 calculatelCalculateGroupType2_2.Clear();
-                calculatelCalculateGroupType2_2.Add(camelCalculateS09001);     // S04000後に計算
+                calculatelCalculateGroupType2_2.Add(_CalculateS09001);     // S04000後に計算
             } catch {
             }
         }
@@ -414,85 +414,85 @@ namespace Hand.Fendevio.Sozok37
         private static void GroupType3(DataManager D) {
             try {
                 calculatelCalculateGroupType3.Clear();
-                calculatelCalculateGroupType3.Add(camelCalculateSZAIRI);
-                calculatelCalculateGroupType3.Add(camelCalculateSZASUM);
+                calculatelCalculateGroupType3.Add(_CalculateSZAIRI);
+                calculatelCalculateGroupType3.Add(_CalculateSZASUM);
 
-                calculatelCalculateGroupType3.Add(camelCalculateS11000);    // 以下　49番解説中「⑷当該受贈財産の価額の５％に相当する金額」にて「S11000」を参照している
-                calculatelCalculateGroupType3.Add(camelCalculateS11F10);
+                calculatelCalculateGroupType3.Add(_CalculateS11000);    // 以下　49番解説中「⑷当該受贈財産の価額の５％に相当する金額」にて「S11000」を参照している
+                calculatelCalculateGroupType3.Add(_CalculateS11F10);
 
                 // Inside group 3 this rule holds only if group 2 has run first. AllExecute case 3
                 // runs group 3 alone and relies on the S09000/S10000 results already stored.
-                calculatelCalculateGroupType3.Add(camelCalculateS11F21);        // 09000,10000が先に計算されてないといけない
-                calculatelCalculateGroupType3.Add(camelCalculateS11F41);        // 09000,10000が先に計算されてないといけない
+                calculatelCalculateGroupType3.Add(_CalculateS11F21);        // 09000,10000が先に計算されてないといけない
+                calculatelCalculateGroupType3.Add(_CalculateS11F41);        // 09000,10000が先に計算されてないといけない
 
-                calculatelCalculateGroupType3.Add(camelCalculateS11200);        // S11000の後に計算する
-                calculatelCalculateGroupType3.Add(camelCalculateS12000);        // 09000,10000が先に計算されてないといけない
+                calculatelCalculateGroupType3.Add(_CalculateS11200);        // S11000の後に計算する
+                calculatelCalculateGroupType3.Add(_CalculateS12000);        // 09000,10000が先に計算されてないといけない
                 
-                calculatelCalculateGroupType3.Add(camelCalculateS11F23);
-                calculatelCalculateGroupType3.Add(camelCalculateS11F30);
-                calculatelCalculateGroupType3.Add(camelCalculateS11F20);
-                calculatelCalculateGroupType3.Add(camelCalculateS11F10);
+                calculatelCalculateGroupType3.Add(_CalculateS11F23);
+                calculatelCalculateGroupType3.Add(_CalculateS11F30);
+                calculatelCalculateGroupType3.Add(_CalculateS11F20);
+                calculatelCalculateGroupType3.Add(_CalculateS11F10);
 
-                calculatelCalculateGroupType3.Add(camelCalculateS13000);
-                calculatelCalculateGroupType3.Add(camelCalculateS14000);
-                calculatelCalculateGroupType3.Add(camelCalculateS01000);
-                calculatelCalculateGroupType3.Add(camelCalculateS03000);
-                calculatelCalculateGroupType3.Add(camelCalculateS02000);
-                calculatelCalculateGroupType3.Add(camelCalculateS03001);
-                calculatelCalculateGroupType3.Add(camelCalculateS01001);
-                calculatelCalculateGroupType3.Add(camelCalculateS040F0);
-                calculatelCalculateGroupType3.Add(camelCalculateS04000);
-                calculatelCalculateGroupType3.Add(camelCalculateS04020);
-                calculatelCalculateGroupType3.Add(camelCalculateS01001);
-                calculatelCalculateGroupType3.Add(camelCalculateS05000);
-                calculatelCalculateGroupType3.Add(camelCalculateS050F0);
-                calculatelCalculateGroupType3.Add(camelCalculateS05000);
-                calculatelCalculateGroupType3.Add(camelCalculateS01001); 
-                calculatelCalculateGroupType3.Add(camelCalculateS06000);
-                calculatelCalculateGroupType3.Add(camelCalculateS01001);
-                calculatelCalculateGroupType3.Add(camelCalculateS06000);
-                calculatelCalculateGroupType3.Add(camelCalculateS07000);   // 在日有償　S06000の後
-                calculatelCalculateGroupType3.Add(camelCalculateS01001);
-                calculatelCalculateGroupType3.Add(camelCalculateS08000);
-                calculatelCalculateGroupType3.Add(camelCalculateS01001);
-                calculatelCalculateGroupType3.Add(camelCalculateS08001);
+                calculatelCalculateGroupType3.Add(_CalculateS13000);
+                calculatelCalculateGroupType3.Add(_CalculateS14000);
+                calculatelCalculateGroupType3.Add(_CalculateS01000);
+                calculatelCalculateGroupType3.Add(_CalculateS03000);
+                calculatelCalculateGroupType3.Add(_CalculateS02000);
+                calculatelCalculateGroupType3.Add(_CalculateS03001);
+                calculatelCalculateGroupType3.Add(_CalculateS01001);
+                calculatelCalculateGroupType3.Add(_CalculateS040F0);
+                calculatelCalculateGroupType3.Add(_CalculateS04000);
+                calculatelCalculateGroupType3.Add(_CalculateS04020);
+                calculatelCalculateGroupType3.Add(_CalculateS01001);
+                calculatelCalculateGroupType3.Add(_CalculateS05000);
+                calculatelCalculateGroupType3.Add(_CalculateS050F0);
+                calculatelCalculateGroupType3.Add(_CalculateS05000);
+                calculatelCalculateGroupType3.Add(_CalculateS01001); 
+                calculatelCalculateGroupType3.Add(_CalculateS06000);
+                calculatelCalculateGroupType3.Add(_CalculateS01001);
+                calculatelCalculateGroupType3.Add(_CalculateS06000);
+                calculatelCalculateGroupType3.Add(_CalculateS07000);   // 在日有償　S06000の後
+                calculatelCalculateGroupType3.Add(_CalculateS01001);
+                calculatelCalculateGroupType3.Add(_CalculateS08000);
+                calculatelCalculateGroupType3.Add(_CalculateS01001);
+                calculatelCalculateGroupType3.Add(_CalculateS08001);
 
-                calculatelCalculateGroupType3.Add(camelCalculateS0820A);
-                calculatelCalculateGroupType3.Add(camelCalculateS082F1);
-                calculatelCalculateGroupType3.Add(camelCalculateS082F2);
-                calculatelCalculateGroupType3.Add(camelCalculateS082F3);
+                calculatelCalculateGroupType3.Add(_CalculateS0820A);
+                calculatelCalculateGroupType3.Add(_CalculateS082F1);
+                calculatelCalculateGroupType3.Add(_CalculateS082F2);
+                calculatelCalculateGroupType3.Add(_CalculateS082F3);
 
-                calculatelCalculateGroupType3.Add(camelCalculateS08200);
-                calculatelCalculateGroupType3.Add(camelCalculateS0822A);
+                calculatelCalculateGroupType3.Add(_CalculateS08200);
+                calculatelCalculateGroupType3.Add(_CalculateS0822A);
 
-                calculatelCalculateGroupType3.Add(camelCalculateS08221);     // S08301  S08302  S08303  S08304 場合
-                calculatelCalculateGroupType3.Add(camelCalculateS08222);     // S08301  S08302  S08303  S08304 場合
-                calculatelCalculateGroupType3.Add(camelCalculateS08220);   
+                calculatelCalculateGroupType3.Add(_CalculateS08221);     // S08301  S08302  S08303  S08304 場合
+                calculatelCalculateGroupType3.Add(_CalculateS08222);     // S08301  S08302  S08303  S08304 場合
+                calculatelCalculateGroupType3.Add(_CalculateS08220);   
 
-                calculatelCalculateGroupType3.Add(camelCalculateS084F1);
-                calculatelCalculateGroupType3.Add(camelCalculateS08400);
-               calculatelCalculateGroupType3.Add(camelCalculateS0850A);
-               calculatelCalculateGroupType3.Add(camelCalculateS085F1);
-               calculatelCalculateGroupType3.Add(camelCalculateS08500);
-               calculatelCalculateGroupType3.Add(camelCalculateS08300);
-                calculatelCalculateGroupType3.Add(camelCalculateS085F1);
-                calculatelCalculateGroupType3.Add(camelCalculateS08500);
-                calculatelCalculateGroupType3.Add(camelCalculateS08300);
-                calculatelCalculateGroupType3.Add(camelCalculateS08800);
-                calculatelCalculateGroupType3.Add(camelCalculateS01001); 
-                calculatelCalculateGroupType3.Add(camelCalculateKSOZK1);
-                calculatelCalculateGroupType3.Add(camelCalculateKZDIRS);   // 小規模
-                calculatelCalculateGroupType3.Add(camelCalculateS08800);
-               calculatelCalculateGroupType3.Add(camelCalculateS15000);
-                calculatelCalculateGroupType3.Add(camelCalculateS010F1);
+                calculatelCalculateGroupType3.Add(_CalculateS084F1);
+                calculatelCalculateGroupType3.Add(_CalculateS08400);
+               calculatelCalculateGroupType3.Add(_CalculateS0850A);
+               calculatelCalculateGroupType3.Add(_CalculateS085F1);
+               calculatelCalculateGroupType3.Add(_CalculateS08500);
+               calculatelCalculateGroupType3.Add(_CalculateS08300);
+                calculatelCalculateGroupType3.Add(_CalculateS085F1);
+                calculatelCalculateGroupType3.Add(_CalculateS08500);
+                calculatelCalculateGroupType3.Add(_CalculateS08300);
+                calculatelCalculateGroupType3.Add(_CalculateS08800);
+                calculatelCalculateGroupType3.Add(_CalculateS01001); 
+                calculatelCalculateGroupType3.Add(_CalculateKSOZK1);
+                calculatelCalculateGroupType3.Add(_CalculateKZDIRS);   // 小規模
+                calculatelCalculateGroupType3.Add(_CalculateS08800);
+               calculatelCalculateGroupType3.Add(_CalculateS15000);
+                calculatelCalculateGroupType3.Add(_CalculateS010F1);
 
                 // The same IsKakutei rule as in GroupOrder applies here.
                 if (!SozokCommonCls.IsKakutei(D)) {
-                    calculatelCalculateGroupType3.Add(camelCalculateTEZ020);
+                    calculatelCalculateGroupType3.Add(_CalculateTEZ020);
                 }
                 // MUL010 appears only in this group and is not in the live sequence.
-                calculatelCalculateGroupType3.Add(camelCalculateMUL010);
-                calculatelCalculateGroupType3.Add(camelCalculateTEA068);
+                calculatelCalculateGroupType3.Add(_CalculateMUL010);
+                calculatelCalculateGroupType3.Add(_CalculateTEA068);
             } catch {
             }
         }
@@ -505,15 +505,15 @@ namespace Hand.Fendevio.Sozok37
                 calculatelCalculateGroupType4.Clear();
 
                 // 計算順序　4.附表集計（相続分の割合の計算）
-                calculatelCalculateGroupType4.Add(camelCalculateKZYUZO);
-                calculatelCalculateGroupType4.Add(camelCalculateKZDIRZ);
-                calculatelCalculateGroupType4.Add(camelCalculateKZTPZ1);
-                calculatelCalculateGroupType4.Add(camelCalculateKZTPZ2);
+                calculatelCalculateGroupType4.Add(_CalculateKZYUZO);
+                calculatelCalculateGroupType4.Add(_CalculateKZDIRZ);
+                calculatelCalculateGroupType4.Add(_CalculateKZTPZ1);
+                calculatelCalculateGroupType4.Add(_CalculateKZTPZ2);
 
                 // 計算順序　4.その他
-                calculatelCalculateGroupType4.Add(camelCalculateZ01000);
-                calculatelCalculateGroupType4.Add(camelCalculateKSB010);
-                calculatelCalculateGroupType4.Add(camelCalculateTEA068);
+                calculatelCalculateGroupType4.Add(_CalculateZ01000);
+                calculatelCalculateGroupType4.Add(_CalculateKSB010);
+                calculatelCalculateGroupType4.Add(_CalculateTEA068);
 
             } catch {
             }
@@ -527,16 +527,16 @@ namespace Hand.Fendevio.Sozok37
                 calculatelCalculateGroupType4_5.Clear();
 
                 // 計算順序　4.附表集計（相続分の割合の計算）
-                calculatelCalculateGroupType4_5.Add(camelCalculateKZYUZO);      // 遺産種類追加時
-                calculatelCalculateGroupType4_5.Add(camelCalculateKZDIRZ);
-                calculatelCalculateGroupType4_5.Add(camelCalculateKZTPZ1);
-                calculatelCalculateGroupType4_5.Add(camelCalculateKZTPZ2);
-                calculatelCalculateGroupType4_5.Add(camelCalculateHTOTI1);      // 遺産種類編集時
+                calculatelCalculateGroupType4_5.Add(_CalculateKZYUZO);      // 遺産種類追加時
+                calculatelCalculateGroupType4_5.Add(_CalculateKZDIRZ);
+                calculatelCalculateGroupType4_5.Add(_CalculateKZTPZ1);
+                calculatelCalculateGroupType4_5.Add(_CalculateKZTPZ2);
+                calculatelCalculateGroupType4_5.Add(_CalculateHTOTI1);      // 遺産種類編集時
 
                 // 計算順序　4.その他
-                calculatelCalculateGroupType4_5.Add(camelCalculateZ01000); 
-                calculatelCalculateGroupType4_5.Add(camelCalculateKSB010);
-                calculatelCalculateGroupType4_5.Add(camelCalculateTEA068);
+                calculatelCalculateGroupType4_5.Add(_CalculateZ01000); 
+                calculatelCalculateGroupType4_5.Add(_CalculateKSB010);
+                calculatelCalculateGroupType4_5.Add(_CalculateTEA068);
 
             } catch {
             }
@@ -547,8 +547,8 @@ namespace Hand.Fendevio.Sozok37
         private static void GroupType6(DataManager D) {
             try {
                 calculatelCalculateGroupType6.Clear();
-                calculatelCalculateGroupType6.Add(camelCalculateHNOUTI);
-                calculatelCalculateGroupType6.Add(camelCalculateHSANRI);
+                calculatelCalculateGroupType6.Add(_CalculateHNOUTI);
+                calculatelCalculateGroupType6.Add(_CalculateHSANRI);
             } catch {
             }
         }
@@ -579,8 +579,8 @@ namespace Hand.Fendevio.Sozok37
             } finally {
                 // Events are raised without a null check, so a close request with no subscriber
                 // throws from here.
-                if (camelCalculateKSOZK1.IsCloseKoseiForm) CloseTEZ(0);
-                if (camelCalculateKSOZK1.IsCloseDenshiCheckForm) CloseDenshiForm(0);
+                if (_CalculateKSOZK1.IsCloseKoseiForm) CloseTEZ(0);
+                if (_CalculateKSOZK1.IsCloseDenshiCheckForm) CloseDenshiForm(0);
             }
         }
         /// <summary>
@@ -602,7 +602,7 @@ namespace Hand.Fendevio.Sozok37
 
 				// A run launched by AllExecute triggers events back into Execute. This guard makes
 				// those nested calls do nothing.
-				if (camelAllCalcFlg) {
+				if (_AllCalcFlg) {
 					return;
 				}
 
@@ -623,12 +623,12 @@ namespace Hand.Fendevio.Sozok37
                     case "KKIHON":
                         if (!Calc)
                             IsCalculateGroup = 1;
-                        camelCalculateKKIHON.Calculate(D, eventArgs_);
+                        _CalculateKKIHON.Calculate(D, eventArgs_);
                         break;
                     case "KZKIHO":
                         if (!Calc)
                             IsCalculateGroup = 1;
-                        camelCalculateKZKIHO.Calculate(D, eventArgs_);
+                        _CalculateKZKIHO.Calculate(D, eventArgs_);
                         break;
                     case "KSOZK1":
                         // A change to column C100 counts as a forced recalculation, so that edit
@@ -639,10 +639,10 @@ namespace Hand.Fendevio.Sozok37
                             IsCalculateGroup = 1;
                         if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
-                            camelCalculateKSOZK1.RowCalculate(D, eventArgs_, dr2 as DB.KSOZK11Row, false);
+                            _CalculateKSOZK1.RowCalculate(D, eventArgs_, dr2 as DB.KSOZK11Row, false);
                         } else if (eventArgs_ is DataRowChangeEventArgs) {
                             DataRow dr3 = ((DataRowChangeEventArgs)eventArgs_).Row;
-                            camelCalculateKSOZK1.RowCalculate(D, eventArgs_, dr3 as DB.KSOZK11Row, false);
+                            _CalculateKSOZK1.RowCalculate(D, eventArgs_, dr3 as DB.KSOZK11Row, false);
                         }
                         break;
                     case "KZYUZO":
@@ -653,11 +653,11 @@ namespace Hand.Fendevio.Sozok37
                         if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key7 = (int)dr2["C2"];
-                            camelCalculateKZYUZO.RowCalculate(D, eventArgs_, key7);
+                            _CalculateKZYUZO.RowCalculate(D, eventArgs_, key7);
                         } else if (eventArgs_ is DataRowChangeEventArgs) {
                             DataRow dr3 = ((DataRowChangeEventArgs)eventArgs_).Row;
                             int key7 = (int)dr3["C2"];
-                            camelCalculateKZYUZO.RowCalculate(D, eventArgs_, key7);
+                            _CalculateKZYUZO.RowCalculate(D, eventArgs_, key7);
                         }
                         break;
                     case "KTOKUT":
@@ -670,67 +670,67 @@ namespace Hand.Fendevio.Sozok37
                                 // A KTOKUT row recalculates the KZYUZO row whose key equals its
                                 // C3. No matching row means nothing runs.
                                 DB.KZYUZO1Row zyuzo1 = CalculateCommon.IsKZYUZO1Row(D, (int)dr2["C3"]);
-                                if (zyuzo1 != null) camelCalculateKZYUZO.RowCalculate_KTOKUT(D, zyuzo1);
+                                if (zyuzo1 != null) _CalculateKZYUZO.RowCalculate_KTOKUT(D, zyuzo1);
                             }
                         } else if (eventArgs_ is DataRowChangeEventArgs && ((DataRowChangeEventArgs)eventArgs_).Action != DataRowAction.Delete) {
                             DataRow dr2 = ((DataRowChangeEventArgs)eventArgs_).Row;
 
                             if (dr2 is DB.KTOKUT1Row) {
                                 DB.KZYUZO1Row zyuzo1 = CalculateCommon.IsKZYUZO1Row(D, (int)dr2["C3"]);
-                                if (zyuzo1 != null) camelCalculateKZYUZO.RowCalculate_KTOKUT(D, zyuzo1);
+                                if (zyuzo1 != null) _CalculateKZYUZO.RowCalculate_KTOKUT(D, zyuzo1);
                             }
                         }
                         break;
                     case "KZDIRS":
                         if (Calc) {
-                            camelCalculateKZDIRS.Calculate(D, eventArgs_);
+                            _CalculateKZDIRS.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key7 = (int)dr2["C2"];
-                            camelCalculateKZDIRS.RowCalculate(D, eventArgs_, key7);
+                            _CalculateKZDIRS.RowCalculate(D, eventArgs_, key7);
                         }
                         break;
                     case "KZTPS1":
                         if (Calc) {
-                            camelCalculateKZTPS1.Calculate(D, eventArgs_);
+                            _CalculateKZTPS1.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key7 = (int)dr2["C2"];
-                            camelCalculateKZTPS1.RowCalculate(D, eventArgs_, key7);
+                            _CalculateKZTPS1.RowCalculate(D, eventArgs_, key7);
                         } else if (eventArgs_ is DataItemEventArgs) {
-                            camelCalculateKZTPS1.Calculate(D, eventArgs_);
+                            _CalculateKZTPS1.Calculate(D, eventArgs_);
                         }
                         break;
                     case "KZTPS2":
                         if (Calc) {
-                            camelCalculateKZTPS2.Calculate(D, eventArgs_);
+                            _CalculateKZTPS2.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key7 = (int)dr2["C2"];
-                            camelCalculateKZTPS2.RowCalculate(D, eventArgs_, key7);
+                            _CalculateKZTPS2.RowCalculate(D, eventArgs_, key7);
                         } else if (eventArgs_ is DataItemEventArgs) {
-                            camelCalculateKZTPS2.Calculate(D, eventArgs_);
+                            _CalculateKZTPS2.Calculate(D, eventArgs_);
                         }
                         break;
                     case "KZDIRZ":
                         if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key7 = (int)dr2["C2"];
-                            camelCalculateKZDIRZ.RowCalculate(D, eventArgs_, key7);
+                            _CalculateKZDIRZ.RowCalculate(D, eventArgs_, key7);
                         }
                         break;
                     case "KZTPZ1":
                         if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key7 = (int)dr2["C2"];
-                            camelCalculateKZTPZ1.RowCalculate(D, eventArgs_, key7);
+                            _CalculateKZTPZ1.RowCalculate(D, eventArgs_, key7);
                         }
                         break;
                     case "KZTPZ2":
                         if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key7 = (int)dr2["C2"];
-                            camelCalculateKZTPZ2.RowCalculate(D, eventArgs_, key7);
+                            _CalculateKZTPZ2.RowCalculate(D, eventArgs_, key7);
                         }
                         break;
                     case "S01000":
@@ -771,7 +771,7 @@ namespace Hand.Fendevio.Sozok37
                         break;
                     case "HTOTI1":
                         if (Calc) {
-                            camelCalculateHTOTI1.Calculate(D, eventArgs_);
+                            _CalculateHTOTI1.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             // Only these HTOTI1 columns schedule group 5. Other columns
                             // recalculate just the edited row.
@@ -790,51 +790,51 @@ namespace Hand.Fendevio.Sozok37
                             }
                         
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
-                            camelCalculateHTOTI1.RowCalculate(D, eventArgs_, dr2 as DB.HTOTI11Row);
+                            _CalculateHTOTI1.RowCalculate(D, eventArgs_, dr2 as DB.HTOTI11Row);
                         }
                         break;
                     case "HSYAK1":
                         if (Calc) {
-                            camelCalculateHSYAK1.Calculate(D, eventArgs_);
+                            _CalculateHSYAK1.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
-                            camelCalculateHSYAK1.RowCalculate(D, eventArgs_, dr2 as DB.HSYAK11Row);
+                            _CalculateHSYAK1.RowCalculate(D, eventArgs_, dr2 as DB.HSYAK11Row);
                         }
                         break;
                     case "HNOUTI":
                         if (Calc) {
-                            camelCalculateHNOUTI.Calculate(D, eventArgs_);
+                            _CalculateHNOUTI.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
-                            camelCalculateHNOUTI.RowCalculate(D, eventArgs_, dr2 as DB.HNOUTI1Row);
+                            _CalculateHNOUTI.RowCalculate(D, eventArgs_, dr2 as DB.HNOUTI1Row);
                         }
                         break;
                     case "HEIGYO":
                         if (Calc) {
-                            camelCalculateHEIGYO.Calculate(D, eventArgs_);
+                            _CalculateHEIGYO.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
-                            camelCalculateHEIGYO.RowCalculate(D, eventArgs_, dr2 as DB.HEIGYO1Row);
+                            _CalculateHEIGYO.RowCalculate(D, eventArgs_, dr2 as DB.HEIGYO1Row);
                         }
                         break;
                     case "HZYOZY":
-                        camelCalculateHZYOZY.Calculate(D, eventArgs_);
+                        _CalculateHZYOZY.Calculate(D, eventArgs_);
                         break;
                     case "HTENTO":
-                        camelCalculateHTENTO.Calculate(D, eventArgs_);
+                        _CalculateHTENTO.Calculate(D, eventArgs_);
                         break;
                     case "HYOKIN":
-                        camelCalculateHYOKIN.Calculate(D, eventArgs_);
+                        _CalculateHYOKIN.Calculate(D, eventArgs_);
                         break;
                     case "HSANRI":
-                        camelCalculateHSANRI.Calculate(D, eventArgs_);
+                        _CalculateHSANRI.Calculate(D, eventArgs_);
                         break;
                     case "HTEIKI":
                         if (Calc) {
-                            camelCalculateHTEIKI.Calculate(D, eventArgs_);
+                            _CalculateHTEIKI.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
-                            camelCalculateHTEIKI.RowCalculate(D, eventArgs_, dr2 as DB.HTEIKI1Row);
+                            _CalculateHTEIKI.RowCalculate(D, eventArgs_, dr2 as DB.HTEIKI1Row);
                         }
                         break;
                     case "HHZ000":
@@ -848,25 +848,25 @@ namespace Hand.Fendevio.Sozok37
                     case "HHZ070":
                     case "HHZ080":
 						if (Calc) {
-                            camelCalculateHHZ000.Calculate(D, eventArgs_);
+                            _CalculateHHZ000.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
-                            camelCalculateHHZ000.RowCalculate(D, eventArgs_, (int)dr2["C1"]);
+                            _CalculateHHZ000.RowCalculate(D, eventArgs_, (int)dr2["C1"]);
                         } else {
                             // With no table event, HHZ010 and HHZ050 have their own recalculation.
                             // The other HHZ forms do nothing in this case.
                             if (FormName == "HHZ010")
-                                camelCalculateHHZ000.Calculate_NODATABASE_HHZ0101(D, eventArgs_);
+                                _CalculateHHZ000.Calculate_NODATABASE_HHZ0101(D, eventArgs_);
                             else if (FormName == "HHZ050")
-                                camelCalculateHHZ000.Calculate_NODATABASE_HHZ0501(D, eventArgs_);
+                                _CalculateHHZ000.Calculate_NODATABASE_HHZ0501(D, eventArgs_);
                         }
                         break;
                     case "HHAIGU":
                         if (Calc) {
-                            camelCalculateHHAIGU.Calculate(D, eventArgs_);
+                            _CalculateHHAIGU.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
-                            camelCalculateHHAIGU.RowCalculate(D, eventArgs_, dr2 as DB.HHAIGU1Row);
+                            _CalculateHHAIGU.RowCalculate(D, eventArgs_, dr2 as DB.HHAIGU1Row);
                         }
                         break;
                     case "SZAIRI":
@@ -878,10 +878,10 @@ namespace Hand.Fendevio.Sozok37
                             // through the finally below, so IsEditHantei is cleared.
                             if (zyouran.F2) return;
 
-                            camelCalculateSZAIRI.RowCalculate(D, eventArgs_, zyouran);
-                            camelCalculateSZASUM.Calculate(D, eventArgs_);
+                            _CalculateSZAIRI.RowCalculate(D, eventArgs_, zyouran);
+                            _CalculateSZASUM.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataItemEventArgs) {
-                            camelCalculateSZAIRI.Calculate_HISOZOK(D);
+                            _CalculateSZAIRI.Calculate_HISOZOK(D);
                         }
                         break;
                     case "SZAKYO":
@@ -900,53 +900,53 @@ namespace Hand.Fendevio.Sozok37
 
                             if (zyouran == null) return;
 
-                            camelCalculateSZAIRI.RowCalculate(D, eventArgs_, key7);
+                            _CalculateSZAIRI.RowCalculate(D, eventArgs_, key7);
 
                             // C201, C401 and F1 on the matching SZAIRI row decide which dependent
                             // S11/S12 forms are recalculated. S11F23 runs only when both C201 and
                             // C231 equal 1, keyed by C233.
                             if (zyouran.C201 == 1) {
-                                camelCalculateS11F21.Calculate(D, eventArgs_);
+                                _CalculateS11F21.Calculate(D, eventArgs_);
 
-                                if (zyouran.C231 == 1) camelCalculateS11F23.RowCalculate(D, eventArgs_, zyouran.C233);
+                                if (zyouran.C231 == 1) _CalculateS11F23.RowCalculate(D, eventArgs_, zyouran.C233);
                             }
                             if (zyouran.C401 == 1) {
-                                camelCalculateS11F41.Calculate(D, eventArgs_);
+                                _CalculateS11F41.Calculate(D, eventArgs_);
                             }
                             if (zyouran.F1) {
-                                camelCalculateS12000.Calculate(D, eventArgs_);
+                                _CalculateS12000.Calculate(D, eventArgs_);
                             }
                         }
                         break;
                     case "SZASUM":
                         if (Calc) {
-                            camelCalculateSZASUM.Calculate(D, eventArgs_);
+                            _CalculateSZASUM.Calculate(D, eventArgs_);
                         } else {
                             IsCalculateGroup = 3;
-                            camelCalculateSZASUM.Calculate(D, eventArgs_);
+                            _CalculateSZASUM.Calculate(D, eventArgs_);
                         }
                         break;
                     case "S010F1":
                         if (Calc) {
-                            camelCalculateS010F1.Calculate(D, eventArgs_);
+                            _CalculateS010F1.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key7 = (int)dr2["C1"];
-                            camelCalculateS010F1.RowCalculate(D, eventArgs_, key7);
+                            _CalculateS010F1.RowCalculate(D, eventArgs_, key7);
                         } 
                         break;
                     case "S010F2":
-                        camelCalculateS010F2.Calculate(D, eventArgs_);
+                        _CalculateS010F2.Calculate(D, eventArgs_);
                         break;
                     case "S08200":
                         if (Calc) {
-                            camelCalculateS08200.Calculate(D, eventArgs_);
+                            _CalculateS08200.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             IsCalculateGroup = 3;
                             // The row key comes from the form field S08200_T_1_1_1, not from the
                             // changed row.
                             int key7 = D["S08200_T_1_1_1"].I;
-                            camelCalculateS08200.RowCalculate(D, eventArgs_, key7);
+                            _CalculateS08200.RowCalculate(D, eventArgs_, key7);
                         }
                         break;
                     case "S082F1":
@@ -956,7 +956,7 @@ namespace Hand.Fendevio.Sozok37
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key1 = (int)dr2["C11"];
                             int key10 = (int)dr2["C21"];
-                            camelCalculateS082F1.Calculate(D, eventArgs_, key1, key10);
+                            _CalculateS082F1.Calculate(D, eventArgs_, key1, key10);
                         }
                         break;
                     case "S082F2":
@@ -966,7 +966,7 @@ namespace Hand.Fendevio.Sozok37
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key1 = (int)dr2["C11"];
                             int key10 = (int)dr2["C21"];
-                            camelCalculateS082F2.Calculate(D, eventArgs_, key1, key10);
+                            _CalculateS082F2.Calculate(D, eventArgs_, key1, key10);
                         }
                         break;
                     case "S082F3":
@@ -976,16 +976,16 @@ namespace Hand.Fendevio.Sozok37
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key1 = (int)dr2["C11"];
                             int key10 = (int)dr2["C21"];
-                            camelCalculateS082F3.Calculate(D, eventArgs_, key1, key10);
+                            _CalculateS082F3.Calculate(D, eventArgs_, key1, key10);
                         }
                         break;
                     case "S08220":
                         if (Calc) {
-                            camelCalculateS08220.Calculate(D, eventArgs_);
+                            _CalculateS08220.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             IsCalculateGroup = 3;
                             int key7 = D["S08220_T_1_1_1"].I;
-                            camelCalculateS08220.RowCalculate(D, eventArgs_, key7);
+                            _CalculateS08220.RowCalculate(D, eventArgs_, key7);
                         }
                         break;
                     case "S08221":
@@ -995,7 +995,7 @@ namespace Hand.Fendevio.Sozok37
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key1  = (int)dr2["C11"];
                             int key10 = (int)dr2["C21"];
-                            camelCalculateS08221.Calculate(D, eventArgs_, key1, key10);
+                            _CalculateS08221.Calculate(D, eventArgs_, key1, key10);
                         }
                         break;
                     case "S08222":
@@ -1005,93 +1005,93 @@ namespace Hand.Fendevio.Sozok37
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key1  = (int)dr2["C11"];
                             int key10 = (int)dr2["C21"];
-                            camelCalculateS08222.Calculate(D, eventArgs_, key1, key10);
+                            _CalculateS08222.Calculate(D, eventArgs_, key1, key10);
                         }
                         break;
                     case "S08800":
                         if (!Calc)
                             IsCalculateGroup = 3;
-                        camelCalculateS08800.Calculate(D, eventArgs_);
+                        _CalculateS08800.Calculate(D, eventArgs_);
                         break;
                     case "S09000":
                         if (!Calc)
                             IsCalculateGroup = 2;
-                        camelCalculateS09000.Calculate(D, eventArgs_);
+                        _CalculateS09000.Calculate(D, eventArgs_);
                         break;
                     case "S10000":
                         if (!Calc)
                             IsCalculateGroup = 2;
-                        camelCalculateS10000.Calculate(D, eventArgs_);
+                        _CalculateS10000.Calculate(D, eventArgs_);
                         break;
                     case "S11000":
-                        camelCalculateS11000.Calculate(D, eventArgs_);
+                        _CalculateS11000.Calculate(D, eventArgs_);
                         break;
                     case "S11F10":
                         if (!Calc)
                             IsCalculateGroup = 3;
-                        camelCalculateS11F10.Calculate(D, eventArgs_);
+                        _CalculateS11F10.Calculate(D, eventArgs_);
                         break;
                     case "S11F20":  
                         if (!Calc)
                             IsCalculateGroup = 3;
-                        camelCalculateS11F20.Calculate(D, eventArgs_);
+                        _CalculateS11F20.Calculate(D, eventArgs_);
                         break;
                     case "S11200":
                         if (Calc) {
-                            camelCalculateS11200.Calculate(D, eventArgs_);
+                            _CalculateS11200.Calculate(D, eventArgs_);
                         } else {
                             // Edits to fields containing S11200_T_10_1 deliberately trigger
                             // neither a recalculation nor a group.
                             if (eventArgs_ is DataItemEventArgs && ((DataItemEventArgs)eventArgs_).fieldName.IndexOf("S11200_T_10_1") >= 0) {
                             } else {
                                 IsCalculateGroup = 3;
-                                camelCalculateS11200.Calculate(D, eventArgs_);
+                                _CalculateS11200.Calculate(D, eventArgs_);
                             }
                         }
                         break;
                     case "S11F21":
                         if (Calc) {
-                            camelCalculateS11F21.Calculate(D, eventArgs_);
+                            _CalculateS11F21.Calculate(D, eventArgs_);
                         } else {
                             IsCalculateGroup = 3;
-                            camelCalculateS11F21.Calculate(D, eventArgs_);
+                            _CalculateS11F21.Calculate(D, eventArgs_);
                         }
                         break;
                     case "S11F23":
                         if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             int key7 = (int)dr2["C1"];
-                            camelCalculateS11F23.RowCalculate(D, eventArgs_, key7);
+                            _CalculateS11F23.RowCalculate(D, eventArgs_, key7);
                         }
                         break;
                     case "S11F30":
                         if (!Calc)
                             IsCalculateGroup = 3;
-                        camelCalculateS11F30.Calculate(D, eventArgs_);
+                        _CalculateS11F30.Calculate(D, eventArgs_);
                         break;
                     case "S11F40":
                         // Without CALC, the key comes from field S11F40_T_0_0_0. S11F40 has no
                         // calculator of its own and is handled by S11F41.
                         if (Calc == false) {
-                            camelCalculateS11F41.Calculate(D, D["S11F40_T_0_0_0"].I);
+                            _CalculateS11F41.Calculate(D, D["S11F40_T_0_0_0"].I);
                         } else {
-                            camelCalculateS11F41.Calculate(D, eventArgs_);
+                            _CalculateS11F41.Calculate(D, eventArgs_);
                         }
                         break;
                     case "S11F41":
                         if (!Calc)
                             IsCalculateGroup = 3;
-                        camelCalculateS11F41.Calculate(D, eventArgs_);
+                        _CalculateS11F41.Calculate(D, eventArgs_);
                         break;
                     case "S13000":
                         if (!Calc)
                             IsCalculateGroup = 3;
-                        camelCalculateS13000.Calculate(D, eventArgs_);
+                        _CalculateS13000.Calculate(D, eventArgs_);
                         break;
                     case "S14000":
                         DataRow targetRowHantei = null;
                         if (Calc) {
-                            camelCalculateS14000.Calculate(D, eventArgs_);
+                            _CalculateS14000.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs || eventArgs_ is DataRowChangeEventArgs) {
                             targetRowHantei = eventArgs_ is DataColumnChangeEventArgs ? ((DataColumnChangeEventArgs)eventArgs_).Row : ((DataRowChangeEventArgs)eventArgs_).Row;
                             // Only the tables S140001, S140003 and S140004 have partial
@@ -1099,15 +1099,15 @@ namespace Hand.Fendevio.Sozok37
                             switch (targetRowHantei.Table.TableName) {
                                 case "S140001":
                                     IsCalculateGroup = 3;
-                                    camelCalculateS14000.Calculate_S140001(D);
+                                    _CalculateS14000.Calculate_S140001(D);
                                     break;
                                 case "S140003":
                                     IsCalculateGroup = 3;
-                                    camelCalculateS14000.Calculate_S140003(D);
+                                    _CalculateS14000.Calculate_S140003(D);
                                     break;
                                 case "S140004":
                                     IsCalculateGroup = 3;
-                                    camelCalculateS14000.Calculate_S140004(D);
+                                    _CalculateS14000.Calculate_S140004(D);
                                     break;
                              }
                          } else if (eventArgs_ is DataItemEventArgs) {
@@ -1120,7 +1120,7 @@ namespace Hand.Fendevio.Sozok37
                         }
                         break;
                     case "S15000":
-                        camelCalculateS15000.Calculate(D, eventArgs_);
+                        _CalculateS15000.Calculate(D, eventArgs_);
                         break;
                     case "TEZ020":
                     case "TEZ021":
@@ -1131,20 +1131,20 @@ namespace Hand.Fendevio.Sozok37
                     case "TEZ092":
                     case "TEZ096":
                         if (Calc) {
-                            camelCalculateTEZ020.Calculate(D, eventArgs_);
+                            _CalculateTEZ020.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
                             // Every TEZ form is recalculated with the TEZ028_T_1_1_1 key,
                             // whichever TEZ table changed.
-                            camelCalculateTEZ020.RowCalculate(D, eventArgs_, D["TEZ028_T_1_1_1"].I);
+                            _CalculateTEZ020.RowCalculate(D, eventArgs_, D["TEZ028_T_1_1_1"].I);
                         }
                         break;
                     case "MUL010":
                         if (Calc) {
-                            camelCalculateMUL010.Calculate(D, eventArgs_);
+                            _CalculateMUL010.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
-                            camelCalculateMUL010.RowCalculate(D, eventArgs_, (int)dr2["C2"]);
+                            _CalculateMUL010.RowCalculate(D, eventArgs_, (int)dr2["C2"]);
                         }
                         break;
                     case "KSA010":
@@ -1152,39 +1152,39 @@ namespace Hand.Fendevio.Sozok37
                     case "KSA020":
                     case "TEA065":
                         if (Calc) {
-                            camelCalculateZ01000.Calculate(D, eventArgs_);
+                            _CalculateZ01000.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
                             // KSA and TEA065 forms share Z01000. The key always comes from
                             // KSA010_T_1_1_1.
-                            camelCalculateZ01000.RowCalculate(D, eventArgs_, D["KSA010_T_1_1_1"].I);
+                            _CalculateZ01000.RowCalculate(D, eventArgs_, D["KSA010_T_1_1_1"].I);
                         }
                         break;
                     case "KSB010":
                         if (Calc) {
-                            camelCalculateKSB010.Calculate(D, eventArgs_);
+                            _CalculateKSB010.Calculate(D, eventArgs_);
                         } else if (eventArgs_ is DataColumnChangeEventArgs) {
-                            camelCalculateKSB010.RowCalculate(D, eventArgs_, D["KSB010_T_1_1_1"].I);
+                            _CalculateKSB010.RowCalculate(D, eventArgs_, D["KSB010_T_1_1_1"].I);
                         }
                         break;
                     case "TEA068":
-                        camelCalculateTEA068.Calculate(D, eventArgs_);
+                        _CalculateTEA068.Calculate(D, eventArgs_);
                         break;
                     case "WZAKYO":
                         if (D["X_ACTIVEFORMNAME"].S == "WZAKYO_SHINK")
                             IsCalculateGroup = 3;
-                        camelCalculateWZAKYO.Calculate(D, eventArgs_);
+                        _CalculateWZAKYO.Calculate(D, eventArgs_);
                         break;
                     case "WSELTB":
                         if (eventArgs_ is DataColumnChangeEventArgs) {
                             DataRow dr2 = ((DataColumnChangeEventArgs)eventArgs_).Row;
-                            camelCalculateWSELTB.RowCalculate(D, dr2 as DB.WSELTB1Row);
+                            _CalculateWSELTB.RowCalculate(D, dr2 as DB.WSELTB1Row);
                         }
                         break;
                     case "WKYOFU":
                         // The group is set when the active form is SKYOFU_SHINK, not WKYOFU_SHINK.
                         if (D["X_ACTIVEFORMNAME"].S == "SKYOFU_SHINK")
                             IsCalculateGroup = 3;
-                        camelCalculateWKYOFU.Calculate(D, eventArgs_);
+                        _CalculateWKYOFU.Calculate(D, eventArgs_);
                         break;
                 }
 			} catch (OverflowException) {
@@ -1231,7 +1231,7 @@ namespace Hand.Fendevio.Sozok37
         /// </summary>
         public static void AllExecute(DataManager D, EventArgs eventArgs_) {
             try {
-                camelAllCalcFlg = true;
+                _AllCalcFlg = true;
 
                 // The DifferentVersion field forces group 10, which rebuilds all lists before
                 // running them.
@@ -1274,10 +1274,10 @@ namespace Hand.Fendevio.Sozok37
                 throw;
             } finally {
                 // The close event receives the group value before it is reset to 0 below.
-                if (camelCalculateKSOZK1.IsCloseKoseiForm) CloseTEZ(IsCalculateGroup);
-                if (camelCalculateKSOZK1.IsCloseDenshiCheckForm) CloseDenshiForm(0);
+                if (_CalculateKSOZK1.IsCloseKoseiForm) CloseTEZ(IsCalculateGroup);
+                if (_CalculateKSOZK1.IsCloseDenshiCheckForm) CloseDenshiForm(0);
 
-                camelAllCalcFlg = false;
+                _AllCalcFlg = false;
                 IsCalculateGroup = 0;
             }
         }
@@ -1290,7 +1290,7 @@ namespace Hand.Fendevio.Sozok37
                     GroupType1(D);
                     GroupType4(D);
                 }
-                camelCalculateKZKIHO.PartExecute_Calculate(D, eventArgs_);
+                _CalculateKZKIHO.PartExecute_Calculate(D, eventArgs_);
                 foreach (ICalculate calculate in calculatelCalculateGroupType1) {
                     calculate.Calculate(D, eventArgs_);
                 }
@@ -1397,28 +1397,28 @@ namespace Hand.Fendevio.Sozok37
         /// </summary>
         public static void ExecuteKSOZK11(DataManager D, DB.KSOZK11Row ksozk11Row_) {
             try {
-                camelCalculateKSOZK1.RowCalculate(D, null, ksozk11Row_, false);
-                camelCalculateKZDIRS.RowCalculate(D, null, ksozk11Row_.C2);
-                camelCalculateKZTPS1.RowCalculate(D, null, ksozk11Row_.C2);
-                camelCalculateKZTPS2.RowCalculate(D, null, ksozk11Row_.C2);
+                _CalculateKSOZK1.RowCalculate(D, null, ksozk11Row_, false);
+                _CalculateKZDIRS.RowCalculate(D, null, ksozk11Row_.C2);
+                _CalculateKZTPS1.RowCalculate(D, null, ksozk11Row_.C2);
+                _CalculateKZTPS2.RowCalculate(D, null, ksozk11Row_.C2);
             } catch {
             }
         }
         public static void ExecuteKSOZK11_Change(DataManager D, DB.KSOZK11Row ksozk11Row_) {
-                camelCalculateKSOZK1.RowCalculate_Change(D, null, ksozk11Row_);
+                _CalculateKSOZK1.RowCalculate_Change(D, null, ksozk11Row_);
         }
         public static void ExecuteKZYUZO1(DataManager D) {
             try {
-                camelCalculateKZYUZO.X_RowCalculate(D);
+                _CalculateKZYUZO.X_RowCalculate(D);
             } catch {
             }
         }
         public static void ExecuteKZYUZO1(DataManager D, int Key_) {
             try {
-                camelCalculateKZYUZO.RowCalculate(D, null, Key_);
-                camelCalculateKZDIRZ.RowCalculate(D, null, Key_);
-                camelCalculateKZTPZ1.RowCalculate(D, null, Key_);
-                camelCalculateKZTPZ2.RowCalculate(D, null, Key_);
+                _CalculateKZYUZO.RowCalculate(D, null, Key_);
+                _CalculateKZDIRZ.RowCalculate(D, null, Key_);
+                _CalculateKZTPZ1.RowCalculate(D, null, Key_);
+                _CalculateKZTPZ2.RowCalculate(D, null, Key_);
             } catch {
             }
         }
@@ -1432,8 +1432,8 @@ namespace Hand.Fendevio.Sozok37
 
             try {
                 D.InvokeEvent = false;
-                camelCalculateSZAIRI.Calculate(D, null);
-                camelCalculateSZASUM.Calculate(D, null);
+                _CalculateSZAIRI.Calculate(D, null);
+                _CalculateSZASUM.Calculate(D, null);
             } catch {
             }
             // Restored outside a finally block. This still runs, because the catch above swallows
@@ -1448,8 +1448,8 @@ namespace Hand.Fendevio.Sozok37
 
             try {
                 D.InvokeEvent = false;
-                camelCalculateSZAIRI.Calculate(D, null, NoSort_); 
-                camelCalculateSZASUM.Calculate(D, null);
+                _CalculateSZAIRI.Calculate(D, null, NoSort_); 
+                _CalculateSZASUM.Calculate(D, null);
             } catch {
             }
             D.InvokeEvent = RealInvokeEvent;
@@ -1462,7 +1462,7 @@ namespace Hand.Fendevio.Sozok37
 
             try {
                 D.InvokeEvent = false;
-                camelCalculateSZAIRI.RowCalculate(D, null, Key_);
+                _CalculateSZAIRI.RowCalculate(D, null, Key_);
             } catch {
             } finally {
                 D.InvokeEvent = RealInvokeEvent;
@@ -1473,7 +1473,7 @@ namespace Hand.Fendevio.Sozok37
 
             try {
                 D.InvokeEvent = false;
-                camelCalculateSZAIRI.RowCalculate(D, null, szairi1Row_);
+                _CalculateSZAIRI.RowCalculate(D, null, szairi1Row_);
             } catch {
             } finally {
                 D.InvokeEvent = RealInvokeEvent;
@@ -1492,8 +1492,8 @@ namespace Hand.Fendevio.Sozok37
 
                 D.InvokeEvent = false;
                 if (IsEdit_) {
-                    camelCalculateSZAIRI.RowCalculate(D, null, szairi1Row_);
-                    camelCalculateSZASUM.Calculate(D, null);
+                    _CalculateSZAIRI.RowCalculate(D, null, szairi1Row_);
+                    _CalculateSZASUM.Calculate(D, null);
                 }
             } catch {
             } finally {
@@ -1505,7 +1505,7 @@ namespace Hand.Fendevio.Sozok37
 
             try {
                 D.InvokeEvent = false;
-                camelCalculateSZASUM.Calculate(D, null);
+                _CalculateSZASUM.Calculate(D, null);
             } catch {
             } finally {
                 D.InvokeEvent = RealInvokeEvent;
@@ -1516,7 +1516,7 @@ namespace Hand.Fendevio.Sozok37
 
             try {
                 D.InvokeEvent = false;
-                camelCalculateWZAKYO.Calculate(D, null);
+                _CalculateWZAKYO.Calculate(D, null);
             } catch {
             } finally {
                 D.InvokeEvent = RealInvokeEvent;
@@ -1527,7 +1527,7 @@ namespace Hand.Fendevio.Sozok37
 
             try {
                 D.InvokeEvent = false;
-                camelCalculateS11F23.RowCalculate(D, null, Key_);
+                _CalculateS11F23.RowCalculate(D, null, Key_);
             } catch {
             } finally {
                 D.InvokeEvent = RealInvokeEvent;
@@ -1538,7 +1538,7 @@ namespace Hand.Fendevio.Sozok37
 
             try {
                 D.InvokeEvent = false;
-                camelCalculateS12000.Calculate(D, null);
+                _CalculateS12000.Calculate(D, null);
             } catch {
             } finally {
                 D.InvokeEvent = RealInvokeEvent;
@@ -1549,7 +1549,7 @@ namespace Hand.Fendevio.Sozok37
 
             try {
                 D.InvokeEvent = false;
-                camelCalculateS13000.Calculate(D, null);
+                _CalculateS13000.Calculate(D, null);
             } catch {
             } finally {
                 D.InvokeEvent = RealInvokeEvent;
@@ -1557,19 +1557,19 @@ namespace Hand.Fendevio.Sozok37
         }
         public static void ExecuteHyoka(DataManager D, int Key_) {
             try {
-                camelCalculateHHZ000.RowCalculate(D, null, Key_);
+                _CalculateHHZ000.RowCalculate(D, null, Key_);
             } catch {
             }
         }
         public static void ExecuteHyoka(DataManager D, string Id_, DataRow TargetRow_) {
             try {
                 switch (Id_) {
-                    case "HTOTI1": camelCalculateHTOTI1.RowCalculate(D, null, TargetRow_ as DB.HTOTI11Row); break;
-                    case "HSYAK1": camelCalculateHSYAK1.RowCalculate(D, null, TargetRow_ as DB.HSYAK11Row); break;
-                    case "HNOUTI": camelCalculateHNOUTI.RowCalculate(D, null, TargetRow_ as DB.HNOUTI1Row); break;
-                    case "HEIGYO": camelCalculateHEIGYO.RowCalculate(D, null, TargetRow_ as DB.HEIGYO1Row); break;
-                    case "HTEIKI": camelCalculateHTEIKI.RowCalculate(D, null, TargetRow_ as DB.HTEIKI1Row); break;
-                    case "HHAIGU": camelCalculateHHAIGU.RowCalculate(D, null, TargetRow_ as DB.HHAIGU1Row); break;
+                    case "HTOTI1": _CalculateHTOTI1.RowCalculate(D, null, TargetRow_ as DB.HTOTI11Row); break;
+                    case "HSYAK1": _CalculateHSYAK1.RowCalculate(D, null, TargetRow_ as DB.HSYAK11Row); break;
+                    case "HNOUTI": _CalculateHNOUTI.RowCalculate(D, null, TargetRow_ as DB.HNOUTI1Row); break;
+                    case "HEIGYO": _CalculateHEIGYO.RowCalculate(D, null, TargetRow_ as DB.HEIGYO1Row); break;
+                    case "HTEIKI": _CalculateHTEIKI.RowCalculate(D, null, TargetRow_ as DB.HTEIKI1Row); break;
+                    case "HHAIGU": _CalculateHHAIGU.RowCalculate(D, null, TargetRow_ as DB.HHAIGU1Row); break;
                 }
             } catch {
             }
@@ -1582,8 +1582,8 @@ namespace Hand.Fendevio.Sozok37
         public static void ExecuteUkeire(DataManager D, string Id_, int Key_) {
             try {
                 switch (Id_) {
-                    case "CRZ310": camelCalculateCRZ310.Ukeire(D, Key_); break;
-                    case "CRZ160": camelCalculateCRZ160.Ukeire(D, Key_); break;
+                    case "CRZ310": _CalculateCRZ310.Ukeire(D, Key_); break;
+                    case "CRZ160": _CalculateCRZ160.Ukeire(D, Key_); break;
                 }
 
                 try {
@@ -1605,7 +1605,7 @@ namespace Hand.Fendevio.Sozok37
         }
         public static void ExecuteZ01000(DataManager D, int Key_) {
             try {
-                camelCalculateZ01000.RowCalculate(D, null, Key_);
+                _CalculateZ01000.RowCalculate(D, null, Key_);
             } catch {
             }
         }
@@ -1614,7 +1614,7 @@ namespace Hand.Fendevio.Sozok37
 
             try {
                 D.InvokeEvent = false;
-                camelCalculateMUL010.RowCalculate(D, null, Key_);
+                _CalculateMUL010.RowCalculate(D, null, Key_);
             } catch {
             } finally {
                 D.InvokeEvent = RealInvokeEvent;
@@ -1638,16 +1638,16 @@ namespace Hand.Fendevio.Sozok37
                 D.InvokeEvent = false;
                 switch (FormName_) {
                     case "KZDIRS":
-                        camelCalculateKZDIRS.RowCalculate(D, null, Key_);
+                        _CalculateKZDIRS.RowCalculate(D, null, Key_);
                         break;
                     case "KZDIRZ":
-                        camelCalculateKZDIRZ.RowCalculate(D, null, Key_);
+                        _CalculateKZDIRZ.RowCalculate(D, null, Key_);
                         break;
                     case "KZTPZ1":
-                        camelCalculateKZTPZ1.RowCalculate(D, null, Key_);
+                        _CalculateKZTPZ1.RowCalculate(D, null, Key_);
                         break;
                     case "KZTPZ2":
-                        camelCalculateKZTPZ2.RowCalculate(D, null, Key_);
+                        _CalculateKZTPZ2.RowCalculate(D, null, Key_);
                         break;
                 }
             } catch {

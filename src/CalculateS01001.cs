@@ -26,7 +26,7 @@ namespace Hand.Fendevio.Sozok37
     {
 
         //案分割合の書式
-        private string camelAnbunFormat;
+        private string _AnbunFormat;
 
         /// <summary>
         /// 画面名
@@ -46,7 +46,7 @@ namespace Hand.Fendevio.Sozok37
             try
             {
                 //案分額割合文字列の作成
-                camelAnbunFormat = SozokCommonCls.AnbunWariaiStringFormat(D);
+                _AnbunFormat = SozokCommonCls.AnbunWariaiStringFormat(D);
 
                 //各種変数
                 object objResult = null;
@@ -401,7 +401,7 @@ namespace Hand.Fendevio.Sozok37
                 // This takes the (N+1)th digit of the ratio so the comparer can rank heirs. For
                 // example, with N=2, 0.333 becomes 333 and the digit read is 3. It relies on the
                 // format string padding the value to N+1 characters.
-                anbunList.YukoSuMinus1 = Convert.ToInt32(Utility.Round(anbunList.AnbunWariai1 * (decimal)Math.Pow(10, D[getObjectName.KKIHON_T_1_1_2].I + 1), 0).ToString(camelAnbunFormat).Substring(D[getObjectName.KKIHON_T_1_1_2].I, 1));
+                anbunList.YukoSuMinus1 = Convert.ToInt32(Utility.Round(anbunList.AnbunWariai1 * (decimal)Math.Pow(10, D[getObjectName.KKIHON_T_1_1_2].I + 1), 0).ToString(_AnbunFormat).Substring(D[getObjectName.KKIHON_T_1_1_2].I, 1));
 
                 // Amari_ starts at 1. After every heir has been subtracted, it holds the part of
                 // the whole that truncation lost.

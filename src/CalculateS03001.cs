@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Sozok37
   /// </summary>
   public class CalculateS03001 : ICalculate
   {
-    private string camelAnbunFormat;
+    private string _AnbunFormat;
 
     public string FormName
     {
@@ -25,7 +25,7 @@ namespace Hand.Fendevio.Sozok37
     public void Calculate(DataManager D, EventArgs eventArgs_)
     {
       // Fetched before the try so an exception here propagates without the rethrow below.
-      camelAnbunFormat = SozokCommonCls.AnbunWariaiStringFormat(D);
+      _AnbunFormat = SozokCommonCls.AnbunWariaiStringFormat(D);
       
       try
       {
@@ -35,9 +35,9 @@ namespace Hand.Fendevio.Sozok37
         var List = new List<SozokCommonCls.AnbunLst>();
         var anbunflg = false;
         var Amari = decimal.One;
-        var camelanbun = decimal.Zero;
-        var camelAnbunWariai = decimal.Zero;
-        var camelSabun1 = decimal.Zero;
+        var _anbun = decimal.Zero;
+        var _AnbunWariai = decimal.Zero;
+        var _Sabun1 = decimal.Zero;
         var C203SUM = decimal.Zero;
         var C206SUM = decimal.Zero;
         var C207SUM = decimal.Zero;
@@ -64,17 +64,17 @@ namespace Hand.Fendevio.Sozok37
           // for remainder allocation and 0 is returned.
           if (D["KKIHON_T_1_1_5"].I == 1)
           {
-            camelanbun = D["S03000_T_1_1_6"].C == 0 ? 0 : Utility.RoundDown(S030001Row.C106 / D["S03000_T_1_1_6"].C, -10);
+            _anbun = D["S03000_T_1_1_6"].C == 0 ? 0 : Utility.RoundDown(S030001Row.C106 / D["S03000_T_1_1_6"].C, -10);
           }
           else
           {
-            camelanbun = CalcAnbunWariai(ref List, ref Amari, D, S030001Row);
+            _anbun = CalcAnbunWariai(ref List, ref Amari, D, S030001Row);
           }
           
           if (Structs030001.A_C202 != 3)
           {
             S030001Row.A_C202 = 4;
-            S030001Row.C202 = camelanbun;
+            S030001Row.C202 = _anbun;
           }
           else
           {
@@ -86,18 +86,18 @@ namespace Hand.Fendevio.Sozok37
           {
             // Direct proportion of the total without passing through the rounded ratio, used only
             // when no ratio is overridden.
-            camelAnbunWariai = D["S03000_T_1_1_6"].C == 0 ? 0 : Utility.RoundDown(D["S03000_T_1_2_1"].C * S030001Row.C106 / D["S03000_T_1_1_6"].C, 0);
+            _AnbunWariai = D["S03000_T_1_1_6"].C == 0 ? 0 : Utility.RoundDown(D["S03000_T_1_2_1"].C * S030001Row.C106 / D["S03000_T_1_1_6"].C, 0);
           }
           else
           {
-            camelAnbunWariai = Utility.RoundDown(D["S03000_T_1_2_1"].C * S030001Row.C202, 0);
+            _AnbunWariai = Utility.RoundDown(D["S03000_T_1_2_1"].C * S030001Row.C202, 0);
           }
           
           S030001Row.A_C203 = Structs030001.A_C203;
           if (Structs030001.A_C203 != 3)
           {
             S030001Row.A_C203 = 4;
-            S030001Row.C203 = camelAnbunWariai;
+            S030001Row.C203 = _AnbunWariai;
           }
           else
           {
@@ -120,14 +120,14 @@ namespace Hand.Fendevio.Sozok37
         , List
         , S030001Rows
         , Amari
-        , ref camelSabun1
+        , ref _Sabun1
         , ref C203SUM
         , ref C206SUM
         , ref C207SUM
         , C205SUM);
         
         // Non-bitwise | is intentional here; both operands are bool and both are cheap.
-        D["S03000_T_1_2_2"].C = D["KKIHON_T_1_1_5"].I == 0 | anbunflg ? camelSabun1 : decimal.One;
+        D["S03000_T_1_2_2"].C = D["KKIHON_T_1_1_5"].I == 0 | anbunflg ? _Sabun1 : decimal.One;
         D["S03000_T_1_2_3"].C = C203SUM;
         D["S03000_T_1_2_6"].C = C206SUM;
         D["S03000_T_1_2_7"].C = C207SUM;
@@ -163,7 +163,7 @@ namespace Hand.Fendevio.Sozok37
         
         // Takes the digit at position N+1 of the ratio, e.g. with N=2 and ratio 0.3337, 3337
         // formatted then index 2 gives 3.
-        AnbunList.YukoSuMinus1     = Convert.ToInt32(Utility.Round(AnbunList.AnbunWariai1 * (decimal)Math.Pow(10, D["KKIHON_T_1_1_2"].I + 1), 0).ToString(camelAnbunFormat).Substring(D["KKIHON_T_1_1_2"].I, 1));
+        AnbunList.YukoSuMinus1     = Convert.ToInt32(Utility.Round(AnbunList.AnbunWariai1 * (decimal)Math.Pow(10, D["KKIHON_T_1_1_2"].I + 1), 0).ToString(_AnbunFormat).Substring(D["KKIHON_T_1_1_2"].I, 1));
 
         // Amari_ starts at 1, so after all heirs it is the part of 1 left over by truncation.
         Amari_                    = Amari_ - AnbunList.AnbunWariai;
@@ -194,7 +194,7 @@ namespace Hand.Fendevio.Sozok37
       var Comparer = new ListComparer();
       var S030001Row = null as DB.S030001Row;
       var Struct = new CalculateS03000.StrS030001();
-      var camelAnbunWariai = decimal.Zero;
+      var _AnbunWariai = decimal.Zero;
 
       try
       {
@@ -213,21 +213,21 @@ namespace Hand.Fendevio.Sozok37
             {
               // Rounding up while Amari_ is nonzero hands out the truncated remainder one unit at
               // a time until the ratios sum to 1.
-              camelAnbunWariai = Utility.RoundUp(AList_[i].AnbunWariai1, D["KKIHON_T_1_1_2"].I * -1);
+              _AnbunWariai = Utility.RoundUp(AList_[i].AnbunWariai1, D["KKIHON_T_1_1_2"].I * -1);
               if (S030001Row.A_C202 != 3)
               {
-                S030001Row.C202 = camelAnbunWariai;
+                S030001Row.C202 = _AnbunWariai;
               }
               // Amari_ falls by the amount rounded up even when C202 is locked at flag 3, so a
               // locked heir still uses up part of the remainder.
-              Amari_ -= (camelAnbunWariai - AList_[i].AnbunWariai);
+              Amari_ -= (_AnbunWariai - AList_[i].AnbunWariai);
             }
             else
             {
-              camelAnbunWariai = AList_[i].AnbunWariai;
+              _AnbunWariai = AList_[i].AnbunWariai;
               if (S030001Row.A_C202 != 3)
               {
-                S030001Row.C202 = camelAnbunWariai;
+                S030001Row.C202 = _AnbunWariai;
               }
             }
             

@@ -40,7 +40,7 @@ namespace Hand.Fendevio.Sozok37
 		public static bool IsAllCalc { get; set; }
 
 		// 共有者の初期状態の自分を削除した?
-		private bool camelFirstUserDelete;
+		private bool _FirstUserDelete;
 
 		/// <summary>
 		/// 計算処理
@@ -221,8 +221,8 @@ namespace Hand.Fendevio.Sozok37
 			decimal C173_ = 0;
 			byte F1_ = 0;
 
-			camelFirstUserDelete = false;
-			// camelFirstUserDelete is per row: it is reset here and only set by the type-0 pass
+			_FirstUserDelete = false;
+			// _FirstUserDelete is per row: it is reset here and only set by the type-0 pass
 			// below, and is read later by SZAKYO_D_1_C215 for the same row.
 			try
 			{
@@ -712,7 +712,7 @@ namespace Hand.Fendevio.Sozok37
 										// This records that the first co-owner slot lost its heir,
 										// so that SZAKYO_D_1_C215 recomputes the first co-owner's
 										// share and marks it as manual (3).
-										camelFirstUserDelete = true;
+										_FirstUserDelete = true;
 									}
 									r.C101 = 0;
 									r.C102 = 0;
@@ -1125,7 +1125,7 @@ namespace Hand.Fendevio.Sozok37
 						// After the first heir is deleted, the first co-owner's value is
 						// recomputed from C124 and marked as manual (3). The ratio is taken as is;
 						// a zero C113 throws, and the empty catch leaves the field unchanged.
-						if (camelFirstUserDelete)
+						if (_FirstUserDelete)
 						{
 							SZAKYO1Row_.A_C215 = 3;
 							SZAKYO1Row_.C215 = Utility.Round(SZAIRI1Row_.C124 * (decimal)SZAKYO1Row_.C112 / (decimal)SZAKYO1Row_.C113, 0);

@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Sozok37
 	public class FormHyokaSelect : FormSelectListBase
 	{
 		/// <summary>種類（C3）ごとの明細の表。HHZ000 は複数の表</summary>
-		private static readonly string[][] camelTables = new string[][] {
+		private static readonly string[][] _Tables = new string[][] {
 			new string[0],
 			new string[] { "HTOTI11" },
 			new string[] { "HSYAK11" },
@@ -24,12 +24,12 @@ namespace Hand.Fendevio.Sozok37
 			new string[] { "HHAIGU1" },
 		};
 		/// <summary>HHZ000 の行を追加して使う明細の表（新規では作らず、削除では消す）</summary>
-		private static readonly string[] camelMeisaiTables = new string[] { "HHZ0102", "HHZ0502", "HHZ0503" };
+		private static readonly string[] _MeisaiTables = new string[] { "HHZ0102", "HHZ0502", "HHZ0503" };
 
 		/// <summary>帳票ID</summary>
-		private readonly string camelId;
+		private readonly string _Id;
 		/// <summary>種類（HTOTIK1.C3）</summary>
-		private readonly int camelKind;
+		private readonly int _Kind;
 		private Button btnNew;
 		private Button btnDelete;
 		private Button btnUp;
@@ -38,8 +38,8 @@ namespace Hand.Fendevio.Sozok37
 		public FormHyokaSelect(DataManager D, string id_, int kind_, int index_)
 			: base(D, index_)
 		{
-			this.camelId = id_;
-			this.camelKind = kind_;
+			this._Id = id_;
+			this._Kind = kind_;
 			this.Name = "FormHyokaSelect";
 			this.Text = "評価明細書の選択";
 			this.AddColumn("C2", "№", 40);
@@ -53,7 +53,7 @@ namespace Hand.Fendevio.Sozok37
 
 		protected override DataRow[] GetRows()
 		{
-			return ((DB)this.D.T).HTOTIK1.Select("C3=" + this.camelKind.ToString(), "C2");
+			return ((DB)this.D.T).HTOTIK1.Select("C3=" + this._Kind.ToString(), "C2");
 		}
 
 		protected override bool SelectRow(DataRow row_)
@@ -67,7 +67,7 @@ namespace Hand.Fendevio.Sozok37
 		{
 			base.ButtonControl();
 			int index = this.ActiveIndex;
-			bool edit = !this.D.IsReadOnly && this.camelKind > 0 && this.camelKind < camelTables.Length;
+			bool edit = !this.D.IsReadOnly && this._Kind > 0 && this._Kind < _Tables.Length;
 			this.btnNew.Enabled = edit;
 			this.btnDelete.Enabled = edit && index >= 0;
 			this.btnUp.Enabled = edit && index > 0;
@@ -87,10 +87,10 @@ namespace Hand.Fendevio.Sozok37
 				DB.HTOTIK1Row row = db.HTOTIK1.NewHTOTIK1Row();
 				row.VIEWIDX = NextValue(db.HTOTIK1, "VIEWIDX", string.Empty);
 				row.C1 = key;
-				row["C2"] = NextValue(db.HTOTIK1, "C2", "C3=" + this.camelKind.ToString());
-				row.C3 = this.camelKind;
+				row["C2"] = NextValue(db.HTOTIK1, "C2", "C3=" + this._Kind.ToString());
+				row.C3 = this._Kind;
 				db.HTOTIK1.AddHTOTIK1Row(row);
-				foreach (string name in camelTables[this.camelKind])
+				foreach (string name in _Tables[this._Kind])
 				{
 					DataTable table = db.Tables[name];
 					DataRow r = table.NewRow();
@@ -99,13 +99,13 @@ namespace Hand.Fendevio.Sozok37
 					table.Rows.Add(r);
 					meisai = meisai ?? r;
 				}
-				if (this.camelKind == 5)
+				if (this._Kind == 5)
 				{
 					CalculateMain.ExecuteHyoka(this.D, key);
 				}
 				else
 				{
-					CalculateMain.ExecuteHyoka(this.D, this.camelId, meisai);
+					CalculateMain.ExecuteHyoka(this.D, this._Id, meisai);
 				}
 			}
 			catch
@@ -116,7 +116,7 @@ namespace Hand.Fendevio.Sozok37
 				this.D.InvokeEvent = invokeEvent;
 			}
 			this.D.Modified = true;
-			this.OnDBRowEdit_Recalculation(this.camelId);
+			this.OnDBRowEdit_Recalculation(this._Id);
 			this.ListReDraw(this.RowCount);
 			this.SelectActive();
 		}
@@ -136,13 +136,13 @@ namespace Hand.Fendevio.Sozok37
 			try
 			{
 				this.D.InvokeEvent = false;
-				foreach (string name in camelTables[this.camelKind])
+				foreach (string name in _Tables[this._Kind])
 				{
 					this.Remove(db.Tables[name], where);
 				}
-				if (this.camelKind == 5)
+				if (this._Kind == 5)
 				{
-					foreach (string name in camelMeisaiTables)
+					foreach (string name in _MeisaiTables)
 					{
 						this.Remove(db.Tables[name], where);
 					}
@@ -162,8 +162,8 @@ namespace Hand.Fendevio.Sozok37
 				this.D.InvokeEvent = invokeEvent;
 			}
 			this.D.Modified = true;
-			this.OnSchemaCheckPaneForceOpenClose(this.camelId + "_HYOKA", false, false);
-			this.OnDBRowEdit_Recalculation(this.camelId);
+			this.OnSchemaCheckPaneForceOpenClose(this._Id + "_HYOKA", false, false);
+			this.OnDBRowEdit_Recalculation(this._Id);
 			this.ListReDraw(index);
 		}
 
@@ -205,7 +205,7 @@ namespace Hand.Fendevio.Sozok37
 				this.D.InvokeEvent = invokeEvent;
 			}
 			this.D.Modified = true;
-			this.OnDBRowEdit_Recalculation(this.camelId);
+			this.OnDBRowEdit_Recalculation(this._Id);
 			this.ListReDraw(index + move_);
 		}
 	}

@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Sozok37
 	public class FormKSozokSelect : FormSelectListBase
 	{
 		/// <summary>帳票ID（KSOZK1 / KZYUZO）</summary>
-		private readonly string camelId;
+		private readonly string _Id;
 		private Button btnNew;
 		private Button btnDelete;
 		private Button btnUp;
@@ -21,7 +21,7 @@ namespace Hand.Fendevio.Sozok37
 		public FormKSozokSelect(DataManager D, string IsID_, int index_)
 			: base(D, index_)
 		{
-			this.camelId = IsID_;
+			this._Id = IsID_;
 			this.Name = "FormKSozokSelect";
 			this.Text = IsID_ == "KZYUZO" ? "受贈者の選択" : "相続人の選択";
 			this.AddColumn("C1", "№", 40);
@@ -35,13 +35,13 @@ namespace Hand.Fendevio.Sozok37
 		/// <summary>相続人・受贈者の表</summary>
 		private DataTable Table
 		{
-			get { return this.camelId == "KZYUZO" ? (DataTable)((DB)this.D.T).KZYUZO1 : ((DB)this.D.T).KSOZK11; }
+			get { return this._Id == "KZYUZO" ? (DataTable)((DB)this.D.T).KZYUZO1 : ((DB)this.D.T).KSOZK11; }
 		}
 
 		protected override DataRow[] GetRows()
 		{
 			// KSOZK11 の C1=0 は各人の合計の行
-			return this.Table.Select(this.camelId == "KZYUZO" ? string.Empty : "C1<>0", "C1");
+			return this.Table.Select(this._Id == "KZYUZO" ? string.Empty : "C1<>0", "C1");
 		}
 
 		protected override bool SelectRow(DataRow row_)
@@ -65,7 +65,7 @@ namespace Hand.Fendevio.Sozok37
 		/// <summary>番号（C1）と VIEWIDX を振り直します（KSOZK11 は合計の行が VIEWIDX=1）。</summary>
 		private void Reno()
 		{
-			if (this.camelId == "KZYUZO")
+			if (this._Id == "KZYUZO")
 			{
 				CalculateCommon.KZYUZO1_RENO(this.D);
 			}
@@ -86,10 +86,10 @@ namespace Hand.Fendevio.Sozok37
 				int c1 = NextValue(this.Table, "C1", string.Empty);
 				row["C1"] = c1;
 				row["C2"] = NextValue(this.Table, "C2", string.Empty);
-				row["VIEWIDX"] = this.camelId == "KZYUZO" ? c1 : c1 + 1;
+				row["VIEWIDX"] = this._Id == "KZYUZO" ? c1 : c1 + 1;
 				this.Table.Rows.Add(row);
 				this.Reno();
-				if (this.camelId == "KZYUZO")
+				if (this._Id == "KZYUZO")
 				{
 					CalculateMain.ExecuteKZYUZO1(this.D, (int)row["C2"]);
 				}
@@ -106,7 +106,7 @@ namespace Hand.Fendevio.Sozok37
 				this.D.InvokeEvent = invokeEvent;
 			}
 			this.D.Modified = true;
-			this.OnDBRowEdit_Recalculation(this.camelId);
+			this.OnDBRowEdit_Recalculation(this._Id);
 			this.ListReDraw(this.RowCount);
 			this.SelectActive();
 		}
@@ -121,9 +121,9 @@ namespace Hand.Fendevio.Sozok37
 				return;
 			}
 			string[] values;
-			if (this.camelId == "KZYUZO")
+			if (this._Id == "KZYUZO")
 			{
-				this.OnBefore_Delete(this.camelId, GetValues(row, "C32", "C33", "C34"));
+				this.OnBefore_Delete(this._Id, GetValues(row, "C32", "C33", "C34"));
 				values = null;
 			}
 			else
@@ -145,7 +145,7 @@ namespace Hand.Fendevio.Sozok37
 				this.D.InvokeEvent = invokeEvent;
 			}
 			this.D.Modified = true;
-			this.OnDBRowEdit_Recalculation(this.camelId);
+			this.OnDBRowEdit_Recalculation(this._Id);
 			this.OnRecalculationProcs(false);
 			if (values == null)
 			{
@@ -153,7 +153,7 @@ namespace Hand.Fendevio.Sozok37
 			}
 			else
 			{
-				this.OnAfter_Delete(this.camelId, values);
+				this.OnAfter_Delete(this._Id, values);
 			}
 			this.ListReDraw(index);
 		}
@@ -177,7 +177,7 @@ namespace Hand.Fendevio.Sozok37
 			{
 				return;
 			}
-			this.OnBefore_UpDown(this.camelId);
+			this.OnBefore_UpDown(this._Id);
 			bool invokeEvent = this.D.InvokeEvent;
 			try
 			{
@@ -194,7 +194,7 @@ namespace Hand.Fendevio.Sozok37
 				this.D.InvokeEvent = invokeEvent;
 			}
 			this.D.Modified = true;
-			this.OnDBRowEdit_Recalculation(this.camelId);
+			this.OnDBRowEdit_Recalculation(this._Id);
 			this.ListReDraw(index + move_);
 		}
 	}

@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Sozok37
 	public class FormKaisyaSelectBase : FormSelectListBase
 	{
 		/// <summary>登録の表名</summary>
-		private readonly string camelTable;
+		private readonly string _Table;
 		private Button btnNew;
 		private Button btnChange;
 		private Button btnDelete;
@@ -27,7 +27,7 @@ namespace Hand.Fendevio.Sozok37
 		public FormKaisyaSelectBase(DataManager D, string id_, bool edit_, bool open_, string table_, string name_, string caption_)
 			: base(D, 0)
 		{
-			this.camelTable = table_;
+			this._Table = table_;
 			this.Text = caption_;
 			this.AddColumn("C20", "№", 40);
 			this.AddColumn("C22", name_, 200);
@@ -47,7 +47,7 @@ namespace Hand.Fendevio.Sozok37
 
 		protected override DataRow[] GetRows()
 		{
-			return this.D.T.Tables[this.camelTable].Select(string.Empty, "C20");
+			return this.D.T.Tables[this._Table].Select(string.Empty, "C20");
 		}
 
 		protected override void ButtonControl()

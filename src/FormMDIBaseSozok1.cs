@@ -15,7 +15,7 @@ namespace Hand.Fendevio.Sozok37
 	public class FormMDIBaseSozok1 : FormMDIBaseSozok3
 	{
 		/// <summary>非アクティブ時のメッセージを表示中（二重表示の防止）</summary>
-		private bool camelIsDeactivateMessageShowing = false;
+		private bool _IsDeactivateMessageShowing = false;
 
 		public FormMDIBaseSozok1() : base()
 		{
@@ -117,7 +117,7 @@ namespace Hand.Fendevio.Sozok37
 		{
 			try
 			{
-				if (!this.IsShow || this.camelIsDeactivateMessageShowing)
+				if (!this.IsShow || this._IsDeactivateMessageShowing)
 				{
 					return false;
 				}
@@ -128,14 +128,14 @@ namespace Hand.Fendevio.Sozok37
 				}
 				if (fm.Is再計算ボタンVisible && !fm.IsShowingSZAIRIfromMessage)
 				{
-					this.camelIsDeactivateMessageShowing = true;
+					this._IsDeactivateMessageShowing = true;
 					try
 					{
 						return fm.ShowMessageAfterRecalculation();
 					}
 					finally
 					{
-						this.camelIsDeactivateMessageShowing = false;
+						this._IsDeactivateMessageShowing = false;
 					}
 				}
 			}

@@ -16,7 +16,7 @@ namespace Hand.Fendevio.Sozok37
 		/// <summary>貼付除外フィールド</summary>
 		protected List<string> NoPasteField = new List<string>();
 		/// <summary>取込データの最も大きな値(画面入力番号(VIEWDIX)など)</summary>
-		protected int cameMaxData = 0;
+		protected int _MaxData = 0;
 		
 		public FormMDIBaseSozok3() : base()
 		{
@@ -157,12 +157,12 @@ namespace Hand.Fendevio.Sozok37
 						
 						if((viewIdx == maxViewIDX) )
 						{
-							// A cameMaxData of 0 means no upper limit is known, so a new blank row
+							// A _MaxData of 0 means no upper limit is known, so a new blank row
 							// is always appended after pasting into the last row. Otherwise a row
 							// is appended only while the limit is above the current maximum.
 							// Example: limit 10 and max 9 appends row 10; limit 10 and max 10
 							// appends nothing.
-							if ((cameMaxData == 0) || (cameMaxData > maxViewIDX))
+							if ((_MaxData == 0) || (_MaxData > maxViewIDX))
 							{
 								D.CreateInitDBRows(activeTable, maxViewIDX + 1);
 							}
@@ -237,7 +237,7 @@ namespace Hand.Fendevio.Sozok37
 						// insert.
 						if ((fieldNo == maxFieldNo))
 						{
-							if ((cameMaxData == 0) || (cameMaxData > maxFieldNo))
+							if ((_MaxData == 0) || (_MaxData > maxFieldNo))
 							{
 								INSERT_NEW(D, mdi_, activeTable);
 							}
@@ -786,8 +786,8 @@ namespace Hand.Fendevio.Sozok37
 			{
 				InView = D.T.Tables[TableName_].Compute("COUNT(VIEWIDX)", string.Empty);
 				// The table counts as full only when the number of non-null VIEWIDX values equals
-				// cameMaxData exactly. With a cameMaxData of 0, an empty table counts as full.
-				b = (InView is DBNull ? false : (int)InView == cameMaxData) ? true : false;
+				// _MaxData exactly. With a _MaxData of 0, an empty table counts as full.
+				b = (InView is DBNull ? false : (int)InView == _MaxData) ? true : false;
 			}
 			catch
 			{
@@ -805,7 +805,7 @@ namespace Hand.Fendevio.Sozok37
 			try
 			{
 				InView = D.T.Tables[TableName_].Compute("COUNT(VIEWIDX)", Where_);
-				b = (InView is DBNull ? false : (int)InView == cameMaxData) ? true : false;
+				b = (InView is DBNull ? false : (int)InView == _MaxData) ? true : false;
 			}
 			catch
 			{

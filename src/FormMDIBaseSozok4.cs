@@ -5,13 +5,13 @@ namespace Hand.Fendevio.Sozok37
 {
 	/// <summary>
 	/// データ（キー IsKey）を切り替えて入力し、そのデータの行を左の一覧（ultraGrid1）で選んで
-	/// 右に表示する入力画面の基本クラスです。切り替えるキーの一覧は camelKeyList に作ります（KeyListSetting）。
+	/// 右に表示する入力画面の基本クラスです。切り替えるキーの一覧は _KeyList に作ります（KeyListSetting）。
 	/// 一覧の行は列見出し「TCode」の値（IsCode）で区別します。
 	/// </summary>
 	public class FormMDIBaseSozok4 : FormMDIBaseSozokBase
 	{
 		/// <summary>切り替えるキーの一覧</summary>
-		protected int[] camelKeyList = null;
+		protected int[] _KeyList = null;
 
 		public FormMDIBaseSozok4() : base()
 		{
@@ -27,10 +27,10 @@ namespace Hand.Fendevio.Sozok37
 			get { return "TCode"; }
 		}
 
-		/// <summary>切り替えるキーの一覧（camelKeyList）</summary>
+		/// <summary>切り替えるキーの一覧（_KeyList）</summary>
 		protected override IList<int> KeyList
 		{
-			get { return this.camelKeyList ?? new int[0]; }
+			get { return this._KeyList ?? new int[0]; }
 		}
 
 		/// <summary>表示中のキー</summary>

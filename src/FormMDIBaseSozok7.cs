@@ -7,15 +7,15 @@ namespace Hand.Fendevio.Sozok37
 {
 	/// <summary>
 	/// 左の一覧（ultraGrid1）で選んだ人の明細を右に表示し、その明細の行編集を行う入力画面の基本クラスです。
-	/// 明細の表は全員の行を持ち、camelCodeColNm の列（人のコード = IsCode）で分けます。
+	/// 明細の表は全員の行を持ち、_CodeColNm の列（人のコード = IsCode）で分けます。
 	/// VIEWIDX は人ごとに 1 から振り、挿入・削除・上下移動はその人の行の中で行います。
 	/// </summary>
 	public class FormMDIBaseSozok7 : FormMDIBaseSozokBase
 	{
 		/// <summary>人ごとに用意しておく明細の行数</summary>
-		protected int cameDefaultData = 0;
+		protected int _DefaultData = 0;
 		/// <summary>明細の表で人のコードを持つ列</summary>
-		protected string camelCodeColNm = "C2";
+		protected string _CodeColNm = "C2";
 
 		public FormMDIBaseSozok7() : base()
 		{
@@ -31,7 +31,7 @@ namespace Hand.Fendevio.Sozok37
 		/// <summary>選んでいる人の明細の条件</summary>
 		private string CodeWhere
 		{
-			get { return this.camelCodeColNm + "=" + this.IsCode.ToString(); }
+			get { return this._CodeColNm + "=" + this.IsCode.ToString(); }
 		}
 
 		protected override void Load_SozokUltraGridSetting()
@@ -88,7 +88,7 @@ namespace Hand.Fendevio.Sozok37
 
 		#region 行編集
 		/// <summary>
-		///	帳表フォームの行削除（後の行を詰め、人ごとの行数 cameDefaultData を保ちます）
+		///	帳表フォームの行削除（後の行を詰め、人ごとの行数 _DefaultData を保ちます）
 		/// </summary>
 		public override void EditDelete(DataManager D, FormMDIBase mdi_)
 		{
@@ -108,7 +108,7 @@ namespace Hand.Fendevio.Sozok37
 					r["VIEWIDX"] = (int)r["VIEWIDX"] - 1;
 				}
 				table.Rows.Remove(row);
-				if (this.IsCOUNTVIEWIDX(D, table.TableName, this.CodeWhere) < this.cameDefaultData)
+				if (this.IsCOUNTVIEWIDX(D, table.TableName, this.CodeWhere) < this._DefaultData)
 				{
 					this.INSERT_NEW(D, null, table.TableName);
 				}

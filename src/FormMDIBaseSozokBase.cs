@@ -23,8 +23,8 @@ namespace Hand.Fendevio.Sozok37
 		protected Panel panel1;
 
 		/// <summary>一覧の設定（UltraDataGridInit で受け取ったもの）</summary>
-		protected SozokCommonCls.SozokUltraGridSetting camelSozokUltraGridSetting;
-		private bool camelIsGridReady = false;
+		protected SozokCommonCls.SozokUltraGridSetting _SozokUltraGridSetting;
+		private bool _IsGridReady = false;
 
 		public FormMDIBaseSozokBase() : base()
 		{
@@ -67,7 +67,7 @@ namespace Hand.Fendevio.Sozok37
 		protected override void Form_Load(object sender, EventArgs e)
 		{
 			this.Load_BeforeDPI();
-			if (this.camelSozokUltraGridSetting._ColumnFields == null)
+			if (this._SozokUltraGridSetting._ColumnFields == null)
 			{
 				this.Load_SozokUltraGridSetting();
 			}
@@ -86,11 +86,11 @@ namespace Hand.Fendevio.Sozok37
 		/// </summary>
 		protected void Load_BeforeDPI()
 		{
-			if (this.camelIsGridReady)
+			if (this._IsGridReady)
 			{
 				return;
 			}
-			this.camelIsGridReady = true;
+			this._IsGridReady = true;
 			this.ultraGrid1.AfterRowActivate += new EventHandler(this.ultraGrid1_AfterRowActivate);
 		}
 
@@ -99,7 +99,7 @@ namespace Hand.Fendevio.Sozok37
 		/// </summary>
 		public void UltraDataGridInit(SozokCommonCls.SozokUltraGridSetting setting_)
 		{
-			this.camelSozokUltraGridSetting = setting_;
+			this._SozokUltraGridSetting = setting_;
 			bool setting = this.IsSetting;
 			this.IsSetting = true;
 			try
@@ -141,7 +141,7 @@ namespace Hand.Fendevio.Sozok37
 		/// </summary>
 		public void UserListSetting()
 		{
-			SozokCommonCls.SozokUltraGridSetting s = this.camelSozokUltraGridSetting;
+			SozokCommonCls.SozokUltraGridSetting s = this._SozokUltraGridSetting;
 			if (s._ColumnFields == null || this.D == null)
 			{
 				return;
@@ -200,9 +200,9 @@ namespace Hand.Fendevio.Sozok37
 		{
 			try
 			{
-				if (this.camelSozokUltraGridSetting._ColumnFields != null && Index_ >= 0 && Index_ < this.ultraDataSource1.Rows.Count)
+				if (this._SozokUltraGridSetting._ColumnFields != null && Index_ >= 0 && Index_ < this.ultraDataSource1.Rows.Count)
 				{
-					foreach (SozokCommonCls.ColumnFields field in this.camelSozokUltraGridSetting._ColumnFields)
+					foreach (SozokCommonCls.ColumnFields field in this._SozokUltraGridSetting._ColumnFields)
 					{
 						if (field.HeaderName == Header_)
 						{

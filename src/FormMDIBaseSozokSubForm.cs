@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Sozok37
 	public class FormMDIBaseSozokSubForm : FormMDIBase
 	{
 		/// <summary>項目の編集（選択リスト）の対象の項目</summary>
-		public static string camelFieldName = string.Empty;
+		public static string _FieldName = string.Empty;
 
 		public FormMDIBaseSozokSubForm() : base()
 		{

@@ -176,15 +176,15 @@ namespace Hand.Fendevio.Sozok37
 
                         MenuEnableSetSub("項目の編集", false);      // この子フォームを開いているMDIは編集できません
 
-                        SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase("S12000S", "SHINK", "特例農地等の選択");
-                        if (SozokCommonCls.camelFormMDIBaseSozokSubForm is FormS12000Select1)
+                        SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase("S12000S", "SHINK", "特例農地等の選択");
+                        if (SozokCommonCls._FormMDIBaseSozokSubForm is FormS12000Select1)
                         {
-                            (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS12000Select1).ButtonChangeClick += FormMain_ButtonChangeClick;
+                            (SozokCommonCls._FormMDIBaseSozokSubForm as FormS12000Select1).ButtonChangeClick += FormMain_ButtonChangeClick;
                         }
 
-                        SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+                        SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 
-                        if ((SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS12000Select1).IsChange)
+                        if ((SozokCommonCls._FormMDIBaseSozokSubForm as FormS12000Select1).IsChange)
                         {
                             CalculateDefaultToTable.WSELTB1_TO_SZAKYO1_POST(_dataManager, dataSelect);   //確定処理で戻す                    
                         }
@@ -195,7 +195,7 @@ namespace Hand.Fendevio.Sozok37
 
                         IsShowSubForm = false;
 
-                        SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                        SozokCommonCls._FormMDIBaseSozokSubForm = null;
 
                         DBRowEdit_Recalculation("S12000");
                         (mdi_ as Table_S12000).MoveFirst();
@@ -236,22 +236,22 @@ namespace Hand.Fendevio.Sozok37
                 case SozokCommonCls.SOZOKEditType.相続税の総額:
                     RowEditorLeaveCell();
                     IsShowSubForm = true;
-                    SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase("S050F0S", "SHINK", "相続税の総額の計算書（第５表の付表用）");
+                    SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase("S050F0S", "SHINK", "相続税の総額の計算書（第５表の付表用）");
 
                     //プレビュー表示
-                    if (SozokCommonCls.camelFormMDIBaseSozokSubForm is Table_S05FHO)
+                    if (SozokCommonCls._FormMDIBaseSozokSubForm is Table_S05FHO)
                     {
-                        (SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S05FHO).buttonPrintPreview += new EventHandler(FormMain_buttonPrintPreview);
+                        (SozokCommonCls._FormMDIBaseSozokSubForm as Table_S05FHO).buttonPrintPreview += new EventHandler(FormMain_buttonPrintPreview);
                     }
-                    SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+                    SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 
                     IsShowSubForm = false;
-                    SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                    SozokCommonCls._FormMDIBaseSozokSubForm = null;
                     break;
                 case SozokCommonCls.SOZOKEditType.認定承継会社:
                     try
                     {
-                        camelItiranClick = true;
+                        _ItiranClick = true;
                         key = mdi_.Name;
                         caption = mdi_.Text;
                         IsShowSubForm = true;
@@ -329,7 +329,7 @@ namespace Hand.Fendevio.Sozok37
                     finally
                     {
                         IsShowSubForm = false;
-                        camelItiranClick = false;
+                        _ItiranClick = false;
                         RedrawMDIChildren();
                         if (mdi_ is FormDataSelectBase)
                         {
@@ -340,7 +340,7 @@ namespace Hand.Fendevio.Sozok37
                 case SozokCommonCls.SOZOKEditType.認定医療法人:
                     try
                     {
-                        camelItiranClick = true;
+                        _ItiranClick = true;
                         key = mdi_.Name;
                         caption = mdi_.Text;
                         this.Hantei_FormClose(38);  //判定トランザクションをクローズ
@@ -378,7 +378,7 @@ namespace Hand.Fendevio.Sozok37
                     finally
                     {
                         IsShowSubForm = false;
-                        camelItiranClick = false;
+                        _ItiranClick = false;
                         RedrawMDIChildren();
                         if (mdi_ is FormDataSelectBase)
                         {

@@ -335,7 +335,7 @@ namespace Hand.Fendevio.Sozok37
                         break;
                     case "DCHECK":
                     case "ZCHECK":
-                        if (camelSchemaClass != null)
+                        if (_SchemaClass != null)
                         {
                             #region スキーマチェック
                             if (id_ == "DCHECK")
@@ -363,12 +363,12 @@ namespace Hand.Fendevio.Sozok37
                                 Sozok_Schema.IsSozok_Schema.IsSozok = id_ == "DCHECK";
                                 Sozok_Schema.IsSozok_Schema.SettingDictionary();
                                 ucSchemaError1.SetTabPageSetting_Sozok(Sozok_Schema.IsSozok_Schema.IsErrorTabPages.ToArray(), id_ == "DCHECK");
-                                if (!camelFirstSchemaCheck)
+                                if (!_FirstSchemaCheck)
                                 {
-                                    camelFirstSchemaCheck = true;
+                                    _FirstSchemaCheck = true;
                                 }
-                                //【引数】　id_ ：親フォームID　　、 camelSchemaClass：現在のデータから検索条件を作るクラス
-                                using (FormSchemaCheck_Sozok f2 = new FormSchemaCheck_Sozok(camelSchemaClass, _dataManager, camelSchemaIkkatsuCheck, id_ == "DCHECK"))
+                                //【引数】　id_ ：親フォームID　　、 _SchemaClass：現在のデータから検索条件を作るクラス
+                                using (FormSchemaCheck_Sozok f2 = new FormSchemaCheck_Sozok(_SchemaClass, _dataManager, _SchemaIkkatsuCheck, id_ == "DCHECK"))
                                 {
                                     f2.ShowDialog();
                                 }
@@ -381,7 +381,7 @@ namespace Hand.Fendevio.Sozok37
                         }
                         else
                         {
-                            // A null camelSchemaClass means the schema failed to load, so the
+                            // A null _SchemaClass means the schema failed to load, so the
                             // stored load error text is shown instead.
                             messageManagerLambda.MessageShow("M126", new string[] { schemaCheckLoadErrorMessage });
                         }
@@ -688,7 +688,7 @@ namespace Hand.Fendevio.Sozok37
                     IsInsert_ = false;
                     CalculateCommon.IsWindowFormConfig(D, id_, false);
                 }
-                if (b && !camelItiranClick)
+                if (b && !_ItiranClick)
                 {
                     SozokCommonCls.Set_SelectForm_Index(id_, 0);
                     switch (id_)
@@ -902,7 +902,7 @@ namespace Hand.Fendevio.Sozok37
             try
             {
                 RowEditorLeaveCell();
-                if (camelItiranClick)
+                if (_ItiranClick)
                 {
                     // インデックス読み込み
                     index1 = SozokCommonCls.Get_SelectForm_Index(IsID_);
@@ -988,7 +988,7 @@ namespace Hand.Fendevio.Sozok37
             DialogResult r1 = DialogResult.No;
             try
             {
-                if (camelItiranClick)
+                if (_ItiranClick)
                 {
                     // インデックス読み込み
                     index1 = SozokCommonCls.Get_SelectForm_Index(IsID_);
@@ -1028,7 +1028,7 @@ namespace Hand.Fendevio.Sozok37
             DialogResult r1 = DialogResult.No;
             try
             {
-                if (camelItiranClick)
+                if (_ItiranClick)
                 {
                     // インデックス読み込み
                     index1 = SozokCommonCls.Get_SelectForm_Index(IsID_);

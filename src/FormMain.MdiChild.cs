@@ -730,17 +730,17 @@ namespace Hand.Fendevio.Sozok37
             MenuEnableSetSub("上書き", overWrite_ && !_dataManager.IsReadOnly);
             // SettingFlg is raised around the Checked assignment so the subform can tell a
             // programmatic toggle from a user click. SubForm1 takes precedence when both exist.
-            if (SozokCommonCls.camelFormMDIBaseSozokSubForm1 != null)
+            if (SozokCommonCls._FormMDIBaseSozokSubForm1 != null)
             {
-                (SozokCommonCls.camelFormMDIBaseSozokSubForm1 as FormMDIBaseSozokSubForm).SettingFlg = true;
+                (SozokCommonCls._FormMDIBaseSozokSubForm1 as FormMDIBaseSozokSubForm).SettingFlg = true;
                 (this.ultraToolbarsManager1.Tools["上書き"] as StateButtonTool).Checked = IsOverWriteState();
-                (SozokCommonCls.camelFormMDIBaseSozokSubForm1 as FormMDIBaseSozokSubForm).SettingFlg = false;
+                (SozokCommonCls._FormMDIBaseSozokSubForm1 as FormMDIBaseSozokSubForm).SettingFlg = false;
             }
-            else if (SozokCommonCls.camelFormMDIBaseSozokSubForm != null)
+            else if (SozokCommonCls._FormMDIBaseSozokSubForm != null)
             {
-                (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).SettingFlg = true;
+                (SozokCommonCls._FormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).SettingFlg = true;
                 (this.ultraToolbarsManager1.Tools["上書き"] as StateButtonTool).Checked = IsOverWriteState();
-                (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).SettingFlg = false;
+                (SozokCommonCls._FormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).SettingFlg = false;
             }
         }
 
@@ -841,7 +841,7 @@ namespace Hand.Fendevio.Sozok37
             try
             {
                 // While the list click is in progress, menu states are left exactly as they are.
-                if (this.camelItiranClick == true)
+                if (this._ItiranClick == true)
                 {
                     return;
                 }

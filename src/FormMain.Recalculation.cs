@@ -185,7 +185,7 @@ namespace Hand.Fendevio.Sozok37
 				// The flag stays set while the forms below are closed and is reset in finally even
 				// if a close throws. Code that reacts to a close can read it to tell a forced
 				// close from a user close.
-				camelCloseHantei = true;
+				_CloseHantei = true;
 				// Each case number selects a fixed group of dependent windows. Numbers that are
 				// not listed, such as 49, 50 and 53, close nothing.
 				switch (Case_)
@@ -442,7 +442,7 @@ namespace Hand.Fendevio.Sozok37
 			}
 			finally
 			{
-				camelCloseHantei = false;
+				_CloseHantei = false;
 			}
 		}
 

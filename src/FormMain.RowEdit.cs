@@ -471,12 +471,12 @@ namespace Hand.Fendevio.Sozok37
         {
             // While the sub-form is shown, copy goes only to the shared sub-form. If that sub-form
             // is null, nothing is copied and the base class is not tried.
-            if (this.camelShowSubForm)
+            if (this._ShowSubForm)
             {
                 // 共有分割入力システムで使っている
-                if (null != SozokCommonCls.camelFormMDIBaseSozokSubForm)
+                if (null != SozokCommonCls._FormMDIBaseSozokSubForm)
                 {
-                    (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).CellCopy();
+                    (SozokCommonCls._FormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).CellCopy();
                 }
             }
             else { 
@@ -491,12 +491,12 @@ namespace Hand.Fendevio.Sozok37
         {
             // This uses the same routing as CellCopy. A null shared sub-form makes cut a no-op
             // while the sub-form flag is set.
-            if (this.camelShowSubForm)
+            if (this._ShowSubForm)
             {
                 // 共有分割入力システムで使っている
-                if (null != SozokCommonCls.camelFormMDIBaseSozokSubForm)
+                if (null != SozokCommonCls._FormMDIBaseSozokSubForm)
                 {
-                    (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).CellCut();
+                    (SozokCommonCls._FormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).CellCut();
                 }
             }
             else
@@ -512,11 +512,11 @@ namespace Hand.Fendevio.Sozok37
         {
             // This uses the same routing as CellCopy. A null shared sub-form makes paste a no-op
             // while the sub-form flag is set.
-            if (this.camelShowSubForm)
+            if (this._ShowSubForm)
             {
-                if (null != SozokCommonCls.camelFormMDIBaseSozokSubForm)
+                if (null != SozokCommonCls._FormMDIBaseSozokSubForm)
                 {
-                    (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).CellPaste();
+                    (SozokCommonCls._FormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).CellPaste();
                 }
             }
             else
@@ -532,19 +532,19 @@ namespace Hand.Fendevio.Sozok37
 		{
             // The toggle flips the sub-form attribute between input and overwrite. Any value other
             // than input becomes input.
-            if (camelShowSubForm)
+            if (_ShowSubForm)
             {
                 // The second sub-form takes priority over the first. The first is toggled only
                 // when the second is null, so exactly one sub-form is ever toggled.
-                if (null != SozokCommonCls.camelFormMDIBaseSozokSubForm1)
+                if (null != SozokCommonCls._FormMDIBaseSozokSubForm1)
                 {
-                    (SozokCommonCls.camelFormMDIBaseSozokSubForm1 as FormMDIBaseSozokSubForm).On_chkF9((SozokCommonCls.camelFormMDIBaseSozokSubForm1 as FormMDIBaseSozokSubForm).IsAttr == FieldAttribute.入力 ? FieldAttribute.上書き : FieldAttribute.入力);
+                    (SozokCommonCls._FormMDIBaseSozokSubForm1 as FormMDIBaseSozokSubForm).On_chkF9((SozokCommonCls._FormMDIBaseSozokSubForm1 as FormMDIBaseSozokSubForm).IsAttr == FieldAttribute.入力 ? FieldAttribute.上書き : FieldAttribute.入力);
                 }
                 else
                 {
-                    if (null != SozokCommonCls.camelFormMDIBaseSozokSubForm)
+                    if (null != SozokCommonCls._FormMDIBaseSozokSubForm)
                     {
-                        (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).On_chkF9((SozokCommonCls.camelFormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).IsAttr == FieldAttribute.入力 ? FieldAttribute.上書き : FieldAttribute.入力);
+                        (SozokCommonCls._FormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).On_chkF9((SozokCommonCls._FormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).IsAttr == FieldAttribute.入力 ? FieldAttribute.上書き : FieldAttribute.入力);
                     }
                 }
             }
@@ -561,19 +561,19 @@ namespace Hand.Fendevio.Sozok37
             // overwrite".
             try
             {
-                if (camelShowSubForm)
+                if (_ShowSubForm)
                 {
                     // This checks the sub-forms in the same priority order as ExecuteF9, so the
                     // state reported here matches the sub-form that F9 toggles.
-                    if (null != SozokCommonCls.camelFormMDIBaseSozokSubForm1)
+                    if (null != SozokCommonCls._FormMDIBaseSozokSubForm1)
                     {
-                        return (SozokCommonCls.camelFormMDIBaseSozokSubForm1 as FormMDIBaseSozokSubForm).IsAttr == FieldAttribute.上書き ? true : false;
+                        return (SozokCommonCls._FormMDIBaseSozokSubForm1 as FormMDIBaseSozokSubForm).IsAttr == FieldAttribute.上書き ? true : false;
                     }
                     else
                     {
                         // There is no null check here. A null first sub-form throws and returns
                         // false through the catch.
-                        return (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).IsAttr == FieldAttribute.上書き ? true : false;
+                        return (SozokCommonCls._FormMDIBaseSozokSubForm as FormMDIBaseSozokSubForm).IsAttr == FieldAttribute.上書き ? true : false;
                     }
                 }
                 else
@@ -649,21 +649,21 @@ namespace Hand.Fendevio.Sozok37
                         default:
                             //入力補助画面表示中で、現在表示中の入力補助画面名がS082A0かつアクティブな項目が対象項目ならば、
                             if (true == this.IsShowSubForm && "S082A0" == this.IsShowSubFormName &&
-                                FormMain.IsActiveFieldName == FormMDIBaseSozokSubForm.camelFieldName)
+                                FormMain.IsActiveFieldName == FormMDIBaseSozokSubForm._FieldName)
                             {
-                                ChangeSelectComboBox_S08XX(overWrite_, FormMDIBaseSozokSubForm.camelFieldName);
+                                ChangeSelectComboBox_S08XX(overWrite_, FormMDIBaseSozokSubForm._FieldName);
                                 procFlg = true;
                             }
-                            else if (true == this.IsShowSubForm && "S0822A" == this.IsShowSubFormName && FormMain.IsActiveFieldName == FormMDIBaseSozokSubForm.camelFieldName)
+                            else if (true == this.IsShowSubForm && "S0822A" == this.IsShowSubFormName && FormMain.IsActiveFieldName == FormMDIBaseSozokSubForm._FieldName)
                             {
                                 //同様に「入力補助」表示
-                                ChangeSelectComboBox_S08XX(overWrite_, FormMDIBaseSozokSubForm.camelFieldName);
+                                ChangeSelectComboBox_S08XX(overWrite_, FormMDIBaseSozokSubForm._FieldName);
                                 procFlg = true;
                             }
-                            else if (true == this.IsShowSubForm && "S085A0" == this.IsShowSubFormName && FormMain.IsActiveFieldName == FormMDIBaseSozokSubForm.camelFieldName)
+                            else if (true == this.IsShowSubForm && "S085A0" == this.IsShowSubFormName && FormMain.IsActiveFieldName == FormMDIBaseSozokSubForm._FieldName)
                             {
                                 //同様に「入力補助」表示
-                                ChangeSelectComboBox_S08XX(overWrite_, FormMDIBaseSozokSubForm.camelFieldName);
+                                ChangeSelectComboBox_S08XX(overWrite_, FormMDIBaseSozokSubForm._FieldName);
                                 procFlg = true;
                             }
                             break;
@@ -724,17 +724,17 @@ namespace Hand.Fendevio.Sozok37
                     {
                         // The three S08 sub-forms open assist for the field recorded by the
                         // sub-form, seeded with that field's current value.
-                        FormMain_ButtonChangeClick(FormMDIBaseSozokSubForm.camelFieldName, new List<string> { this._dataManager[FormMDIBaseSozokSubForm.camelFieldName].S }, mdi);
+                        FormMain_ButtonChangeClick(FormMDIBaseSozokSubForm._FieldName, new List<string> { this._dataManager[FormMDIBaseSozokSubForm._FieldName].S }, mdi);
                         procFlg = true;
                     }
                     else if ("S0822A" == this.IsShowSubFormName)
                         {
-                            FormMain_ButtonChangeClick(FormMDIBaseSozokSubForm.camelFieldName, new List<string> { this._dataManager[FormMDIBaseSozokSubForm.camelFieldName].S }, mdi);
+                            FormMain_ButtonChangeClick(FormMDIBaseSozokSubForm._FieldName, new List<string> { this._dataManager[FormMDIBaseSozokSubForm._FieldName].S }, mdi);
                             procFlg = true;
                         }
                     else if ("S085A0" == this.IsShowSubFormName)
                     {
-                        FormMain_ButtonChangeClick(FormMDIBaseSozokSubForm.camelFieldName, new List<string> { this._dataManager[FormMDIBaseSozokSubForm.camelFieldName].S }, mdi);
+                        FormMain_ButtonChangeClick(FormMDIBaseSozokSubForm._FieldName, new List<string> { this._dataManager[FormMDIBaseSozokSubForm._FieldName].S }, mdi);
                         procFlg = true;
                     }
                     else if ("SZAKIN" == this.IsShowSubFormName)

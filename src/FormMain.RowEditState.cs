@@ -173,7 +173,7 @@ namespace Hand.Fendevio.Sozok37
 			// characters throws, and the exception is swallowed, leaving menus unchanged.
 			try
 			{
-				if (camelShowSubForm == true)
+				if (_ShowSubForm == true)
 				{
 					// サブウィンドウであるとき
 					MenuEnableSetSub("列の編集", false);
@@ -442,7 +442,7 @@ namespace Hand.Fendevio.Sozok37
 						// The flag stays true while the form is closed and the list reopened, and
 						// the finally block always clears it and refreshes the list menu, even if
 						// closing or showing fails.
-						camelItiranClick = true;
+						_ItiranClick = true;
 						
 						// フォーム名を取得
 						form_name_l = mdi_.Name;
@@ -491,7 +491,7 @@ namespace Hand.Fendevio.Sozok37
 					}
 					finally
 					{
-						camelItiranClick = false;
+						_ItiranClick = false;
 						ChangeMenuList(true);
 					}
 				}

@@ -36,15 +36,15 @@ namespace Hand.Fendevio.Sozok37
 				// with the row key instead.
 				CalculateDefault.MakeWorkTable_S0822A1(_dataManager, 0, 0);
 
-				SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase("S0822A", "SHINK", "特例認定承継会社の登録");
-				if (SozokCommonCls.camelFormMDIBaseSozokSubForm is Table_S0822A1) {
-					(SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S0822A1).ButtonChangeClick += FormMain_ButtonChangeClick;
+				SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase("S0822A", "SHINK", "特例認定承継会社の登録");
+				if (SozokCommonCls._FormMDIBaseSozokSubForm is Table_S0822A1) {
+					(SozokCommonCls._FormMDIBaseSozokSubForm as Table_S0822A1).ButtonChangeClick += FormMain_ButtonChangeClick;
 				}
 
 				// dg is copied out here so the finally block can tell an OK close apart from a
 				// cancel or an exception, which both leave it at None.
-				SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog(this);									// 02/11/10 003
-				dg = SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult;											// 2017/11/11 003 リセットチェックを行う為に、ローカル変数に移動
+				SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog(this);									// 02/11/10 003
+				dg = SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult;											// 2017/11/11 003 リセットチェックを行う為に、ローカル変数に移動
 
 				if (dg == DialogResult.OK) {
 					// Saving to the table (mode 0 = new) runs only on OK. Cancel leaves the data
@@ -60,7 +60,7 @@ namespace Hand.Fendevio.Sozok37
 				IsActiveFieldName = string.Empty;																		// 2017/01/24 003
 
 				// ダイアログ解放
-				SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+				SozokCommonCls._FormMDIBaseSozokSubForm = null;
 
 				// 既定値に戻す
 
@@ -90,13 +90,13 @@ namespace Hand.Fendevio.Sozok37
 				// Mode 1 loads the existing entry chosen by C21_ into the work table for editing.
 				CalculateDefault.MakeWorkTable_S0822A1(_dataManager, 1, C21_);
 
-				SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase("S0822A", "SHINK", "特例認定承継会社の登録");
-				if (SozokCommonCls.camelFormMDIBaseSozokSubForm is Table_S0822A1) {
-					(SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S0822A1).ButtonChangeClick += FormMain_ButtonChangeClick;
+				SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase("S0822A", "SHINK", "特例認定承継会社の登録");
+				if (SozokCommonCls._FormMDIBaseSozokSubForm is Table_S0822A1) {
+					(SozokCommonCls._FormMDIBaseSozokSubForm as Table_S0822A1).ButtonChangeClick += FormMain_ButtonChangeClick;
 				}
 
-				SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
-				dg = SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult;											// 2017/11/11 003 リセットチェックを行う為に、ローカル変数に移動
+				SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
+				dg = SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult;											// 2017/11/11 003 リセットチェックを行う為に、ローカル変数に移動
 
 				if (dg == DialogResult.OK) {
 					// Mode 1 writes the edited entry back, using C21_ and C20_ to find the row.
@@ -110,7 +110,7 @@ namespace Hand.Fendevio.Sozok37
 				IsShowSubFormName = string.Empty;
 
 				// ダイアログ解放
-				SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+				SozokCommonCls._FormMDIBaseSozokSubForm = null;
 
 				// 既定値に戻す
 				// 2017/11/11 003 リセットチェックを行い、「OK」の時は計算処理を行う
@@ -328,16 +328,16 @@ namespace Hand.Fendevio.Sozok37
 				switch (IsID_) {
 					// 小規模宅地の選択
 					case "S11F21":
-						SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase("S11F20S", "SHINK", "小規模宅地等の選択");
-						if (SozokCommonCls.camelFormMDIBaseSozokSubForm is FormS11F21Select1) {
-							(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F21Select1).ButtonMakeClick += FormMain_ButtonMakeClick;
-							(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F21Select1).ButtonPreviewClick += FormMain_ButtonPreviewClick;              // 2017/03/06 002 Add
+						SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase("S11F20S", "SHINK", "小規模宅地等の選択");
+						if (SozokCommonCls._FormMDIBaseSozokSubForm is FormS11F21Select1) {
+							(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F21Select1).ButtonMakeClick += FormMain_ButtonMakeClick;
+							(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F21Select1).ButtonPreviewClick += FormMain_ButtonPreviewClick;              // 2017/03/06 002 Add
 						}
 
-						SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
-						if (SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult == DialogResult.OK) {
+						SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
+						if (SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult == DialogResult.OK) {
 							// The selected number is returned only on OK. Otherwise r stays empty.
-							r = (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F21Select1).IsNo;
+							r = (SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F21Select1).IsNo;
 						}
 						break;
 
@@ -345,61 +345,61 @@ namespace Hand.Fendevio.Sozok37
 					// 一の宅地等
 					case "S11F23":
 					case "S11F24":
-						SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase(IsID_ + "S", "SHINK", "一の宅地等の選択");
+						SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase(IsID_ + "S", "SHINK", "一の宅地等の選択");
 
 						// 元の合計額を引き継ぐ
-						if (SozokCommonCls.camelFormMDIBaseSozokSubForm is FormS11F23Select) {
+						if (SozokCommonCls._FormMDIBaseSozokSubForm is FormS11F23Select) {
 							// In recalculation mode, IsC1 and IsC232 come from the active S11F23
 							// or S11F24 child. Only the Reset handler is attached, so an F10
 							// selection does not trigger the automatic recalculation.
 							if (NoSelect_) {
 								// 再計算用
 								if (base.ActiveMdiChild is Table_S11F23) {
-									(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).IsC1 = (base.ActiveMdiChild as Table_S11F23).IsC1;
-									(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).IsC232 = (base.ActiveMdiChild as Table_S11F23).IsC232;
+									(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).IsC1 = (base.ActiveMdiChild as Table_S11F23).IsC1;
+									(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).IsC232 = (base.ActiveMdiChild as Table_S11F23).IsC232;
 								}
 								else if (base.ActiveMdiChild is Table_S11F24) {
-									(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).IsC1 = (base.ActiveMdiChild as Table_S11F24).IsC1;
-									(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).IsC232 = (base.ActiveMdiChild as Table_S11F24).IsC232;
+									(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).IsC1 = (base.ActiveMdiChild as Table_S11F24).IsC1;
+									(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).IsC232 = (base.ActiveMdiChild as Table_S11F24).IsC232;
 								}
 
 								// 2017/02/17 002 Add
 								// F10キーによる「選択」を行った時は、自動再計算を行わないため、別のイベント処理をアタッチします。
-								(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).ButtonMakeClick_Reset += FormMain_ButtonMakeClick;
+								(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).ButtonMakeClick_Reset += FormMain_ButtonMakeClick;
 							} else {
 								// 2017/02/17 002 Add
 								// マウスで「選択」を行った時は、自動再計算処理をアタッチ
-								(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).ButtonMakeClick += FormMain_ButtonMakeClick;
-								(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).ButtonMakeClick_Reset += FormMain_ButtonMakeClick;
+								(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).ButtonMakeClick += FormMain_ButtonMakeClick;
+								(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).ButtonMakeClick_Reset += FormMain_ButtonMakeClick;
 							}
 
 							// 小規模宅地同様の「マウス選択」と「F10」選択の使い分けが必要です。(ButtonMakeClick、ButtonMakeClick_Reset)
-							(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).ButtonKubunClick += FormMain_ButtonKubunClick;
-							(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).DBRowEdit_Recalculation += DBRowEdit_Recalculation;
-							(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).RecalculationProc += RecalculationProc;
+							(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).ButtonKubunClick += FormMain_ButtonKubunClick;
+							(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).DBRowEdit_Recalculation += DBRowEdit_Recalculation;
+							(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).RecalculationProc += RecalculationProc;
 						}
 
-						SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+						SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 						// This work table is cleared after every close, whatever the dialog
 						// result.
 						CalculateDefault.Clear_WZAKYO1(_dataManager);
 
-						if ((SozokCommonCls.camelFormMDIBaseSozokSubForm).DialogResult == DialogResult.OK) {
-							r = (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F23Select).IsNo;
+						if ((SozokCommonCls._FormMDIBaseSozokSubForm).DialogResult == DialogResult.OK) {
+							r = (SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F23Select).IsNo;
 						}
 						break;
 
 
 					// 特定計画山林の選択
 					case "S11F40":
-						SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase("S11F40S", "SHINK", "特定計画山林の選択");
-						if (SozokCommonCls.camelFormMDIBaseSozokSubForm is FormS11F40Select1) {
-							(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F40Select1).ButtonMakeClick += FormMain_ButtonMakeClick;
+						SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase("S11F40S", "SHINK", "特定計画山林の選択");
+						if (SozokCommonCls._FormMDIBaseSozokSubForm is FormS11F40Select1) {
+							(SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F40Select1).ButtonMakeClick += FormMain_ButtonMakeClick;
 						}
 
-						SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
-						if ((SozokCommonCls.camelFormMDIBaseSozokSubForm).DialogResult == DialogResult.OK) {
-							r = (SozokCommonCls.camelFormMDIBaseSozokSubForm as FormS11F40Select1).IsNo;
+						SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
+						if ((SozokCommonCls._FormMDIBaseSozokSubForm).DialogResult == DialogResult.OK) {
+							r = (SozokCommonCls._FormMDIBaseSozokSubForm as FormS11F40Select1).IsNo;
 						}
 						break;
 				}
@@ -412,7 +412,7 @@ namespace Hand.Fendevio.Sozok37
 				IsShowSubForm = false;
 				// The shared dialog slot is always emptied, so later code never sees a closed
 				// dialog.
-				SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+				SozokCommonCls._FormMDIBaseSozokSubForm = null;
 			}
 			return r;
 		}
@@ -482,26 +482,26 @@ namespace Hand.Fendevio.Sozok37
 		private void FormMain_ButtonKubunClick(int C1_, int C233_, bool IsF11F24_ = false)
 		{
 			try {
-				SozokCommonCls.camelFormMDIBaseSozokSubForm1 = MakeSubMdiBase((IsF11F24_) ? "S11F24R" : "S11F23R", "SHINK", "一の宅地等利用区分");
-				if (SozokCommonCls.camelFormMDIBaseSozokSubForm1 is FormS11F23KubunSelect) {
-					(SozokCommonCls.camelFormMDIBaseSozokSubForm1 as FormS11F23KubunSelect).IsC1 =　C1_;
+				SozokCommonCls._FormMDIBaseSozokSubForm1 = MakeSubMdiBase((IsF11F24_) ? "S11F24R" : "S11F23R", "SHINK", "一の宅地等利用区分");
+				if (SozokCommonCls._FormMDIBaseSozokSubForm1 is FormS11F23KubunSelect) {
+					(SozokCommonCls._FormMDIBaseSozokSubForm1 as FormS11F23KubunSelect).IsC1 =　C1_;
 				}
 
-				SozokCommonCls.camelFormMDIBaseSozokSubForm1.ShowDialog();
+				SozokCommonCls._FormMDIBaseSozokSubForm1.ShowDialog();
 
 				// A change to the usage class recalculates S11F23 for the C233_ row when C233_ is
 				// non-zero. When it is zero, SZAIRI is recalculated for C1_ instead. Without a
 				// change, nothing is recalculated.
-				if ((SozokCommonCls.camelFormMDIBaseSozokSubForm1 as FormS11F23KubunSelect).IsChange && C233_ != 0) {
+				if ((SozokCommonCls._FormMDIBaseSozokSubForm1 as FormS11F23KubunSelect).IsChange && C233_ != 0) {
 					CalculateMain.ExecuteS11F23(_dataManager, C233_);
-				} else if ((SozokCommonCls.camelFormMDIBaseSozokSubForm1 as FormS11F23KubunSelect).IsChange) {
+				} else if ((SozokCommonCls._FormMDIBaseSozokSubForm1 as FormS11F23KubunSelect).IsChange) {
 					CalculateMain.ExecuteSZAIRI(_dataManager, C1_);
 				}
 			} catch {
 			} finally {
 				// This uses the second shared dialog slot, because the first one already holds the
 				// lot dialog that opened this one.
-				SozokCommonCls.camelFormMDIBaseSozokSubForm1 = null;
+				SozokCommonCls._FormMDIBaseSozokSubForm1 = null;
 			}
 		}
 
@@ -539,7 +539,7 @@ namespace Hand.Fendevio.Sozok37
 				RecalculationProc();
 
 				// 前回の選択肢を引き継ぐ
-				if (camelItiranClick) fidx = SozokCommonCls.Get_SelectForm_Index(id_);
+				if (_ItiranClick) fidx = SozokCommonCls.Get_SelectForm_Index(id_);
 
 				using (var frm = new FormSozokSelect(_dataManager, id_, fidx)) {
 					frm.EventCopy = new FormSelectBase.ExecCopy(CalculateCommon.ExecCopy);

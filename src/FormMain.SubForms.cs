@@ -512,7 +512,7 @@ namespace Hand.Fendevio.Sozok37
                     Hantei_FormClose(31);
                 }
 
-                if (camelItiranClick)
+                if (_ItiranClick)
                 {
                     _selectIndex = SozokCommonCls.Get_SelectForm_Index(IsID_);
                 }
@@ -627,7 +627,7 @@ namespace Hand.Fendevio.Sozok37
                 }
 
 
-                if (camelItiranClick)
+                if (_ItiranClick)
                 {
                     _idx2 = SozokCommonCls.Get_SelectForm_Index(id_);
                 }
@@ -768,7 +768,7 @@ namespace Hand.Fendevio.Sozok37
 
                 // The entry form opens directly only if it is enabled and the call did not come
                 // from the list screen.
-                if (_open && !camelItiranClick)
+                if (_open && !_ItiranClick)
                 {
                     _ret = Form_ShowS082Form(D, id_);
                 }
@@ -814,7 +814,7 @@ namespace Hand.Fendevio.Sozok37
                             if (IsMdiChildExistence(id_ + "_SHINK") == false)
                             {
                                 IsShowSubForm = false;
-                                camelItiranClick = false;
+                                _ItiranClick = false;
                                 _ret = Form_ShowS082Form(D, id_);
                             }
                         }
@@ -889,7 +889,7 @@ namespace Hand.Fendevio.Sozok37
                     }
                 }
 
-                if (_open && !camelItiranClick)
+                if (_open && !_ItiranClick)
                 {
                     _ret = Form_ShowS0822Form(D, id_);
                 }
@@ -924,7 +924,7 @@ namespace Hand.Fendevio.Sozok37
                         if (IsMdiChildExistence(id_ + "_SHINK") == false)
                         {
                             IsShowSubForm = false;
-                            camelItiranClick = false;
+                            _ItiranClick = false;
                             _ret = Form_ShowS0822Form(D, id_);
                         }
                     }
@@ -970,7 +970,7 @@ namespace Hand.Fendevio.Sozok37
 
                 // Other IDs, including TEZ000, use only the stored setting and the list-click
                 // flag.
-                if (_open && !camelItiranClick)
+                if (_open && !_ItiranClick)
                 {
                     _ret = Form_ShowS085Form(D, id_);
                 }
@@ -1005,7 +1005,7 @@ namespace Hand.Fendevio.Sozok37
                         if (IsMdiChildExistence(id_ + "_SHINK") == false)
                         {
                             IsShowSubForm = false;
-                            camelItiranClick = false;
+                            _ItiranClick = false;
                             _ret = Form_ShowS085Form(D, id_);
                         }
                     }
@@ -1032,7 +1032,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 // The remembered row is used only when called from the list screen; otherwise the
                 // dialog starts at 0.
-                if (camelItiranClick)
+                if (_ItiranClick)
                 {
                     _idx = SozokCommonCls.Get_SelectForm_Index("MUL010");
                 }
@@ -1078,17 +1078,17 @@ namespace Hand.Fendevio.Sozok37
                 // with the row key.
                 CalculateDefault.MakeWorkTable_S082A01(_dataManager, 0, 0);
 
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase("S082A0", "SHINK", "認定承継会社の登録");
+                SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase("S082A0", "SHINK", "認定承継会社の登録");
                 // The change-click handler is attached only when the subform really is a
                 // Table_S082A01.
-                if (SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S082A01 != null)
+                if (SozokCommonCls._FormMDIBaseSozokSubForm as Table_S082A01 != null)
                 {
-                    (SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S082A01).ButtonChangeClick += this.FormMain_ButtonChangeClick;
+                    (SozokCommonCls._FormMDIBaseSozokSubForm as Table_S082A01).ButtonChangeClick += this.FormMain_ButtonChangeClick;
                 }
                 // Opened modally with this form as owner; the change handler shows it without an
                 // owner.
-                SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog(this);
-                _ret = SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult;
+                SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog(this);
+                _ret = SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult;
 
                 if (_ret == DialogResult.OK)
                 {
@@ -1110,7 +1110,7 @@ namespace Hand.Fendevio.Sozok37
                 IsShowSubFormName = string.Empty;
                 // Only the new-entry paths clear IsActiveFieldName; the change paths leave it set.
                 IsActiveFieldName = string.Empty;
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                SozokCommonCls._FormMDIBaseSozokSubForm = null;
                 if (_ret == DialogResult.OK)
                 {
 
@@ -1136,13 +1136,13 @@ namespace Hand.Fendevio.Sozok37
 
                 CalculateDefault.MakeWorkTable_S082A01(_dataManager, 1, C21_);
 
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase("S082A0", "SHINK", "認定承継会社の登録");
-                if (SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S082A01 != null)
+                SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase("S082A0", "SHINK", "認定承継会社の登録");
+                if (SozokCommonCls._FormMDIBaseSozokSubForm as Table_S082A01 != null)
                 {
-                    (SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S082A01).ButtonChangeClick += this.FormMain_ButtonChangeClick;
+                    (SozokCommonCls._FormMDIBaseSozokSubForm as Table_S082A01).ButtonChangeClick += this.FormMain_ButtonChangeClick;
                 }
-                SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
-                _ret = SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult;
+                SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
+                _ret = SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult;
 
                 if (_ret == DialogResult.OK)
                 {
@@ -1157,7 +1157,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 IsShowSubForm = false;
                 IsShowSubFormName = string.Empty;
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                SozokCommonCls._FormMDIBaseSozokSubForm = null;
                 if (_ret == DialogResult.OK)
                 {
                     IsCalculateGroup = 3;
@@ -1251,14 +1251,14 @@ namespace Hand.Fendevio.Sozok37
                 // Mode 0 builds an empty work table for a new entry.
                 CalculateDefault.MakeWorkTable_S085A01(_dataManager, 0, 0);
 
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase("S085A0", "SHINK", "認定医療法人の登録");
-                if (SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S085A01 != null)
+                SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase("S085A0", "SHINK", "認定医療法人の登録");
+                if (SozokCommonCls._FormMDIBaseSozokSubForm as Table_S085A01 != null)
                 {
-                    (SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S085A01).ButtonChangeClick += this.FormMain_ButtonChangeClick;
+                    (SozokCommonCls._FormMDIBaseSozokSubForm as Table_S085A01).ButtonChangeClick += this.FormMain_ButtonChangeClick;
                 }
 
-                SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog(this);
-                _ret = SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult;
+                SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog(this);
+                _ret = SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult;
 
                 if (_ret == DialogResult.OK)
                 {
@@ -1275,7 +1275,7 @@ namespace Hand.Fendevio.Sozok37
                 IsShowSubForm = false;
                 IsShowSubFormName = string.Empty;
                 IsActiveFieldName = string.Empty;
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                SozokCommonCls._FormMDIBaseSozokSubForm = null;
                 if (_ret == DialogResult.OK)
                 {
 
@@ -1302,13 +1302,13 @@ namespace Hand.Fendevio.Sozok37
                 // editing.
                 CalculateDefault.MakeWorkTable_S085A01(_dataManager, 1, C21_);
 
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = MakeSubMdiBase("S085A0", "SHINK", "認定医療法人の登録");
-                if (SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S085A01 != null)
+                SozokCommonCls._FormMDIBaseSozokSubForm = MakeSubMdiBase("S085A0", "SHINK", "認定医療法人の登録");
+                if (SozokCommonCls._FormMDIBaseSozokSubForm as Table_S085A01 != null)
                 {
-                    (SozokCommonCls.camelFormMDIBaseSozokSubForm as Table_S085A01).ButtonChangeClick += this.FormMain_ButtonChangeClick;
+                    (SozokCommonCls._FormMDIBaseSozokSubForm as Table_S085A01).ButtonChangeClick += this.FormMain_ButtonChangeClick;
                 }
-                SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
-                _ret = SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult;
+                SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
+                _ret = SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult;
 
                 if (_ret == DialogResult.OK)
                 {
@@ -1323,7 +1323,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 IsShowSubForm = false;
                 IsShowSubFormName = string.Empty;
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                SozokCommonCls._FormMDIBaseSozokSubForm = null;
                 if (_ret == DialogResult.OK)
                 {
                     IsCalculateGroup = 3;

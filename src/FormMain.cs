@@ -31,27 +31,27 @@ namespace Hand.Fendevio.Sozok37
         /// <summary>
         /// 一覧の消去ボタン押下フラグをセットします。
         /// </summary>
-        bool camelItiranClick = false;
+        bool _ItiranClick = false;
 
         /// <summary>
         /// SubForm起動フラグをセットします。
         /// </summary>
-        bool camelShowSubForm = false;
+        bool _ShowSubForm = false;
 
         /// <summary>
         /// 起動するSubFormの名称をセットします。
         /// </summary>
-        string camelShowSubFormName = string.Empty;
+        string _ShowSubFormName = string.Empty;
 
         /// <summary>
         /// 画面終了判定フラグをセットします。
         /// </summary>
-        bool camelCloseHantei = false;
+        bool _CloseHantei = false;
 
         /// <summary>
         /// 初回スキーマチェックフラグをセットします。
         /// </summary>
-        bool camelFirstSchemaCheck = false;
+        bool _FirstSchemaCheck = false;
 
         /// <summary>
         /// メニュー項目一覧
@@ -65,24 +65,24 @@ namespace Hand.Fendevio.Sozok37
         /// <summary>
         /// スキーマチェッククラスを取得します。
         /// </summary>
-        SchemaClass camelSchemaClass = null;
+        SchemaClass _SchemaClass = null;
 
         /// <summary>
         /// スキーマチェック一括クラスを取得します。
         /// </summary>
-        SchemaIkkatsuCheck camelSchemaIkkatsuCheck = null;
+        SchemaIkkatsuCheck _SchemaIkkatsuCheck = null;
 
 
         /// <summary>
         /// マイナンバーログインチェックフラグを取得・セットします。
         /// </summary>
-        bool camelMynumberLoginCheck = false;
+        bool _MynumberLoginCheck = false;
         /// <summary>
         /// Write-only. The value is read only by the KSB010 mask check.
         /// </summary>
         public bool IsMynumberLoginCheck
         {
-            set { camelMynumberLoginCheck = value; }
+            set { _MynumberLoginCheck = value; }
         }
 
         /// <summary>
@@ -277,8 +277,8 @@ namespace Hand.Fendevio.Sozok37
         /// </summary>
         public bool IsShowSubForm
         {
-            get { return camelShowSubForm; }
-            set { camelShowSubForm = value; }
+            get { return _ShowSubForm; }
+            set { _ShowSubForm = value; }
         }
 
         /// <summary>
@@ -286,8 +286,8 @@ namespace Hand.Fendevio.Sozok37
         /// </summary>
         public string IsShowSubFormName
         {
-            get { return camelShowSubFormName; }
-            set { camelShowSubFormName = value; }
+            get { return _ShowSubFormName; }
+            set { _ShowSubFormName = value; }
         }
 
         /// <summary>
@@ -300,7 +300,7 @@ namespace Hand.Fendevio.Sozok37
         /// </summary>
         public bool IsCloseHantei
         {
-            get { return camelCloseHantei; }
+            get { return _CloseHantei; }
         }
 
         public FormMain()
@@ -450,7 +450,7 @@ namespace Hand.Fendevio.Sozok37
                     case "KSB010":              //控除額試算(法定相続人の数１〜）
                         // KSB010 is masked only when its setting is on and IsMynumberLoginCheck
                         // has been set to true. The other forms depend on their setting alone.
-                        return settingObj.IsKSB010_T_P_2_1 && camelMynumberLoginCheck == true;
+                        return settingObj.IsKSB010_T_P_2_1 && _MynumberLoginCheck == true;
                     default:
                         return false;
                 }

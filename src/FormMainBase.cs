@@ -37,33 +37,33 @@ namespace Hand.Fendevio.Sozok37
                 Sozok_Schema.IsSozok_Schema = new Sozok_Schema(this._dataManager);
 
                 // スキーマチェックテーブルクラスの取得
-                this.camelSchemaClass = SchemaUtility.GetSchemaCheckClass(this._dataManager);
+                this._SchemaClass = SchemaUtility.GetSchemaCheckClass(this._dataManager);
                 // The delegates and the error control are wired only when a check table was found.
                 // The return value tells the caller whether the check can be used.
-                if (this.camelSchemaClass != null)
+                if (this._SchemaClass != null)
                 {
                     // スキーマチェック（相続専用）のインスタンス生成
-                    this.camelSchemaIkkatsuCheck = new SchemaIkkatsuCheck(
-                        this.camelSchemaClass,
+                    this._SchemaIkkatsuCheck = new SchemaIkkatsuCheck(
+                        this._SchemaClass,
                         this._dataManager,
                         this.TreeTyohyo);
 
                     //----- 委譲の設定 ----->>>
-                    this.camelSchemaIkkatsuCheck.TyohyoKobetuCheck += Sozok_Schema.IsSozok_Schema.TyohyoKobetuCheck;
-                    this.camelSchemaIkkatsuCheck.RowKobetuCheck += Sozok_Schema.IsSozok_Schema.RowKobetuCheck;
-                    this.camelSchemaIkkatsuCheck.GetSeqRows +=Sozok_Schema.IsSozok_Schema.GetSeqRows;
-                    this.camelSchemaIkkatsuCheck.onGetDatas_Sozok += Sozok_Schema.IsSozok_Schema.GetDatas_Sozok;
+                    this._SchemaIkkatsuCheck.TyohyoKobetuCheck += Sozok_Schema.IsSozok_Schema.TyohyoKobetuCheck;
+                    this._SchemaIkkatsuCheck.RowKobetuCheck += Sozok_Schema.IsSozok_Schema.RowKobetuCheck;
+                    this._SchemaIkkatsuCheck.GetSeqRows +=Sozok_Schema.IsSozok_Schema.GetSeqRows;
+                    this._SchemaIkkatsuCheck.onGetDatas_Sozok += Sozok_Schema.IsSozok_Schema.GetDatas_Sozok;
                     // The completion handler is a method of this form, so errors are shown and
                     // recalculation is triggered here.
-                    this.camelSchemaIkkatsuCheck.AfterExecute += AfterExecuteProcess;
-                    this.camelSchemaIkkatsuCheck.onCheckMojiSize_Sozok += Sozok_Schema.IsSozok_Schema.CheckMojiSize_Sozok;
-                    this.camelSchemaIkkatsuCheck.onCheckGroup_Sozok += Sozok_Schema.IsSozok_Schema.CheckGroup_Sozok;
-                    this.camelSchemaIkkatsuCheck.onCheckRequired += Sozok_Schema.IsSozok_Schema.CheckRequired;
-                    this.camelSchemaIkkatsuCheck.onCheckDate += Sozok_Schema.IsSozok_Schema.CheckDate;
-                    this.camelSchemaIkkatsuCheck.onCheckTelNum += Sozok_Schema.IsSozok_Schema.CheckTelNum;
-                    this.camelSchemaIkkatsuCheck.onGetTyohyoName_Sozok += TabTextName;
-                    this.camelSchemaIkkatsuCheck.onGetKomokuMei_Sozok += GetKomokuMei;
-                    this.camelSchemaIkkatsuCheck.IsShownOnProgressDialog_Sozok += Sozok_Schema.IsSozok_Schema.IsShownOnProgressDialog_Sozok;
+                    this._SchemaIkkatsuCheck.AfterExecute += AfterExecuteProcess;
+                    this._SchemaIkkatsuCheck.onCheckMojiSize_Sozok += Sozok_Schema.IsSozok_Schema.CheckMojiSize_Sozok;
+                    this._SchemaIkkatsuCheck.onCheckGroup_Sozok += Sozok_Schema.IsSozok_Schema.CheckGroup_Sozok;
+                    this._SchemaIkkatsuCheck.onCheckRequired += Sozok_Schema.IsSozok_Schema.CheckRequired;
+                    this._SchemaIkkatsuCheck.onCheckDate += Sozok_Schema.IsSozok_Schema.CheckDate;
+                    this._SchemaIkkatsuCheck.onCheckTelNum += Sozok_Schema.IsSozok_Schema.CheckTelNum;
+                    this._SchemaIkkatsuCheck.onGetTyohyoName_Sozok += TabTextName;
+                    this._SchemaIkkatsuCheck.onGetKomokuMei_Sozok += GetKomokuMei;
+                    this._SchemaIkkatsuCheck.IsShownOnProgressDialog_Sozok += Sozok_Schema.IsSozok_Schema.IsShownOnProgressDialog_Sozok;
                     //<<<----- 委譲の設定 -----
 
                     // IS_SOZOKというものが存在しないので必須コードを上書きしておく
@@ -72,11 +72,11 @@ namespace Hand.Fendevio.Sozok37
                     // やり直し入力用に上書き
                     this.ucSchemaError1.IsReCheck = false;
                     // 製品種別上書き
-                    this.ucSchemaError1.camelProductType = ProductType.SZK;
+                    this.ucSchemaError1._ProductType = ProductType.SZK;
                     // メッセージマネージャー
                     this.ucSchemaError1.MessageMan = this.messageManagerLambda;
                     // 一括スキーマチェッククラス
-                    this.ucSchemaError1.IkkatsuCheck = this.camelSchemaIkkatsuCheck;
+                    this.ucSchemaError1.IkkatsuCheck = this._SchemaIkkatsuCheck;
                     // スキーマエラー表示コントロールにデリゲードを登録
                     this.ucSchemaError1.onTyohyoOpen_Sozok += TyohyoOpen;                    
                     this.ucSchemaError1.onGetName += Sozok_Schema.IsSozok_Schema.GetName;
@@ -101,7 +101,7 @@ namespace Hand.Fendevio.Sozok37
 
                 }
 
-                return this.camelSchemaClass != null;
+                return this._SchemaClass != null;
             }
             catch (Exception)
             {
@@ -121,7 +121,7 @@ namespace Hand.Fendevio.Sozok37
         {            
             // Grid settings are saved and the base close logic runs only after a first schema
             // check has happened. Before that, closing the pane does nothing here.
-            if (!this.camelFirstSchemaCheck)
+            if (!this._FirstSchemaCheck)
             {
                 return;
             }

@@ -11,13 +11,13 @@ namespace Hand.Fendevio.Sozok37
 	/// </summary>
 	public class FormSchemaCheck_Sozok : Form
 	{
-		private readonly SchemaIkkatsuCheck camelIkkatsuCheck;
+		private readonly SchemaIkkatsuCheck _IkkatsuCheck;
 		private readonly Label labelTyohyo;
 		private readonly ProgressBar progressBar1;
 
 		public FormSchemaCheck_Sozok(SchemaClass schemaClass_, DataManager dataManager_, SchemaIkkatsuCheck ikkatsuCheck_, bool isSozok_)
 		{
-			this.camelIkkatsuCheck = ikkatsuCheck_;
+			this._IkkatsuCheck = ikkatsuCheck_;
 			this.Text = isSozok_ ? "データチェック（相続税）" : "データチェック（贈与税）";
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.StartPosition = FormStartPosition.CenterParent;
@@ -35,7 +35,7 @@ namespace Hand.Fendevio.Sozok37
 		{
 			try
 			{
-				this.camelIkkatsuCheck.Execute(false, (name_, no_, count_) =>
+				this._IkkatsuCheck.Execute(false, (name_, no_, count_) =>
 				{
 					this.labelTyohyo.Text = name_;
 					this.progressBar1.Maximum = count_;

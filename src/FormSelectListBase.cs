@@ -28,15 +28,15 @@ namespace Hand.Fendevio.Sozok37
 
 		#region 変数
 		/// <summary>一覧の列（列名・見出し・幅）</summary>
-		private readonly List<object[]> camelColumns = new List<object[]>();
+		private readonly List<object[]> _Columns = new List<object[]>();
 		/// <summary>一覧の行（表示順）</summary>
-		private DataRow[] camelRows = new DataRow[0];
+		private DataRow[] _Rows = new DataRow[0];
 		/// <summary>次に置くボタンの位置</summary>
-		private int camelButtonTop = 8;
+		private int _ButtonTop = 8;
 		/// <summary>最初に選ぶ行</summary>
-		private int camelStartIndex;
+		private int _StartIndex;
 		/// <summary>一覧を表示せずに開く設定の帳票ID</summary>
-		private string camelConfigId;
+		private string _ConfigId;
 		#endregion
 
 		#region コンストラクタ
@@ -49,7 +49,7 @@ namespace Hand.Fendevio.Sozok37
 			: base(D)
 		{
 			this.InitializeComponent();
-			this.camelStartIndex = index_;
+			this._StartIndex = index_;
 		}
 		#endregion
 
@@ -57,7 +57,7 @@ namespace Hand.Fendevio.Sozok37
 		/// <summary>一覧に出す列を加えます。</summary>
 		protected void AddColumn(string columnName_, string caption_, int width_)
 		{
-			this.camelColumns.Add(new object[] { columnName_, caption_, width_ });
+			this._Columns.Add(new object[] { columnName_, caption_, width_ });
 		}
 
 		/// <summary>一覧の行（表示順）。派生クラスが返します。</summary>
@@ -72,31 +72,31 @@ namespace Hand.Fendevio.Sozok37
 			DataTable list = new DataTable("LIST");
 			try
 			{
-				this.camelRows = this.GetRows();
-				foreach (object[] column in this.camelColumns)
+				this._Rows = this.GetRows();
+				foreach (object[] column in this._Columns)
 				{
-					list.Columns.Add((string)column[0], this.camelRows.Length == 0 ? typeof(string) : this.camelRows[0].Table.Columns[(string)column[0]].DataType);
+					list.Columns.Add((string)column[0], this._Rows.Length == 0 ? typeof(string) : this._Rows[0].Table.Columns[(string)column[0]].DataType);
 				}
-				foreach (DataRow row in this.camelRows)
+				foreach (DataRow row in this._Rows)
 				{
 					DataRow item = list.NewRow();
-					foreach (object[] column in this.camelColumns)
+					foreach (object[] column in this._Columns)
 					{
 						item[(string)column[0]] = row[(string)column[0]];
 					}
 					list.Rows.Add(item);
 				}
 				this.ultraGrid1.DataSource = list;
-				foreach (object[] column in this.camelColumns)
+				foreach (object[] column in this._Columns)
 				{
 					UltraGridColumn gridColumn = this.ultraGrid1.DisplayLayout.Bands[0].Columns[(string)column[0]];
 					gridColumn.Header.Caption = (string)column[1];
 					gridColumn.Width = (int)column[2];
 					gridColumn.CellActivation = Activation.NoEdit;
 				}
-				if (this.camelRows.Length != 0)
+				if (this._Rows.Length != 0)
 				{
-					UltraGridRow gridRow = this.ultraGrid1.Rows[Math.Max(0, Math.Min(index_, this.camelRows.Length - 1))];
+					UltraGridRow gridRow = this.ultraGrid1.Rows[Math.Max(0, Math.Min(index_, this._Rows.Length - 1))];
 					gridRow.Activate();
 					gridRow.Selected = true;
 				}
@@ -119,14 +119,14 @@ namespace Hand.Fendevio.Sozok37
 			get
 			{
 				int index = this.ActiveIndex;
-				return index < 0 || index >= this.camelRows.Length ? null : this.camelRows[index];
+				return index < 0 || index >= this._Rows.Length ? null : this._Rows[index];
 			}
 		}
 
 		/// <summary>一覧の行数</summary>
 		protected int RowCount
 		{
-			get { return this.camelRows.Length; }
+			get { return this._Rows.Length; }
 		}
 		#endregion
 
@@ -136,14 +136,14 @@ namespace Hand.Fendevio.Sozok37
 		{
 			Button button = new Button();
 			button.Font = this.btnSelect.Font;
-			button.Location = new Point(8, this.camelButtonTop);
+			button.Location = new Point(8, this._ButtonTop);
 			button.Size = new Size(105, 30);
 			button.Text = text_;
 			button.UseVisualStyleBackColor = true;
 			button.Click += click_;
 			button.Click += delegate { this.ButtonControl(); };
 			this.panelButton.Controls.Add(button);
-			this.camelButtonTop += 36;
+			this._ButtonTop += 36;
 			return button;
 		}
 
@@ -151,7 +151,7 @@ namespace Hand.Fendevio.Sozok37
 		protected virtual void ButtonControl()
 		{
 			this.btnSelect.Enabled = this.ActiveDataRow != null;
-			if (this.camelConfigId != null)
+			if (this._ConfigId != null)
 			{
 				this.chkNoList.Enabled = this.RowCount != 0;
 			}
@@ -166,7 +166,7 @@ namespace Hand.Fendevio.Sozok37
 		/// <summary>「一覧を表示せずに開く」を出します（帳票IDの設定を読み書きします）。</summary>
 		protected void SetNoListCheck(string id_, bool enable_, bool check_)
 		{
-			this.camelConfigId = id_;
+			this._ConfigId = id_;
 			this.chkNoList.Visible = true;
 			this.chkNoList.Checked = check_;
 			this.chkNoList.Enabled = enable_;
@@ -212,14 +212,14 @@ namespace Hand.Fendevio.Sozok37
 		#region イベント
 		private void FormSelectListBase_Load(object sender, EventArgs e)
 		{
-			this.ListReDraw(this.camelStartIndex);
+			this.ListReDraw(this._StartIndex);
 		}
 
 		private void FormSelectListBase_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			if (this.camelConfigId != null && this.chkNoList.Enabled)
+			if (this._ConfigId != null && this.chkNoList.Enabled)
 			{
-				CalculateCommon.IsWindowFormConfig(this.D, this.camelConfigId, this.chkNoList.Checked);
+				CalculateCommon.IsWindowFormConfig(this.D, this._ConfigId, this.chkNoList.Checked);
 			}
 		}
 

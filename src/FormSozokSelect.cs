@@ -13,14 +13,14 @@ namespace Hand.Fendevio.Sozok37
 	public class FormSozokSelect : FormSelectListBase
 	{
 		/// <summary>帳票ID</summary>
-		private readonly string camelId;
+		private readonly string _Id;
 		private Button btnCopy;
 		private Button btnPaste;
 
 		public FormSozokSelect(DataManager D, string id_, int index_)
 			: base(D, index_)
 		{
-			this.camelId = id_;
+			this._Id = id_;
 			this.Name = "FormSozokSelect";
 			this.Text = id_ == "KZDIRS" ? "相続人の選択" : "受贈者の選択";
 			this.AddColumn("C1", "№", 40);
@@ -32,7 +32,7 @@ namespace Hand.Fendevio.Sozok37
 		protected override DataRow[] GetRows()
 		{
 			// 作成の判定は、相続人は KSOZK11.C44、受贈者は KZYUZO1.C32（KZDIRZ）・C33（KZTPZ1）・C34（KZTPZ2）
-			switch (this.camelId)
+			switch (this._Id)
 			{
 				case "KZDIRS":
 					return ((DB)this.D.T).KSOZK11.Select("C1<>0 AND C44='作成する'", "C1");
@@ -67,7 +67,7 @@ namespace Hand.Fendevio.Sozok37
 			DataRow row = this.ActiveDataRow;
 			if (row != null && this.EventCopy != null)
 			{
-				this.EventCopy(this.D, (int)row["C2"], this.camelId);
+				this.EventCopy(this.D, (int)row["C2"], this._Id);
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace Hand.Fendevio.Sozok37
 				return;
 			}
 			string message = null;
-			switch (this.EventPaste(this.D, (int)row["C2"], this.camelId, this.camelId, this.D.MessageManKobetu))
+			switch (this.EventPaste(this.D, (int)row["C2"], this._Id, this._Id, this.D.MessageManKobetu))
 			{
 				case -1:
 					message = "貼り付けできませんでした。";

@@ -51,7 +51,7 @@ namespace Hand.Fendevio.Sozok37
 		/// <summary>表示するライセンスの状態</summary>
 		public LicenseDataManagerBase LicenseDataManager { get; set; }
 
-		private readonly DataManager camelD;
+		private readonly DataManager _D;
 
 		public FormVersionInfo()
 		{
@@ -60,7 +60,7 @@ namespace Hand.Fendevio.Sozok37
 
 		public FormVersionInfo(DataManager D) : this()
 		{
-			this.camelD = D;
+			this._D = D;
 		}
 
 		private static string VersionOf(Type type_)
@@ -81,7 +81,7 @@ namespace Hand.Fendevio.Sozok37
 				}
 			}
 			this.labelVersion.Text = "バージョン " + ProgramVersion
-				+ ((this.camelD != null && this.camelD.Edition != 0) ? "（" + this.camelD.Edition.ToString() + "年版）" : string.Empty);
+				+ ((this._D != null && this._D.Edition != 0) ? "（" + this._D.Edition.ToString() + "年版）" : string.Empty);
 			this.textBoxModules.Text = "Sozoku37.exe\t" + ProgramVersion + Environment.NewLine
 				+ "Lambda.dll\t" + LambdaDLLVersion + Environment.NewLine
 				+ "Print\t" + PrintDLLVersion + Environment.NewLine

@@ -18,9 +18,9 @@ namespace Hand.Fendevio.Sozok37
 		public new event Event_ButtonNewClick ButtonNewClick;
 
 		/// <summary>帳票ID</summary>
-		private readonly string camelId;
+		private readonly string _Id;
 		/// <summary>区分（SELECT1.C1）1:小規模宅地等 2:一の宅地等 3:特定計画山林</summary>
-		private readonly int camelKind;
+		private readonly int _Kind;
 		private Button btnNew;
 		private Button btnDelete;
 		private Button btnUp;
@@ -29,8 +29,8 @@ namespace Hand.Fendevio.Sozok37
 		public FormZaisanSelect(DataManager D, string IsID_, int IsC1_, bool IsEnable_, bool IsCheck_, int index_)
 			: base(D, index_)
 		{
-			this.camelId = IsID_;
-			this.camelKind = IsC1_;
+			this._Id = IsID_;
+			this._Kind = IsC1_;
 			this.Name = "FormZaisanSelect";
 			this.Text = IsC1_ == 1 ? "小規模宅地等の選択" : IsC1_ == 2 ? "一の宅地等の選択" : "特定計画山林の選択";
 			this.AddColumn("C2", "№", 40);
@@ -48,11 +48,11 @@ namespace Hand.Fendevio.Sozok37
 
 		protected override DataRow[] GetRows()
 		{
-			string where = "C1=" + this.camelKind.ToString();
-			if (this.camelKind == 2)
+			string where = "C1=" + this._Kind.ToString();
+			if (this._Kind == 2)
 			{
 				// 一の宅地等は S11F24 を F1 で分ける
-				where += " AND F1=" + (this.camelId == "S11F24").ToString();
+				where += " AND F1=" + (this._Id == "S11F24").ToString();
 			}
 			return ((DB)this.D.T).SELECT1.Select(where, "C4");
 		}
@@ -79,14 +79,14 @@ namespace Hand.Fendevio.Sozok37
 		/// <summary>新規作成：呼出し元の選択画面で財産を選び、作った番号の明細を開きます。</summary>
 		private void btnNew_Click(object sender, EventArgs e)
 		{
-			string no = this.ButtonNewClick(this.camelId, this.camelKind, false);
+			string no = this.ButtonNewClick(this._Id, this._Kind, false);
 			this.ListReDraw(this.ActiveIndex);
 			int c2;
 			if (int.TryParse(no, out c2) && c2 > 0)
 			{
 				this.IsNo = no;
 				this.IsIndex = Math.Max(0, this.RowCount - 1);
-				this.OnDBRowEdit_Recalculation(this.camelId);
+				this.OnDBRowEdit_Recalculation(this._Id);
 				this.DialogResult = DialogResult.OK;
 				this.Close();
 			}
@@ -107,7 +107,7 @@ namespace Hand.Fendevio.Sozok37
 			{
 				this.D.InvokeEvent = false;
 				DB.SZAIRI1Row zaisan = CalculateCommon.IsSZAIRI1Row(this.D, row.C3);
-				switch (this.camelKind)
+				switch (this._Kind)
 				{
 					case 1:
 						CalculateCommon.DELETE_S11F21(this.D, zaisan, row);
@@ -120,8 +120,8 @@ namespace Hand.Fendevio.Sozok37
 						break;
 				}
 				db.SELECT1.RemoveSELECT1Row(row);
-				CalculateCommon.SELECT1_RENO(this.D, this.camelKind);
-				if (zaisan != null && this.camelKind != 2)
+				CalculateCommon.SELECT1_RENO(this.D, this._Kind);
+				if (zaisan != null && this._Kind != 2)
 				{
 					CalculateCommon.ChangeC115(zaisan);
 					CalculateMain.ExecuteSZAIRI(this.D, zaisan);
@@ -136,8 +136,8 @@ namespace Hand.Fendevio.Sozok37
 				this.D.InvokeEvent = invokeEvent;
 			}
 			this.D.Modified = true;
-			this.OnAfter_Delete(this.camelId, new string[0]);
-			this.OnDBRowEdit_Recalculation(this.camelId);
+			this.OnAfter_Delete(this._Id, new string[0]);
+			this.OnDBRowEdit_Recalculation(this._Id);
 			this.ListReDraw(index);
 		}
 
@@ -160,13 +160,13 @@ namespace Hand.Fendevio.Sozok37
 			{
 				return;
 			}
-			this.OnBefore_UpDown(this.camelId);
+			this.OnBefore_UpDown(this._Id);
 			bool invokeEvent = this.D.InvokeEvent;
 			try
 			{
 				this.D.InvokeEvent = false;
 				SwapValue(rows[index], rows[index + move_], "C4");
-				CalculateCommon.SELECT1_RENO(this.D, this.camelKind);
+				CalculateCommon.SELECT1_RENO(this.D, this._Kind);
 			}
 			catch
 			{
@@ -176,7 +176,7 @@ namespace Hand.Fendevio.Sozok37
 				this.D.InvokeEvent = invokeEvent;
 			}
 			this.D.Modified = true;
-			this.OnDBRowEdit_Recalculation(this.camelId);
+			this.OnDBRowEdit_Recalculation(this._Id);
 			this.ListReDraw(index + move_);
 		}
 	}

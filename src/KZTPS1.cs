@@ -393,18 +393,18 @@ namespace Hand.Fendevio.Sozok37
         }
         #endregion
 
-        DB.KTOKUT1DataTable camelDataTableKTOKUT1;
-        DB.KTOKUT1Row camelKTOKUT1EmptyRow;
+        DB.KTOKUT1DataTable _DataTableKTOKUT1;
+        DB.KTOKUT1Row _KTOKUT1EmptyRow;
 
         protected override void MakeDataTable()
         {
             try
             {
-                camelDataTableKTOKUT1 = (DB.KTOKUT1DataTable)(DataManager.T as DB).KTOKUT1.Copy();
-                camelDataTableKTOKUT1.Rows.Clear();
+                _DataTableKTOKUT1 = (DB.KTOKUT1DataTable)(DataManager.T as DB).KTOKUT1.Copy();
+                _DataTableKTOKUT1.Rows.Clear();
                 // NewRow on the cleared copy gives a detached row with the KTOKUT1 columns, used
                 // below as the blank entry for missing slots.
-                camelKTOKUT1EmptyRow = (DB.KTOKUT1Row)camelDataTableKTOKUT1.NewRow();
+                _KTOKUT1EmptyRow = (DB.KTOKUT1Row)_DataTableKTOKUT1.NewRow();
             }
             catch { }
         }
@@ -458,7 +458,7 @@ namespace Hand.Fendevio.Sozok37
                         {
                             // The same placeholder row is reused for every missing slot. It is
                             // never added to a table, so it only supplies empty column values.
-                            bunkatsu_rows[i].Add(camelKTOKUT1EmptyRow);
+                            bunkatsu_rows[i].Add(_KTOKUT1EmptyRow);
                         }
                     }
                 }

@@ -13,8 +13,8 @@ namespace Hand.Fendevio.Sozok37
     /// </summary>
     class PrintClassS010F1 : SozokuPrintClass
     {
-        private DataTable camelDataTableS010F11;
-        private DataTable camelDataTableS010F12;
+        private DataTable _DataTableS010F11;
+        private DataTable _DataTableS010F12;
 
         /// <summary>
         /// プレビュー時かどうか
@@ -29,7 +29,7 @@ namespace Hand.Fendevio.Sozok37
         /// <summary>
         /// 印刷項目
         /// </summary>
-        private string[] camelPrintFieldNames = { "C18", "C19", "C10", "C11", "C201", "C202", "C301" };
+        private string[] _PrintFieldNames = { "C18", "C19", "C10", "C11", "C201", "C202", "C301" };
 
         /// <summary>
         /// 帳票初期処理
@@ -52,11 +52,11 @@ namespace Hand.Fendevio.Sozok37
                 // Copy keeps the typed schema, so NewRow below gives rows with the same columns
                 // and defaults. The rows are cleared because these tables only serve as row
                 // factories.
-                camelDataTableS010F11 = ((DB)DataManager.T).S010F11.Copy();
-                camelDataTableS010F11.Rows.Clear();
+                _DataTableS010F11 = ((DB)DataManager.T).S010F11.Copy();
+                _DataTableS010F11.Rows.Clear();
 
-                camelDataTableS010F12 = ((DB)DataManager.T).S010F12.Copy();
-                camelDataTableS010F12.Rows.Clear();
+                _DataTableS010F12 = ((DB)DataManager.T).S010F12.Copy();
+                _DataTableS010F12.Rows.Clear();
             }
             catch { }
         }
@@ -195,8 +195,8 @@ namespace Hand.Fendevio.Sozok37
                     meisai_ = new DataRow[ROWNUM_PERPAGE];
                     for (int intCntRow = 0; intCntRow < ROWNUM_PERPAGE; intCntRow++)
                     {
-                        meisai_[intCntRow] = camelDataTableS010F12.NewRow();
-                        meisai_[intCntRow].ItemArray = (object[])camelDataTableS010F12.NewRow().ItemArray.Clone();
+                        meisai_[intCntRow] = _DataTableS010F12.NewRow();
+                        meisai_[intCntRow].ItemArray = (object[])_DataTableS010F12.NewRow().ItemArray.Clone();
                     }
                 }
 
@@ -231,12 +231,12 @@ namespace Hand.Fendevio.Sozok37
                     }
                     else
                     {
-                        // Continuation pages get a new row that copies only camelPrintFieldNames,
+                        // Continuation pages get a new row that copies only _PrintFieldNames,
                         // so those header fields repeat. Every other column keeps its default
                         // value, and JyokenPrint checks C1 on that row.
-                        datas_[0][f11ArrayCount] = camelDataTableS010F11.NewRow();
-                        datas_[0][f11ArrayCount].ItemArray = (object[])camelDataTableS010F11.NewRow().ItemArray.Clone();
-                        foreach (var item in camelPrintFieldNames)
+                        datas_[0][f11ArrayCount] = _DataTableS010F11.NewRow();
+                        datas_[0][f11ArrayCount].ItemArray = (object[])_DataTableS010F11.NewRow().ItemArray.Clone();
+                        foreach (var item in _PrintFieldNames)
                         {
                             datas_[0][f11ArrayCount][item] = S010F11row_[item];
                         }
@@ -250,8 +250,8 @@ namespace Hand.Fendevio.Sozok37
                     // page.
                     if (meisai_.Length <= intCntRow)
                     {
-                        datas_[1][f12ArrayCount] = camelDataTableS010F12.NewRow();
-                        datas_[1][f12ArrayCount].ItemArray = (object[])camelDataTableS010F12.NewRow().ItemArray.Clone();
+                        datas_[1][f12ArrayCount] = _DataTableS010F12.NewRow();
+                        datas_[1][f12ArrayCount].ItemArray = (object[])_DataTableS010F12.NewRow().ItemArray.Clone();
                     }
                     else
                     {

@@ -36,7 +36,7 @@ namespace Hand.Fendevio.Sozok37
             }
 
             /// <summary>
-            /// Field condition hook: a "HANTEI" field sets camelPatternNum from the HHZ0101 row,
+            /// Field condition hook: a "HANTEI" field sets _PatternNum from the HHZ0101 row,
             /// and the PATTERN1/PATTERN2 fields print only for that pattern.
             /// </summary>
             void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
@@ -55,11 +55,11 @@ namespace Hand.Fendevio.Sozok37
                             break;
 
                         case "PATTERN1":
-                            outrec_.IsPrint = (this.camelPatternNum == 1 ? true : false);
+                            outrec_.IsPrint = (this._PatternNum == 1 ? true : false);
                             break;
 
                         case "PATTERN2":
-                            outrec_.IsPrint = (this.camelPatternNum == 2 ? true : false);
+                            outrec_.IsPrint = (this._PatternNum == 2 ? true : false);
                             break;
                     }
                 }

@@ -199,11 +199,11 @@ namespace Hand.Fendevio.Sozok37
                             break;
 
                         case "PATTERN1":
-                            outrec_.IsPrint = (this.camelPatternNum == 1 ? true : false);
+                            outrec_.IsPrint = (this._PatternNum == 1 ? true : false);
                             break;
 
                         case "PATTERN2":
-                            outrec_.IsPrint = (this.camelPatternNum == 2 ? true : false);
+                            outrec_.IsPrint = (this._PatternNum == 2 ? true : false);
                             break;
                     }
                 }

@@ -216,7 +216,7 @@ namespace Hand.Fendevio.Sozok37
 					}
 				}
 				// HANTEI must be evaluated before the PATTERN1/PATTERN2 fields, because they read
-				// camelPatternNum set by HyokaPatternHantei. Any exception leaves the print flag
+				// _PatternNum set by HyokaPatternHantei. Any exception leaves the print flag
 				// unchanged.
 				try
 				{
@@ -228,10 +228,10 @@ namespace Hand.Fendevio.Sozok37
 							this.HyokaPatternHantei(hhz.C1);
 							break;
 						case "PATTERN1":
-							outrec_.IsPrint = (this.camelPatternNum == 1);
+							outrec_.IsPrint = (this._PatternNum == 1);
 							break;
 						case "PATTERN2":
-							outrec_.IsPrint = (this.camelPatternNum == 2);
+							outrec_.IsPrint = (this._PatternNum == 2);
 							break;
 					}
 				}

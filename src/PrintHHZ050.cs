@@ -14,8 +14,8 @@ namespace Hand.Fendevio.Sozok37
 		/// Empty clones of the HHZ0502/HHZ0503 schemas. They are used only to build the
 		/// carried-forward total rows without adding them to the real tables.
 		/// </summary>
-		private DataTable camelDataTableHHZ0502;
-		private DataTable camelDataTableHHZ0503;
+		private DataTable _DataTableHHZ0502;
+		private DataTable _DataTableHHZ0503;
 		
 		public PrintHHZ050(string id_, DataManager dm_) : base(id_, dm_)
         {
@@ -32,10 +32,10 @@ namespace Hand.Fendevio.Sozok37
 		{
 			try
 			{
-				this.camelDataTableHHZ0502 = ((DB)base.DataManager.T).HHZ0502.Copy();
-				this.camelDataTableHHZ0502.Rows.Clear();
-				this.camelDataTableHHZ0503 = ((DB)base.DataManager.T).HHZ0503.Copy();
-				this.camelDataTableHHZ0503.Rows.Clear();
+				this._DataTableHHZ0502 = ((DB)base.DataManager.T).HHZ0502.Copy();
+				this._DataTableHHZ0502.Rows.Clear();
+				this._DataTableHHZ0503 = ((DB)base.DataManager.T).HHZ0503.Copy();
+				this._DataTableHHZ0503.Rows.Clear();
 			}
 			catch
 			{
@@ -79,7 +79,7 @@ namespace Hand.Fendevio.Sozok37
 							num3 += ((DB.HHZ0502Row)array[i]).C102;
 							num4 += ((DB.HHZ0502Row)array[i]).C103;
 						}
-						dataRow = this.camelDataTableHHZ0502.NewRow();
+						dataRow = this._DataTableHHZ0502.NewRow();
 						// The label reads "next page total".
 						dataRow["C101"] = "次　葉　合　計";
 						dataRow["C102"] = num3;
@@ -94,7 +94,7 @@ namespace Hand.Fendevio.Sozok37
 							num3 += ((DB.HHZ0503Row)array2[j]).C102;
 							num4 += ((DB.HHZ0503Row)array2[j]).C103;
 						}
-						dataRow2 = this.camelDataTableHHZ0503.NewRow();
+						dataRow2 = this._DataTableHHZ0503.NewRow();
 						dataRow2["C101"] = "次　葉　合　計";
 						dataRow2["C102"] = num3;
 						dataRow2["C103"] = num4;
@@ -222,12 +222,12 @@ namespace Hand.Fendevio.Sozok37
 							{
 								if (individualDecision == "PATTERN2")
 								{
-									outrec_.IsPrint = (this.camelPatternNum == 2);
+									outrec_.IsPrint = (this._PatternNum == 2);
 								}
 							}
 							else
 							{
-								outrec_.IsPrint = (this.camelPatternNum == 1);
+								outrec_.IsPrint = (this._PatternNum == 1);
 							}
 						}
 						else

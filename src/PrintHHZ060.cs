@@ -178,7 +178,7 @@ namespace Hand.Fendevio.Sozok37
                         break;
                 }
 
-                // PATTERN1 prints only when camelPatternNum is 1, and PATTERN2 only when it is 2.
+                // PATTERN1 prints only when _PatternNum is 1, and PATTERN2 only when it is 2.
                 // Any other value hides both. An exception here is swallowed, and outrec_ keeps
                 // whatever was set before it.
                 try
@@ -189,10 +189,10 @@ namespace Hand.Fendevio.Sozok37
                             this.HyokaPatternHantei(hhz0601.C1);
                             break;
                         case "PATTERN1":
-                            outrec_.IsPrint = camelPatternNum == 1 ? true : false;
+                            outrec_.IsPrint = _PatternNum == 1 ? true : false;
                             break;
                         case "PATTERN2":
-                            outrec_.IsPrint = camelPatternNum == 2 ? true : false;
+                            outrec_.IsPrint = _PatternNum == 2 ? true : false;
                             break;
                     }
                 }

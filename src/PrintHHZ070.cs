@@ -115,10 +115,10 @@ namespace Hand.Fendevio.Sozok37
                             this.HyokaPatternHantei(hhz0701.C1);
                             break;
                         case "PATTERN1":
-                            outrec_.IsPrint = camelPatternNum == 1 ? true : false;
+                            outrec_.IsPrint = _PatternNum == 1 ? true : false;
                             break;
                         case "PATTERN2":
-                            outrec_.IsPrint = camelPatternNum == 2 ? true : false;
+                            outrec_.IsPrint = _PatternNum == 2 ? true : false;
                             break;
                     }
                 }

@@ -22,7 +22,7 @@ namespace Hand.Fendevio.Sozok37 {
             try {
                 // The shared page counter is static, so it is reset before each print run.
                 // Otherwise the count would carry over from an earlier run.
-                PrintMUL010.camelPageCounter = 1;
+                PrintMUL010._PageCounter = 1;
 
                 this.drawClasses.Add(
                     new DrawMUL010("MUL010", "SozokPrn37.dll", this.DataManager));
@@ -223,8 +223,8 @@ namespace Hand.Fendevio.Sozok37 {
         /// continuation pages advance it, and the totals sheet prints its current value. It relies
         /// on the sheets being drawn in the order they were added.
         /// </summary>
-        public static int camelPageCounter = 1;
-        public static int camelAnbun = 2;
+        public static int _PageCounter = 1;
+        public static int _Anbun = 2;
         /// <summary>
         /// 婚姻前に贈与によって取得した財産の明細書
         /// </summary>
@@ -244,18 +244,18 @@ namespace Hand.Fendevio.Sozok37 {
                 int anbun = 0;
                 int num = 0;
                 bool pattern = false ;
-                decimal camelWariai = 0;
+                decimal _Wariai = 0;
 
                 try {
                     switch (outrec_.FieldName.ToString()) {
                         case "PRINT_PageNo":
-                            PrintMUL010.camelPageCounter = 1;
+                            PrintMUL010._PageCounter = 1;
 
-                            // camelAnbun is set here but is not read anywhere in this class.
-                            PrintMUL010.camelAnbun = (int)this.DataRows[0][0]["C10031"];
+                            // _Anbun is set here but is not read anywhere in this class.
+                            PrintMUL010._Anbun = (int)this.DataRows[0][0]["C10031"];
 
                             outrec_.Text[0] = base.CurPageNo.ToString();
-                            PrintMUL010.camelPageCounter++;
+                            PrintMUL010._PageCounter++;
                             break;
 
                         case "MUL010_D_2_C704":
@@ -318,7 +318,7 @@ namespace Hand.Fendevio.Sozok37 {
                             // below then swallows that and the field is left unchanged.
                             int.TryParse(outrec_.FieldName.要素１, out num);
 
-                            camelWariai = (decimal)DataRows[num - 1][recno_]["C10204"];
+                            _Wariai = (decimal)DataRows[num - 1][recno_]["C10204"];
 
                             // On the first sheet, pattern is taken from the header row (C1011 or
                             // C3001 nonzero). On detail rows, a negative C801 also sets it.
@@ -326,7 +326,7 @@ namespace Hand.Fendevio.Sozok37 {
                                             ((decimal)this.DataRows[0][0]["C3001"] != 0) ? true : false;
 
                             PrintSozokuCommonCls.AnbunWariai(ref outrec_,
-                                            dm_, recno_, anbun, pattern, camelWariai);
+                                            dm_, recno_, anbun, pattern, _Wariai);
                             break;
 
                         case "MUL010_D_2_C10204":
@@ -334,14 +334,14 @@ namespace Hand.Fendevio.Sozok37 {
                             num = 0;
                             int.TryParse(outrec_.FieldName.要素１, out num);
 
-                            camelWariai = (decimal)DataRows[num - 1][recno_]["C10204"];
+                            _Wariai = (decimal)DataRows[num - 1][recno_]["C10204"];
 
                             pattern = ((decimal)this.DataRows[1][recno_]["C1011"] != 0) ||
                                               ((decimal)this.DataRows[1][recno_]["C3001"] != 0) ||
                                               ((decimal)this.DataRows[1][recno_]["C801"] < 0) ? true : false;
 
                             PrintSozokuCommonCls.AnbunWariai(ref outrec_,
-                                                dm_, recno_, anbun, pattern, camelWariai);
+                                                dm_, recno_, anbun, pattern, _Wariai);
                             break;
                     }
                 }
@@ -409,7 +409,7 @@ namespace Hand.Fendevio.Sozok37 {
                 int anbun = 0;
                 int num = 0;
 
-                decimal camelWariai = 0;
+                decimal _Wariai = 0;
 
                 // Unlike the first sheet, this handler has no try/catch. A bad 要素１ or row index
                 // here raises an exception to the caller.
@@ -418,9 +418,9 @@ namespace Hand.Fendevio.Sozok37 {
                         // Continuation pages are numbered from the base page number plus one. The
                         // counter ends one past the last page printed, and the totals sheet prints
                         // that value.
-                        PrintMUL010.camelPageCounter = base.CurPageNo + 1;
-                        outrec_.Text[0] = PrintMUL010.camelPageCounter.ToString();
-                        PrintMUL010.camelPageCounter++;
+                        PrintMUL010._PageCounter = base.CurPageNo + 1;
+                        outrec_.Text[0] = PrintMUL010._PageCounter.ToString();
+                        PrintMUL010._PageCounter++;
                         break;
 
                     case "MUL010_D_2_C704":
@@ -442,7 +442,7 @@ namespace Hand.Fendevio.Sozok37 {
                         num = 0;
                         int.TryParse(outrec_.FieldName.要素１, out num);
 
-                        camelWariai = (decimal)DataRows[num - 1][recno_]["C10204"];
+                        _Wariai = (decimal)DataRows[num - 1][recno_]["C10204"];
 
                         bool pattern =
                             ((decimal)this.DataRows[1][recno_]["C1011"] != 0) ||
@@ -450,7 +450,7 @@ namespace Hand.Fendevio.Sozok37 {
                             ((decimal)this.DataRows[1][recno_]["C801"] < 0);
 
                         PrintSozokuCommonCls.AnbunWariai(ref outrec_,
-                                        dm_, recno_, anbun, pattern, camelWariai);
+                                        dm_, recno_, anbun, pattern, _Wariai);
                         break;
                 }
             }
@@ -495,7 +495,7 @@ namespace Hand.Fendevio.Sozok37 {
                     case "PRINT_PageNo":
                         // This prints the counter as the earlier sheets left it. It relies on the
                         // totals sheet being drawn after them.
-                        outrec_.Text[0] = PrintMUL010.camelPageCounter.ToString();
+                        outrec_.Text[0] = PrintMUL010._PageCounter.ToString();
                         break;
                 }
             }

@@ -21,8 +21,8 @@ namespace Hand.Fendevio.Sozok37
         /// judged before the other fields of that record, or those fields will see the previous
         /// heir's rows.
         /// </summary>
-        private static DB.S010001Row camelS010001Row = null;
-        private static DB.KSOZK11Row camelKSOZK11Row = null;
+        private static DB.S010001Row _S010001Row = null;
+        private static DB.KSOZK11Row _KSOZK11Row = null;
         /// <summary>
         /// Set in the constructor. It is true when at least one KSOZK11 row has C39=0. It decides
         /// whether C204/C205 or C206 is shown.
@@ -153,60 +153,60 @@ namespace Hand.Fendevio.Sozok37
                 if (outrec_.Jyoken.個別判定要素 == "HANTEI")
                 {
                     outrec_.IsPrint = false;
-                    PrintS01000.camelS010001Row = null;
-                    PrintS01000.camelKSOZK11Row = null;
+                    PrintS01000._S010001Row = null;
+                    PrintS01000._KSOZK11Row = null;
                     // The length checks leave the static rows null when recno_ goes past the heir
                     // arrays, which stops the second switch for that record.
                     if (base.DataRows[0].Length > recno_)
                     {
-                        PrintS01000.camelS010001Row = (DB.S010001Row) base.DataRows[0][recno_];
+                        PrintS01000._S010001Row = (DB.S010001Row) base.DataRows[0][recno_];
                     }
                     if (base.DataRows[1].Length > recno_)
                     {
-                        PrintS01000.camelKSOZK11Row = (DB.KSOZK11Row) base.DataRows[1][recno_];
+                        PrintS01000._KSOZK11Row = (DB.KSOZK11Row) base.DataRows[1][recno_];
                     }
-                    if (PrintS01000.camelKSOZK11Row == null)
+                    if (PrintS01000._KSOZK11Row == null)
                     {
-                        this.camelPatternNum = 0;
+                        this._PatternNum = 0;
                         return;
                     }
                     // Pattern 1 is C1001=0 with C1011=0. Pattern 2 is C1001=0 with C1011=1.
                     // Anything else, including C1001 other than 0, is pattern 3.
-                    if ((PrintS01000.camelKSOZK11Row.C1001 == 0) && (PrintS01000.camelKSOZK11Row.C1011 == 0))
+                    if ((PrintS01000._KSOZK11Row.C1001 == 0) && (PrintS01000._KSOZK11Row.C1011 == 0))
                     {
-                        this.camelPatternNum = 1;
+                        this._PatternNum = 1;
                     }
-                    else if ((PrintS01000.camelKSOZK11Row.C1001 == 0) && (PrintS01000.camelKSOZK11Row.C1011 == 1))
+                    else if ((PrintS01000._KSOZK11Row.C1001 == 0) && (PrintS01000._KSOZK11Row.C1011 == 1))
                     {
-                        this.camelPatternNum = 2;
+                        this._PatternNum = 2;
                     }
                     else
                     {
-                        this.camelPatternNum = 3;
+                        this._PatternNum = 3;
                     }
                 }
                 else if (outrec_.Jyoken.個別判定要素 == "PATTERN1")
                 {
-                    outrec_.IsPrint = this.camelPatternNum == 1;
+                    outrec_.IsPrint = this._PatternNum == 1;
                 }
                 else if (outrec_.Jyoken.個別判定要素 == "PATTERN2")
                 {
-                    outrec_.IsPrint = this.camelPatternNum == 2;
+                    outrec_.IsPrint = this._PatternNum == 2;
                 }
                 else if (outrec_.Jyoken.個別判定要素 == "PATTERN3")
                 {
                     // "PATTERN3" fields print for both pattern 2 and pattern 3.
-                    outrec_.IsPrint = (this.camelPatternNum == 2) || (this.camelPatternNum == 3);
+                    outrec_.IsPrint = (this._PatternNum == 2) || (this._PatternNum == 3);
                 }
                 else if (outrec_.Jyoken.個別判定要素 == "個人番号")
                 {
-                    outrec_.IsPrint = this.camelPatternNum == 1;
+                    outrec_.IsPrint = this._PatternNum == 1;
                     // For SetID records only the pattern is checked. For all other records the
                     // personal-number field also needs a non-empty C1100 and a password from
                     // CipherD.
                     if (outrec_.IsPrint && (outrec_.Code != DrawCode.SetID))
                     {
-                        outrec_.IsPrint = (PrintS01000.camelKSOZK11Row.C1100 != string.Empty) && (base.DataManager.CipherD.GetPassword() != string.Empty);
+                        outrec_.IsPrint = (PrintS01000._KSOZK11Row.C1100 != string.Empty) && (base.DataManager.CipherD.GetPassword() != string.Empty);
                     }
                 }
                 string str = outrec_.FieldName.ToString();
@@ -273,7 +273,7 @@ namespace Hand.Fendevio.Sozok37
                 }
                 // Every field below needs both the S010001 row and the KSOZK11 row of the current
                 // heir.
-                if ((PrintS01000.camelKSOZK11Row == null) || (PrintS01000.camelS010001Row == null))
+                if ((PrintS01000._KSOZK11Row == null) || (PrintS01000._S010001Row == null))
                 {
                     return;
                 }
@@ -286,14 +286,14 @@ namespace Hand.Fendevio.Sozok37
                         {
                             // In pattern 3, these fields follow the IsTP1_1_2 setting. In patterns
                             // 1 and 2 they keep their current print state.
-                            outrec_.IsPrint = this.camelPatternNum == 3 ? ConfigManager.GetInstance().Setting.SozokSetting.IsTP1_1_2 : true;
+                            outrec_.IsPrint = this._PatternNum == 3 ? ConfigManager.GetInstance().Setting.SozokSetting.IsTP1_1_2 : true;
                         }
                         break;
                     case "S01000_D_1_C3":
                         if (outrec_.IsPrint)
                         {
-                            outrec_.IsPrint = this.camelPatternNum == 3 ? ConfigManager.GetInstance().Setting.SozokSetting.IsTP1_1_2 : true;
-                            if (outrec_.IsPrint && (this.camelPatternNum == 2))
+                            outrec_.IsPrint = this._PatternNum == 3 ? ConfigManager.GetInstance().Setting.SozokSetting.IsTP1_1_2 : true;
+                            if (outrec_.IsPrint && (this._PatternNum == 2))
                             {
                                 // In pattern 2 the field is moved 6 units to the right, keeping
                                 // the same width and height.
@@ -316,9 +316,9 @@ namespace Hand.Fendevio.Sozok37
                             // When either postcode part is present, each part is padded to 3 and 4
                             // characters and joined with a full-width dash, so "123" and "4567"
                             // give "123－4567". With both parts empty, nothing is printed.
-                            if ((PrintS01000.camelKSOZK11Row.C16 != string.Empty) || (PrintS01000.camelKSOZK11Row.C17 != string.Empty))
+                            if ((PrintS01000._KSOZK11Row.C16 != string.Empty) || (PrintS01000._KSOZK11Row.C17 != string.Empty))
                             {
-                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C16, 3, false, " ") + "－" + PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C17, 4, false, " ");
+                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C16, 3, false, " ") + "－" + PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C17, 4, false, " ");
                             }
                             else
                             {
@@ -329,7 +329,7 @@ namespace Hand.Fendevio.Sozok37
                     case "KSOZK1_D_2_C1015":
                         if (outrec_.IsPrint)
                         {
-                            if ((PrintS01000.camelKSOZK11Row.C1015 != string.Empty) || (PrintS01000.camelKSOZK11Row.C1016 != string.Empty))
+                            if ((PrintS01000._KSOZK11Row.C1015 != string.Empty) || (PrintS01000._KSOZK11Row.C1016 != string.Empty))
                             {
                                 // The postcode mark "〒" prints only when there is a postcode
                                 // beside it, using the same test as C1016.
@@ -344,9 +344,9 @@ namespace Hand.Fendevio.Sozok37
                     case "KSOZK1_D_2_C1016":
                         if (outrec_.IsPrint)
                         {
-                            if ((PrintS01000.camelKSOZK11Row.C1015 != string.Empty) || (PrintS01000.camelKSOZK11Row.C1016 != string.Empty))
+                            if ((PrintS01000._KSOZK11Row.C1015 != string.Empty) || (PrintS01000._KSOZK11Row.C1016 != string.Empty))
                             {
-                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C1015, 3, false, " ") + "－" + PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C1016, 4, false, " ");
+                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C1015, 3, false, " ") + "－" + PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C1016, 4, false, " ");
                             }
                             else
                             {
@@ -358,13 +358,13 @@ namespace Hand.Fendevio.Sozok37
                         if (outrec_.IsPrint)
                         {
                             // The address prints as its two parts joined without a separator.
-                            outrec_.Text[0] = PrintS01000.camelKSOZK11Row.C1017 + PrintS01000.camelKSOZK11Row.C1018;
+                            outrec_.Text[0] = PrintS01000._KSOZK11Row.C1017 + PrintS01000._KSOZK11Row.C1018;
                         }
                         break;
                     case "KSOZK1_D_2_C18":
                         if (outrec_.IsPrint && (outrec_.Jyoken.個別判定要素 == "PATTERN1"))
                         {
-                            outrec_.Text[0] = PrintS01000.camelKSOZK11Row.C18 + PrintS01000.camelKSOZK11Row.C19;
+                            outrec_.Text[0] = PrintS01000._KSOZK11Row.C18 + PrintS01000._KSOZK11Row.C19;
                         }
                         break;
                     case "KSOZK1_D_2_C20":
@@ -372,9 +372,9 @@ namespace Hand.Fendevio.Sozok37
                         {
                             // Phone parts are padded to 6, 4 and 4 characters and shown as "（a - b
                             // - c）". With all three parts empty, nothing is printed.
-                            if ((PrintS01000.camelKSOZK11Row.C20 != string.Empty) || (PrintS01000.camelKSOZK11Row.C21 != string.Empty) || (PrintS01000.camelKSOZK11Row.C22 != string.Empty))
+                            if ((PrintS01000._KSOZK11Row.C20 != string.Empty) || (PrintS01000._KSOZK11Row.C21 != string.Empty) || (PrintS01000._KSOZK11Row.C22 != string.Empty))
                             {
-                                outrec_.Text[0] = "（" + PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C20, 6, true, " ") + " - " + PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C21, 4, true, " ") + " - " + PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C22, 4, true, " ") + "）";
+                                outrec_.Text[0] = "（" + PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C20, 6, true, " ") + " - " + PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C21, 4, true, " ") + " - " + PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C22, 4, true, " ") + "）";
                             }
                             else
                             {
@@ -388,13 +388,13 @@ namespace Hand.Fendevio.Sozok37
                             // The date prints only when at least one of year, month or day is
                             // non-zero. Zero parts print as two spaces, so year 5, month 0 and day
                             // 12 give the C1005 text, then "5年  月12日相続開始".
-                            if ((PrintS01000.camelKSOZK11Row.C1006 + PrintS01000.camelKSOZK11Row.C1007 + PrintS01000.camelKSOZK11Row.C1008) == 0)
+                            if ((PrintS01000._KSOZK11Row.C1006 + PrintS01000._KSOZK11Row.C1007 + PrintS01000._KSOZK11Row.C1008) == 0)
                             {
                                 outrec_.IsPrint = false;
                             }
                             else
                             {
-                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C1005, 2, true, "　") + ((PrintS01000.camelKSOZK11Row.C1006 == 0) ? "  " : PrintS01000.camelKSOZK11Row.C1006.ToString()) + "年" + ((PrintS01000.camelKSOZK11Row.C1007 == 0) ? "  " : PrintS01000.camelKSOZK11Row.C1007.ToString()) + "月" + ((PrintS01000.camelKSOZK11Row.C1008 == 0) ? "  " : PrintS01000.camelKSOZK11Row.C1008.ToString()) + "日相続開始";
+                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C1005, 2, true, "　") + ((PrintS01000._KSOZK11Row.C1006 == 0) ? "  " : PrintS01000._KSOZK11Row.C1006.ToString()) + "年" + ((PrintS01000._KSOZK11Row.C1007 == 0) ? "  " : PrintS01000._KSOZK11Row.C1007.ToString()) + "月" + ((PrintS01000._KSOZK11Row.C1008 == 0) ? "  " : PrintS01000._KSOZK11Row.C1008.ToString()) + "日相続開始";
                             }
                         }
                         break;
@@ -403,17 +403,17 @@ namespace Hand.Fendevio.Sozok37
                         {
                             // Either C43 = "作成する" or C56 = 1 hides the personal number. Both
                             // checks run, and either one alone is enough.
-                            if (PrintS01000.camelKSOZK11Row.C43 == "作成する")
+                            if (PrintS01000._KSOZK11Row.C43 == "作成する")
                             {
                                 outrec_.IsPrint = false;
                             }
-                            if (PrintS01000.camelKSOZK11Row.C56 == 1)
+                            if (PrintS01000._KSOZK11Row.C56 == 1)
                             {
                                 outrec_.IsPrint = false;
                             }
                             if (outrec_.IsPrint)
                             {
-                                outrec_.Text[0] = PrintS01000.camelKSOZK11Row.C1013 + " " + PrintS01000.camelKSOZK11Row.C1014 + " 個人番号";
+                                outrec_.Text[0] = PrintS01000._KSOZK11Row.C1013 + " " + PrintS01000._KSOZK11Row.C1014 + " 個人番号";
                                 // The caption text has to be set before the shared setting routine
                                 // runs, because that routine can still clear IsPrint.
                                 PrintSozokuCommonCls.MyNumberPrintIsPrintSetting(base.ID, ref outrec_, base.RepeatCount);
@@ -424,13 +424,13 @@ namespace Hand.Fendevio.Sozok37
                         // Share ratio: a zero C204 is hidden when the heir's C1 is not positive,
                         // or when isC39 is set. Any non-zero C204 goes through AnbunWariai
                         // together with the KKIHON_T_1_1_2 value.
-                        if ((PrintS01000.camelS010001Row.C204 == 0m) && ((PrintS01000.camelS010001Row.C1 <= 0) || PrintS01000.isC39))
+                        if ((PrintS01000._S010001Row.C204 == 0m) && ((PrintS01000._S010001Row.C1 <= 0) || PrintS01000.isC39))
                         {
                             outrec_.IsPrint = false;
                         }
                         else
                         {
-                            PrintSozokuCommonCls.AnbunWariai(ref outrec_, dm_, recno_, dm_["KKIHON_T_1_1_2"].I, PrintS01000.camelS010001Row.C204);
+                            PrintSozokuCommonCls.AnbunWariai(ref outrec_, dm_, recno_, dm_["KKIHON_T_1_1_2"].I, PrintS01000._S010001Row.C204);
                         }
                         break;
                     case "S01000_D_1_C511":
@@ -615,54 +615,54 @@ namespace Hand.Fendevio.Sozok37
                 if (outrec_.Jyoken.個別判定要素 == "HANTEI")
                 {
                     outrec_.IsPrint = false;
-                    PrintS01000.camelS010001Row = null;
-                    PrintS01000.camelKSOZK11Row = null;
+                    PrintS01000._S010001Row = null;
+                    PrintS01000._KSOZK11Row = null;
                     if (base.DataRows[0].Length > recno_)
                     {
-                        PrintS01000.camelS010001Row = (DB.S010001Row) base.DataRows[0][recno_];
+                        PrintS01000._S010001Row = (DB.S010001Row) base.DataRows[0][recno_];
                     }
                     if (base.DataRows[1].Length > recno_)
                     {
-                        PrintS01000.camelKSOZK11Row = (DB.KSOZK11Row) base.DataRows[1][recno_];
+                        PrintS01000._KSOZK11Row = (DB.KSOZK11Row) base.DataRows[1][recno_];
                     }
-                    if (PrintS01000.camelKSOZK11Row == null)
+                    if (PrintS01000._KSOZK11Row == null)
                     {
-                        this.camelPatternNum = 0;
+                        this._PatternNum = 0;
                         return;
                     }
-                    if ((PrintS01000.camelKSOZK11Row.C1001 == 0) && (PrintS01000.camelKSOZK11Row.C1011 == 0))
+                    if ((PrintS01000._KSOZK11Row.C1001 == 0) && (PrintS01000._KSOZK11Row.C1011 == 0))
                     {
-                        this.camelPatternNum = 1;
+                        this._PatternNum = 1;
                     }
-                    else if ((PrintS01000.camelKSOZK11Row.C1001 == 0) && (PrintS01000.camelKSOZK11Row.C1011 == 1))
+                    else if ((PrintS01000._KSOZK11Row.C1001 == 0) && (PrintS01000._KSOZK11Row.C1011 == 1))
                     {
-                        this.camelPatternNum = 2;
+                        this._PatternNum = 2;
                     }
                     else
                     {
-                        this.camelPatternNum = 3;
+                        this._PatternNum = 3;
                     }
                 }
                 else if (outrec_.Jyoken.個別判定要素 == "PATTERN1")
                 {
-                    outrec_.IsPrint = this.camelPatternNum == 1;
+                    outrec_.IsPrint = this._PatternNum == 1;
                 }
                 else if (outrec_.Jyoken.個別判定要素 == "PATTERN2")
                 {
-                    outrec_.IsPrint = this.camelPatternNum == 2;
+                    outrec_.IsPrint = this._PatternNum == 2;
                 }
                 else if (outrec_.Jyoken.個別判定要素 == "PATTERN3")
                 {
-                    outrec_.IsPrint = (this.camelPatternNum == 2) || (this.camelPatternNum == 3);
+                    outrec_.IsPrint = (this._PatternNum == 2) || (this._PatternNum == 3);
                 }
                 else if (outrec_.Jyoken.個別判定要素 == "個人番号")
                 {
-                    outrec_.IsPrint = this.camelPatternNum == 1;
+                    outrec_.IsPrint = this._PatternNum == 1;
                     if (outrec_.IsPrint && (outrec_.Code != DrawCode.SetID))
                     {
                         // Continuation pages also require the IsS01000_T_P_2_1 setting before a
                         // personal number is printed.
-                        outrec_.IsPrint = (PrintS01000.camelKSOZK11Row.C1100 != string.Empty) && (base.DataManager.CipherD.GetPassword() != string.Empty) && ConfigManager.GetInstance().Setting.SozokSetting.IsS01000_T_P_2_1;
+                        outrec_.IsPrint = (PrintS01000._KSOZK11Row.C1100 != string.Empty) && (base.DataManager.CipherD.GetPassword() != string.Empty) && ConfigManager.GetInstance().Setting.SozokSetting.IsS01000_T_P_2_1;
                     }
                 }
                 string str = outrec_.FieldName.ToString();
@@ -680,7 +680,7 @@ namespace Hand.Fendevio.Sozok37
                         }
                         break;
                 }
-                if ((PrintS01000.camelKSOZK11Row == null) || (PrintS01000.camelS010001Row == null))
+                if ((PrintS01000._KSOZK11Row == null) || (PrintS01000._S010001Row == null))
                 {
                     return;
                 }
@@ -690,14 +690,14 @@ namespace Hand.Fendevio.Sozok37
                     case "KSOZK1_D_2_C10":
                         if (outrec_.IsPrint)
                         {
-                            outrec_.IsPrint = this.camelPatternNum == 3 ? ConfigManager.GetInstance().Setting.SozokSetting.IsTP1_1_2 : true;
+                            outrec_.IsPrint = this._PatternNum == 3 ? ConfigManager.GetInstance().Setting.SozokSetting.IsTP1_1_2 : true;
                         }
                         break;
                     case "S01000_D_1_C3":
                         if (outrec_.IsPrint)
                         {
-                            outrec_.IsPrint = this.camelPatternNum == 3 ? ConfigManager.GetInstance().Setting.SozokSetting.IsTP1_1_2 : true;
-                            if (outrec_.IsPrint && (this.camelPatternNum == 2))
+                            outrec_.IsPrint = this._PatternNum == 3 ? ConfigManager.GetInstance().Setting.SozokSetting.IsTP1_1_2 : true;
+                            if (outrec_.IsPrint && (this._PatternNum == 2))
                             {
                                 outrec_.Range = new RectangleF(outrec_.Range.Location.X + 6f, outrec_.Range.Location.Y, outrec_.Range.Width, outrec_.Range.Height);
                             }
@@ -713,9 +713,9 @@ namespace Hand.Fendevio.Sozok37
                     case "KSOZK1_D_2_C16":
                         if (outrec_.IsPrint)
                         {
-                            if ((PrintS01000.camelKSOZK11Row.C16 != string.Empty) || (PrintS01000.camelKSOZK11Row.C17 != string.Empty))
+                            if ((PrintS01000._KSOZK11Row.C16 != string.Empty) || (PrintS01000._KSOZK11Row.C17 != string.Empty))
                             {
-                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C16, 3, false, " ") + "－" + PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C17, 4, false, " ");
+                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C16, 3, false, " ") + "－" + PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C17, 4, false, " ");
                             }
                             else
                             {
@@ -726,7 +726,7 @@ namespace Hand.Fendevio.Sozok37
                     case "KSOZK1_D_2_C1015":
                         if (outrec_.IsPrint)
                         {
-                            if ((PrintS01000.camelKSOZK11Row.C1015 != string.Empty) || (PrintS01000.camelKSOZK11Row.C1016 != string.Empty))
+                            if ((PrintS01000._KSOZK11Row.C1015 != string.Empty) || (PrintS01000._KSOZK11Row.C1016 != string.Empty))
                             {
                                 outrec_.Text[0] = "〒";
                             }
@@ -739,9 +739,9 @@ namespace Hand.Fendevio.Sozok37
                     case "KSOZK1_D_2_C1016":
                         if (outrec_.IsPrint)
                         {
-                            if ((PrintS01000.camelKSOZK11Row.C1015 != string.Empty) || (PrintS01000.camelKSOZK11Row.C1016 != string.Empty))
+                            if ((PrintS01000._KSOZK11Row.C1015 != string.Empty) || (PrintS01000._KSOZK11Row.C1016 != string.Empty))
                             {
-                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C1015, 3, false, " ") + "－" + PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C1016, 4, false, " ");
+                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C1015, 3, false, " ") + "－" + PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C1016, 4, false, " ");
                             }
                             else
                             {
@@ -752,21 +752,21 @@ namespace Hand.Fendevio.Sozok37
                     case "KSOZK1_D_2_C1017":
                         if (outrec_.IsPrint)
                         {
-                            outrec_.Text[0] = PrintS01000.camelKSOZK11Row.C1017 + PrintS01000.camelKSOZK11Row.C1018;
+                            outrec_.Text[0] = PrintS01000._KSOZK11Row.C1017 + PrintS01000._KSOZK11Row.C1018;
                         }
                         break;
                     case "KSOZK1_D_2_C18":
                         if (outrec_.IsPrint && (outrec_.Jyoken.個別判定要素 == "PATTERN1"))
                         {
-                            outrec_.Text[0] = PrintS01000.camelKSOZK11Row.C18 + PrintS01000.camelKSOZK11Row.C19;
+                            outrec_.Text[0] = PrintS01000._KSOZK11Row.C18 + PrintS01000._KSOZK11Row.C19;
                         }
                         break;
                     case "KSOZK1_D_2_C20":
                         if (outrec_.IsPrint && (outrec_.Jyoken.個別判定要素 == "PATTERN1"))
                         {
-                            if ((PrintS01000.camelKSOZK11Row.C20 != string.Empty) || (PrintS01000.camelKSOZK11Row.C21 != string.Empty) || (PrintS01000.camelKSOZK11Row.C22 != string.Empty))
+                            if ((PrintS01000._KSOZK11Row.C20 != string.Empty) || (PrintS01000._KSOZK11Row.C21 != string.Empty) || (PrintS01000._KSOZK11Row.C22 != string.Empty))
                             {
-                                outrec_.Text[0] = "（" + PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C20, 6, true, " ") + " - " + PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C21, 4, true, " ") + " - " + PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C22, 4, true, " ") + "）";
+                                outrec_.Text[0] = "（" + PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C20, 6, true, " ") + " - " + PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C21, 4, true, " ") + " - " + PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C22, 4, true, " ") + "）";
                             }
                             else
                             {
@@ -777,13 +777,13 @@ namespace Hand.Fendevio.Sozok37
                     case "KSOZK1_D_2_C1006":
                         if ((outrec_.Jyoken.個別判定要素 == "PATTERN1") && outrec_.IsPrint)
                         {
-                            if ((PrintS01000.camelKSOZK11Row.C1006 + PrintS01000.camelKSOZK11Row.C1007 + PrintS01000.camelKSOZK11Row.C1008) == 0)
+                            if ((PrintS01000._KSOZK11Row.C1006 + PrintS01000._KSOZK11Row.C1007 + PrintS01000._KSOZK11Row.C1008) == 0)
                             {
                                 outrec_.IsPrint = false;
                             }
                             else
                             {
-                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000.camelKSOZK11Row.C1005, 2, true, "　") + ((PrintS01000.camelKSOZK11Row.C1006 == 0) ? "  " : PrintS01000.camelKSOZK11Row.C1006.ToString()) + "年" + ((PrintS01000.camelKSOZK11Row.C1007 == 0) ? "  " : PrintS01000.camelKSOZK11Row.C1007.ToString()) + "月" + ((PrintS01000.camelKSOZK11Row.C1008 == 0) ? "  " : PrintS01000.camelKSOZK11Row.C1008.ToString()) + "日相続開始";
+                                outrec_.Text[0] = PrintSozokuCommonCls.PattingMoji(PrintS01000._KSOZK11Row.C1005, 2, true, "　") + ((PrintS01000._KSOZK11Row.C1006 == 0) ? "  " : PrintS01000._KSOZK11Row.C1006.ToString()) + "年" + ((PrintS01000._KSOZK11Row.C1007 == 0) ? "  " : PrintS01000._KSOZK11Row.C1007.ToString()) + "月" + ((PrintS01000._KSOZK11Row.C1008 == 0) ? "  " : PrintS01000._KSOZK11Row.C1008.ToString()) + "日相続開始";
                             }
                         }
                         break;
@@ -792,17 +792,17 @@ namespace Hand.Fendevio.Sozok37
                         // C43 and C56 can only clear IsPrint here.
                         if (outrec_.Jyoken.個別判定要素 == "個人番号")
                         {
-                            if (PrintS01000.camelKSOZK11Row.C43 == "作成する")
+                            if (PrintS01000._KSOZK11Row.C43 == "作成する")
                             {
                                 outrec_.IsPrint = false;
                             }
-                            if (PrintS01000.camelKSOZK11Row.C56 == 1)
+                            if (PrintS01000._KSOZK11Row.C56 == 1)
                             {
                                 outrec_.IsPrint = false;
                             }
                             if (outrec_.IsPrint)
                             {
-                                outrec_.Text[0] = PrintS01000.camelKSOZK11Row.C1013 + " " + PrintS01000.camelKSOZK11Row.C1014 + " 個人番号";
+                                outrec_.Text[0] = PrintS01000._KSOZK11Row.C1013 + " " + PrintS01000._KSOZK11Row.C1014 + " 個人番号";
                                 PrintSozokuCommonCls.MyNumberPrintIsPrintSetting(base.ID, ref outrec_, base.RepeatCount);
                             }
                         }

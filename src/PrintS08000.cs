@@ -14,7 +14,7 @@ namespace Hand.Fendevio.Sozok37
 		/// An empty copy of the S080002 layout; any exception while building it is swallowed and
 		/// leaves the field null.
 		/// </summary>
-		private System.Data.DataTable camelDataTablePrintS080002;
+		private System.Data.DataTable _DataTablePrintS080002;
 
 		//ページ毎の最大表示人数
 		private const int PAGE_S080001 = 6;
@@ -31,8 +31,8 @@ namespace Hand.Fendevio.Sozok37
 		{
 			try
 			{
-				camelDataTablePrintS080002=((DB)DataManager.T).S080002.Copy();
-				camelDataTablePrintS080002.Rows.Clear();
+				_DataTablePrintS080002=((DB)DataManager.T).S080002.Copy();
+				_DataTablePrintS080002.Rows.Clear();
 			}
 			catch
 			{

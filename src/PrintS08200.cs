@@ -13,9 +13,9 @@ namespace Hand.Fendevio.Sozok37
 	public class PrintS08200 : SozokuPrintClass
 	{
 		#region declare
-		private DataTable camelDataTableS082001 = null;
-		private DataTable camelDataTableS082002 = null;
-		private DataTable camelDataTableS082003 = null;
+		private DataTable _DataTableS082001 = null;
+		private DataTable _DataTableS082002 = null;
+		private DataTable _DataTableS082003 = null;
 
 		private const int PAGE_S082002 = 8;
 		private const int PAGE_S082003 = 3;
@@ -33,14 +33,14 @@ namespace Hand.Fendevio.Sozok37
 			{
 				// Each copy keeps only the schema, so NewRow later builds blank rows of the same
 				// shape without adding anything to the source tables.
-				this.camelDataTableS082001 = ((DB)this.DataManager.T).S082001.Copy();
-				this.camelDataTableS082001.Rows.Clear();
+				this._DataTableS082001 = ((DB)this.DataManager.T).S082001.Copy();
+				this._DataTableS082001.Rows.Clear();
 
-				this.camelDataTableS082002 = ((DB)this.DataManager.T).S082002.Copy();
-				this.camelDataTableS082002.Rows.Clear();
+				this._DataTableS082002 = ((DB)this.DataManager.T).S082002.Copy();
+				this._DataTableS082002.Rows.Clear();
 
-				this.camelDataTableS082003 = ((DB)this.DataManager.T).S082003.Copy();
-				this.camelDataTableS082003.Rows.Clear();
+				this._DataTableS082003 = ((DB)this.DataManager.T).S082003.Copy();
+				this._DataTableS082003.Rows.Clear();
 			}
 			catch
 			{
@@ -152,7 +152,7 @@ namespace Hand.Fendevio.Sozok37
 
 				for (int cnt = DIndex; cnt < dc_.DataRows[DBID_].Length; ++cnt)
 				{
-					dc_.DataRows[DBID_][cnt] = this.camelDataTableS082001.NewRow();
+					dc_.DataRows[DBID_][cnt] = this._DataTableS082001.NewRow();
 					// C12 is repeated on every page of the record, including pages that carry no
 					// other main fields.
 					dc_.DataRows[DBID_][cnt]["C12"] = S082001Row_.C12;
@@ -214,13 +214,13 @@ namespace Hand.Fendevio.Sozok37
 				{
 					if (DBID_ == 1)
 					{
-						dc_.DataRows[DBID_][cnt] = this.camelDataTableS082002.NewRow();
-						dc_.DataRows[DBID_][cnt].ItemArray = (object[])this.camelDataTableS082002.NewRow().ItemArray.Clone();
+						dc_.DataRows[DBID_][cnt] = this._DataTableS082002.NewRow();
+						dc_.DataRows[DBID_][cnt].ItemArray = (object[])this._DataTableS082002.NewRow().ItemArray.Clone();
 					}
 					else
 					{
-						dc_.DataRows[DBID_][cnt] = this.camelDataTableS082003.NewRow();
-						dc_.DataRows[DBID_][cnt].ItemArray = (object[])this.camelDataTableS082003.NewRow().ItemArray.Clone();
+						dc_.DataRows[DBID_][cnt] = this._DataTableS082003.NewRow();
+						dc_.DataRows[DBID_][cnt].ItemArray = (object[])this._DataTableS082003.NewRow().ItemArray.Clone();
 					}
 				}
 

@@ -13,9 +13,9 @@ namespace Hand.Fendevio.Sozok37
 	/// </summary>
 	public class PrintS08220 : SozokuPrintClass
 	{
-		private System.Data.DataTable camelDataTableS082201;
-		private System.Data.DataTable camelDataTableS082202;
-		private System.Data.DataTable camelDataTableS082203;
+		private System.Data.DataTable _DataTableS082201;
+		private System.Data.DataTable _DataTableS082202;
+		private System.Data.DataTable _DataTableS082203;
 
 		//ページ毎の最大表示人数
 		private const int PAGE_S082202 = 8;
@@ -35,12 +35,12 @@ namespace Hand.Fendevio.Sozok37
 		{
 			try
 			{
-				camelDataTableS082201 = ((DB)DataManager.T).S082201.Copy();
-				camelDataTableS082201.Rows.Clear();
-				camelDataTableS082202 = ((DB)DataManager.T).S082202.Copy();
-				camelDataTableS082202.Rows.Clear();
-				camelDataTableS082203 = ((DB)DataManager.T).S082203.Copy();
-				camelDataTableS082203.Rows.Clear();
+				_DataTableS082201 = ((DB)DataManager.T).S082201.Copy();
+				_DataTableS082201.Rows.Clear();
+				_DataTableS082202 = ((DB)DataManager.T).S082202.Copy();
+				_DataTableS082202.Rows.Clear();
+				_DataTableS082203 = ((DB)DataManager.T).S082203.Copy();
+				_DataTableS082203.Rows.Clear();
 			}
 			catch
 			{
@@ -156,7 +156,7 @@ namespace Hand.Fendevio.Sozok37
 				}
 				for (int ii = BasePage; ii < dc_.DataRows[DBID_].Length; ii++)
 				{
-					dc_.DataRows[DBID_][ii] = camelDataTableS082201.NewRow();
+					dc_.DataRows[DBID_][ii] = _DataTableS082201.NewRow();
 					dc_.DataRows[DBID_][ii]["C12"] = S082201Row_.C12;
 					dc_.DataRows[DBID_][ii]["C1"] = 0;
 				}
@@ -202,8 +202,8 @@ namespace Hand.Fendevio.Sozok37
 				}
 				for (int ii = BasePage; ii < dc_.DataRows[DBID_].Length; ii++)
 				{
-					dc_.DataRows[DBID_][ii] = DBID_ == 1 ? camelDataTableS082202.NewRow() : camelDataTableS082203.NewRow();
-					dc_.DataRows[DBID_][ii].ItemArray = DBID_ == 1 ? (object[])camelDataTableS082202.NewRow().ItemArray.Clone(): (object[])camelDataTableS082203.NewRow().ItemArray.Clone();
+					dc_.DataRows[DBID_][ii] = DBID_ == 1 ? _DataTableS082202.NewRow() : _DataTableS082203.NewRow();
+					dc_.DataRows[DBID_][ii].ItemArray = DBID_ == 1 ? (object[])_DataTableS082202.NewRow().ItemArray.Clone(): (object[])_DataTableS082203.NewRow().ItemArray.Clone();
 
 				}
 				for (int ii = 0; ii < MaxPage_ * PageMeisai_; ii++)

@@ -18,9 +18,9 @@ namespace Hand.Fendevio.Sozok37
         /// Working copies of the schema only; rows placed in DataRows come from these tables or
         /// from the real tables, so column types match the real S085001/S085002/S085003.
         /// </summary>
-        private DataTable camelDataTableS085001;
-        private DataTable camelDataTableS085002;
-        private DataTable camelDataTableS085003;
+        private DataTable _DataTableS085001;
+        private DataTable _DataTableS085002;
+        private DataTable _DataTableS085003;
         
         //１ページあたりの明細数
         private const int PAGE_S085002 = 5;
@@ -51,12 +51,12 @@ namespace Hand.Fendevio.Sozok37
 	        {
                 // Copy then clear keeps the columns and types but no rows, so NewRow gives empty
                 // rows of the right shape.
-                camelDataTableS085001 = (DataManager.T as DB).S085001.Copy();
-                camelDataTableS085001.Rows.Clear();
-                camelDataTableS085002 = (DataManager.T as DB).S085002.Copy();
-                camelDataTableS085002.Rows.Clear();
-                camelDataTableS085003 = (DataManager.T as DB).S085003.Copy();
-                camelDataTableS085003.Rows.Clear();
+                _DataTableS085001 = (DataManager.T as DB).S085001.Copy();
+                _DataTableS085001.Rows.Clear();
+                _DataTableS085002 = (DataManager.T as DB).S085002.Copy();
+                _DataTableS085002.Rows.Clear();
+                _DataTableS085003 = (DataManager.T as DB).S085003.Copy();
+                _DataTableS085003.Rows.Clear();
 	        }
 	        catch
 	        {
@@ -200,7 +200,7 @@ namespace Hand.Fendevio.Sozok37
                 // first still have that value.
                 for (int cnt = curRowNo; cnt < dc_.DataRows[DBID_].Length; cnt++)
                 {
-                    dc_.DataRows[DBID_][cnt] = camelDataTableS085001.NewRow();
+                    dc_.DataRows[DBID_][cnt] = _DataTableS085001.NewRow();
                     dc_.DataRows[DBID_][cnt]["C12"] = S085001Row_.C12;
                 }
 
@@ -260,8 +260,8 @@ namespace Hand.Fendevio.Sozok37
                 for (int cnt = curRowNo; cnt < dc_.DataRows[DBID_].Length; cnt++)
                 {
                     // Slots with no data get blank rows, so printing never finds a null.
-                    dc_.DataRows[DBID_][cnt] = (DBID_ == 1)? camelDataTableS085002.NewRow() : camelDataTableS085003.NewRow();
-                    dc_.DataRows[DBID_][cnt].ItemArray = (DBID_ == 1) ? (object[])camelDataTableS085002.NewRow().ItemArray.Clone() : (object[])camelDataTableS085003.NewRow().ItemArray.Clone();
+                    dc_.DataRows[DBID_][cnt] = (DBID_ == 1)? _DataTableS085002.NewRow() : _DataTableS085003.NewRow();
+                    dc_.DataRows[DBID_][cnt].ItemArray = (DBID_ == 1) ? (object[])_DataTableS085002.NewRow().ItemArray.Clone() : (object[])_DataTableS085003.NewRow().ItemArray.Clone();
                 }
                 // Real rows fill the block from its start; any positions left over stay blank.
                 for (int cnt2 = 0; cnt2 < MaxPage_ * PageMeisai_; cnt2++)

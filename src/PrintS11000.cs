@@ -159,12 +159,12 @@ namespace Hand.Fendevio.Sozok37
                     case "SZAIRI_D_1_C171":
                     case "SZAIRI_D_1_C172":
                         // ConfigSet is called while the first page is printed so that
-                        // camelIsTP11_1 is set before it is read below.
+                        // _IsTP11_1 is set before it is read below.
                         if (base.CurPageNo == 1)
                         {
                             base.ConfigSet();
                         }
-                        if (this.camelIsTP11_1)
+                        if (this._IsTP11_1)
                         {
                             decimal share = 0M;
                             decimal total = 0M;
@@ -479,7 +479,7 @@ namespace Hand.Fendevio.Sozok37
                         {
                             base.ConfigSet();
                         }
-                        if (this.camelIsTP11_1)
+                        if (this._IsTP11_1)
                         {
                             decimal share;
                             decimal total;
@@ -489,7 +489,7 @@ namespace Hand.Fendevio.Sozok37
                             decimal.TryParse(base.DataRows[0][recno_]["C172"].ToString(), out total);
                             // This is the C171 field only. When both parts are non-zero it prints
                             // as 持分 share/total; otherwise it is hidden, and it is also hidden
-                            // whenever camelIsTP11_1 is false.
+                            // whenever _IsTP11_1 is false.
                             if ((share * total) != 0M)
                             {
                                 outrec_.Text[0] = "持分" + SozokuUtility.StringWariai(share.ToString(), false, ref outrec_) + "/" + SozokuUtility.StringWariai(total.ToString(), false, ref outrec_);

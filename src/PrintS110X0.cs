@@ -15,8 +15,8 @@ namespace Hand.Fendevio.Sozok37
     class PrintS110X0 : Print.SozokuPrintClass
     {
         #region　フィールド変数
-        private DataTable camelDataTableSZAIRI1;
-        private DataTable camelDataTableSZAKYO1;
+        private DataTable _DataTableSZAIRI1;
+        private DataTable _DataTableSZAKYO1;
         #endregion
 
         #region　コンストラクタ
@@ -38,8 +38,8 @@ namespace Hand.Fendevio.Sozok37
                 // Works on copies, so filler rows and summed shares never reach the DataManager
                 // tables. If the cast fails, the fields stay null and the later Select calls
                 // throw.
-                this.camelDataTableSZAIRI1 = (this.DataManager.T as DB).SZAIRI1.Copy();
-                this.camelDataTableSZAKYO1 = (this.DataManager.T as DB).SZAKYO1.Copy();
+                this._DataTableSZAIRI1 = (this.DataManager.T as DB).SZAIRI1.Copy();
+                this._DataTableSZAKYO1 = (this.DataManager.T as DB).SZAKYO1.Copy();
             }
             catch
             {
@@ -75,7 +75,7 @@ namespace Hand.Fendevio.Sozok37
 
                 foreach (int i in this.GetSAZIRITargetC2(idx_))
                 {
-                    foreach (DB.SZAIRI1Row row in this.camelDataTableSZAIRI1.Select(SozokCommonCls.SZAIRI1_Where + "AND C2=" + i.ToString(), "C2,C3"))
+                    foreach (DB.SZAIRI1Row row in this._DataTableSZAIRI1.Select(SozokCommonCls.SZAIRI1_Where + "AND C2=" + i.ToString(), "C2,C3"))
                     {
                         no += 1;
                         // Add throws if this C1 is already a key, so one dictionary must not be
@@ -93,7 +93,7 @@ namespace Hand.Fendevio.Sozok37
                         else
                         {
                             //脱字ON（0）を対象から外す
-                            foundRows = this.camelDataTableSZAKYO1.Select("C2=" + row.C1 +
+                            foundRows = this._DataTableSZAKYO1.Select("C2=" + row.C1 +
                                 " AND C102<>0",
                                 "C5");
                         }
@@ -198,7 +198,7 @@ namespace Hand.Fendevio.Sozok37
         private DB.SZAIRI1Row SZAIRI1_BlankRow(DB.SZAIRI1Row SZAIRI1Row_)
         {
             //行追加
-            DataRow rowSV1 = camelDataTableSZAIRI1.NewRow();
+            DataRow rowSV1 = _DataTableSZAIRI1.NewRow();
             rowSV1["C1"] = SZAIRI1Row_.C1;
 
             return rowSV1 as DB.SZAIRI1Row;
@@ -211,7 +211,7 @@ namespace Hand.Fendevio.Sozok37
         private DB.SZAKYO1Row SZAKYO1_BlankRow(DB.SZAIRI1Row SZAIRI1Row_)
         {
             //行追加
-            DataRow rowSV2 = camelDataTableSZAKYO1.NewRow();
+            DataRow rowSV2 = _DataTableSZAKYO1.NewRow();
             rowSV2["C2"] = SZAIRI1Row_.C1;
 
             return rowSV2 as DB.SZAKYO1Row;
@@ -227,7 +227,7 @@ namespace Hand.Fendevio.Sozok37
             List<DataRow> SZAKYO1ReportList = new List<DataRow>();
 
             //合算元データ
-            DataRow[] foundRows = this.camelDataTableSZAKYO1.Select("C2=" + SZAIRI1Row_.C1 +
+            DataRow[] foundRows = this._DataTableSZAKYO1.Select("C2=" + SZAIRI1Row_.C1 +
                 " AND C102<>0",
                 "C5");
 
@@ -271,7 +271,7 @@ namespace Hand.Fendevio.Sozok37
             DB.SZAKYO1Row Result_ = null;
             try
             {
-                foundRows = this.camelDataTableSZAKYO1.Select("C2=" + SZAIRI1Row_.C1 +
+                foundRows = this._DataTableSZAKYO1.Select("C2=" + SZAIRI1Row_.C1 +
                     " AND C102=" + C102_,
                     "C5");
 
@@ -344,7 +344,7 @@ namespace Hand.Fendevio.Sozok37
             /// <summary>
             /// 見出し表示有りの場合はTrue 
             /// </summary>
-            protected bool camelIsTP11_1;
+            protected bool _IsTP11_1;
             #endregion
             #region　プロパティ
             /// <summary>
@@ -455,7 +455,7 @@ namespace Hand.Fendevio.Sozok37
                 //印刷設定取得
                 ConfigSettingSozok sozokuSetting = ConfigManager.GetInstance().Setting.SozokSetting;
                 //見出し表示有りの場合はTrue 
-                this.camelIsTP11_1 = sozokuSetting.IsTP11_1_1;
+                this._IsTP11_1 = sozokuSetting.IsTP11_1_1;
             }
             #endregion
 

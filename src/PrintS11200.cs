@@ -11,10 +11,10 @@ namespace Hand.Fendevio.Sozok37
 	{
 		#region プライベート変数
 
-		private DataTable camelDataTableKSOZK11;
-		private DataTable camelDataTableS112001;
-		private DataTable camelDataTableS112002;
-		private DataTable camelDataTableS112003;
+		private DataTable _DataTableKSOZK11;
+		private DataTable _DataTableS112001;
+		private DataTable _DataTableS112002;
+		private DataTable _DataTableS112003;
 
 		//固定ページ
 		private const int PAGE_S112001 = 6;
@@ -46,11 +46,11 @@ namespace Hand.Fendevio.Sozok37
 		{
 			try
 			{
-				camelDataTableKSOZK11 = (this.DataManager.T as DB).KSOZK11.Copy();
+				_DataTableKSOZK11 = (this.DataManager.T as DB).KSOZK11.Copy();
 
-				camelDataTableS112001 = (this.DataManager.T as DB).S112001.Copy();
-				camelDataTableS112002 = (this.DataManager.T as DB).S112002.Copy();
-				camelDataTableS112003 = (this.DataManager.T as DB).S112003.Copy();
+				_DataTableS112001 = (this.DataManager.T as DB).S112001.Copy();
+				_DataTableS112002 = (this.DataManager.T as DB).S112002.Copy();
+				_DataTableS112003 = (this.DataManager.T as DB).S112003.Copy();
 			}
 			catch
 			{
@@ -76,12 +76,12 @@ namespace Hand.Fendevio.Sozok37
 
 				MakeDataTable();
 
-				foreach (DataRow drkz in camelDataTableKSOZK11.Select("C48=1 AND C2<>0", "VIEWIDX"))
+				foreach (DataRow drkz in _DataTableKSOZK11.Select("C48=1 AND C2<>0", "VIEWIDX"))
 				{
 
 					// Heirs whose S112003 rows are all blank are skipped, so they add no pages and
 					// no rows to any of the three lists.
-					if (camelDataTableS112003.Select("C2=" + drkz["C2"].ToString() + " AND " + Where_NonBrank_S112003, "VIEWIDX").Length == 0)
+					if (_DataTableS112003.Select("C2=" + drkz["C2"].ToString() + " AND " + Where_NonBrank_S112003, "VIEWIDX").Length == 0)
 						continue;
 
 					int MaxPageNoLocal;
@@ -102,9 +102,9 @@ namespace Hand.Fendevio.Sozok37
 					ipagemax = 1;
 
 					//検索結果で０件だったら、1件分の空白データをいれる
-					drs1.Add(camelDataTableS112001.NewRow());
-					drs2.Add(camelDataTableS112002.NewRow());
-					drs3.Add(camelDataTableS112003.NewRow());
+					drs1.Add(_DataTableS112001.NewRow());
+					drs2.Add(_DataTableS112002.NewRow());
+					drs3.Add(_DataTableS112003.NewRow());
 				}
 
 				foreach (Print.SozokuDrawClass dc in drawClasses)
@@ -154,13 +154,13 @@ namespace Hand.Fendevio.Sozok37
 
 		private void GetS11200Data(int C2_, ref List<DataRow> dataRows1_,ref List<DataRow> dataRows2_,ref List<DataRow> dataRows3_, out int MaxPageNo_)
 		{
-			DataRow[] Rows1 = camelDataTableS112001.Select("C2=" + C2_.ToString(), "VIEWIDX");
-			DataRow[] Rows2 = camelDataTableS112002.Select("C2=" + C2_.ToString(), "VIEWIDX");
-			DataRow[] Rows3 = camelDataTableS112003.Select("C2=" + C2_.ToString() + " AND " + Where_NonBrank_S112003, "VIEWIDX");
+			DataRow[] Rows1 = _DataTableS112001.Select("C2=" + C2_.ToString(), "VIEWIDX");
+			DataRow[] Rows2 = _DataTableS112002.Select("C2=" + C2_.ToString(), "VIEWIDX");
+			DataRow[] Rows3 = _DataTableS112003.Select("C2=" + C2_.ToString() + " AND " + Where_NonBrank_S112003, "VIEWIDX");
 
 			//データがある一番最後のviewIdxに合わせる
 			if (Rows3.Length != 0)
-				Rows3 = camelDataTableS112003.Select("C2=" + C2_.ToString() + " AND (" + Where_NonBrank_S112003 + " OR VIEWIDX<=" + Rows3[Rows3.Length - 1]["VIEWIDX"].ToString()+")", "VIEWIDX");
+				Rows3 = _DataTableS112003.Select("C2=" + C2_.ToString() + " AND (" + Where_NonBrank_S112003 + " OR VIEWIDX<=" + Rows3[Rows3.Length - 1]["VIEWIDX"].ToString()+")", "VIEWIDX");
 
 			// Page count is the larger of the ceilings of S112001 and S112003 rows over six, for
 			// example 7 and 3 rows give max(2, 1) = 2 pages.
@@ -183,7 +183,7 @@ namespace Hand.Fendevio.Sozok37
 					{
 						// Later pages get a new row that carries over only C3, C15, C16 and C17
 						// from the first row, so those header fields repeat on every page.
-						DataRow dr = camelDataTableS112002.NewRow();
+						DataRow dr = _DataTableS112002.NewRow();
 
 						dr["C3"] = Rows2[0]["C3"];
 						dr["C15"] = Rows2[0]["C15"];
@@ -195,7 +195,7 @@ namespace Hand.Fendevio.Sozok37
 				}
 				else
 				{
-					dataRows2_.Add(camelDataTableS112002.NewRow());
+					dataRows2_.Add(_DataTableS112002.NewRow());
 				}
 
 
@@ -209,7 +209,7 @@ namespace Hand.Fendevio.Sozok37
 					}
 					else
 					{
-						dataRows1_.Add(camelDataTableS112001.NewRow());
+						dataRows1_.Add(_DataTableS112001.NewRow());
 					}
 				}
 
@@ -222,7 +222,7 @@ namespace Hand.Fendevio.Sozok37
 					}
 					else
 					{
-						dataRows3_.Add(camelDataTableS112003.NewRow());
+						dataRows3_.Add(_DataTableS112003.NewRow());
 					}
 				}
 			}

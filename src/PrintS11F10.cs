@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Sozok37
 		#region プライベート変数
 
 		//テーブル（コピーして下さい）
-		private DataTable camelDataTableS11F101;
+		private DataTable _DataTableS11F101;
 
 		private const int PAGE_S11F101 = 6;//1ページ目にいるレコード数
 
@@ -48,8 +48,8 @@ namespace Hand.Fendevio.Sozok37
 			{
 				// Only the table's schema is needed, so the copied rows are cleared and every
 				// printed row is built with NewRow.
-				camelDataTableS11F101 = (base.DataManager.T as DB).S11F101.Copy();
-				camelDataTableS11F101.Rows.Clear();
+				_DataTableS11F101 = (base.DataManager.T as DB).S11F101.Copy();
+				_DataTableS11F101.Rows.Clear();
 			}
 			catch
 			{
@@ -142,7 +142,7 @@ namespace Hand.Fendevio.Sozok37
 					{
 						if (iIdx % 2 == 0)
 						{
-							dataRow[0][iIdx1] = camelDataTableS11F101.NewRow();
+							dataRow[0][iIdx1] = _DataTableS11F101.NewRow();
 							// Past the last heir the cell is blank, so the last page is filled
 							// with empty slots.
 							dataRow[0][iIdx1]["C10"] = !bCreateData ? string.Empty : drs.Length > iIdx ? drs[iIdx]["C11"] : string.Empty;
@@ -152,7 +152,7 @@ namespace Hand.Fendevio.Sozok37
 						}
 						else
 						{
-							dataRow[1][iIdx2] = camelDataTableS11F101.NewRow();
+							dataRow[1][iIdx2] = _DataTableS11F101.NewRow();
 							dataRow[1][iIdx2]["C10"] = !bCreateData ? string.Empty : drs.Length > iIdx ? drs[iIdx]["C11"] : string.Empty;
 
 							//印刷→
@@ -162,7 +162,7 @@ namespace Hand.Fendevio.Sozok37
 					}
 					else
 					{
-						dataRow[0][iIdx1] = camelDataTableS11F101.NewRow();
+						dataRow[0][iIdx1] = _DataTableS11F101.NewRow();
 						dataRow[0][iIdx1]["C10"] = !bCreateData ? string.Empty : drs.Length > iIdx ? drs[iIdx]["C11"] : string.Empty;
 
 						//印刷

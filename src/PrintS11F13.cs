@@ -12,8 +12,8 @@ namespace Hand.Fendevio.Sozok37
     /// </summary>
     class PrintS11F13 : Print.SozokuPrintClass
     {
-        DataTable camelDataTableS11F231 = null;
-        DataTable camelDataTableS11F232 = null;//２行で１客様分になります
+        DataTable _DataTableS11F231 = null;
+        DataTable _DataTableS11F232 = null;//２行で１客様分になります
         private const int PAGE_S11F232 = 2;
 
         public PrintS11F13(string id_, DataManager dm_)
@@ -30,10 +30,10 @@ namespace Hand.Fendevio.Sozok37
             {
                 // Copy followed by Rows.Clear keeps only the column layout. NewRow below can then
                 // build detached rows shaped like the source tables without touching them.
-                camelDataTableS11F231 = ((DB)DataManager.T).S11F231.Copy();
-                camelDataTableS11F231.Rows.Clear();
-                camelDataTableS11F232 = (((DB)DataManager.T).S11F232).Copy();
-                camelDataTableS11F232.Rows.Clear();
+                _DataTableS11F231 = ((DB)DataManager.T).S11F231.Copy();
+                _DataTableS11F231.Rows.Clear();
+                _DataTableS11F232 = (((DB)DataManager.T).S11F232).Copy();
+                _DataTableS11F232.Rows.Clear();
             }
             catch { }
         }
@@ -139,12 +139,12 @@ namespace Hand.Fendevio.Sozok37
                             // just C8 to C11, which the drawer joins into the name on every page.
                             if (iii_ == 0)
                             {
-                                retDataRows[0][rowCnt_] = camelDataTableS11F231.NewRow();
+                                retDataRows[0][rowCnt_] = _DataTableS11F231.NewRow();
                                 retDataRows[0][rowCnt_].ItemArray = (object[])S11F231row_.ItemArray.Clone();
                             }
                             else
                             {
-                                retDataRows[0][rowCnt_] = camelDataTableS11F231.NewRow();
+                                retDataRows[0][rowCnt_] = _DataTableS11F231.NewRow();
                                 retDataRows[0][rowCnt_]["C8"] = S11F231row_.C8;
                                 retDataRows[0][rowCnt_]["C9"] = S11F231row_.C9;
                                 retDataRows[0][rowCnt_]["C10"] = S11F231row_.C10;
@@ -169,12 +169,12 @@ namespace Hand.Fendevio.Sozok37
                     {
                         if (d1_.Length > iii_)
                         {
-                            retDataRows[1][iCnt_] = camelDataTableS11F232.NewRow();
+                            retDataRows[1][iCnt_] = _DataTableS11F232.NewRow();
                             retDataRows[1][iCnt_].ItemArray = (object[])d1_[iii_].ItemArray.Clone();
                         }
                         else
                         {
-                            retDataRows[1][iCnt_] = camelDataTableS11F232.NewRow();
+                            retDataRows[1][iCnt_] = _DataTableS11F232.NewRow();
                         }
                         iCnt_++;
                     }
@@ -247,12 +247,12 @@ namespace Hand.Fendevio.Sozok37
                     {
                         if (iii_ == 0)
                         {
-                            retDataRows[0][rowCnt_] = camelDataTableS11F231.NewRow();
+                            retDataRows[0][rowCnt_] = _DataTableS11F231.NewRow();
                             retDataRows[0][rowCnt_].ItemArray = (object[])S11F231row_.ItemArray.Clone();
                         }
                         else
                         {
-                            retDataRows[0][rowCnt_] = camelDataTableS11F231.NewRow();
+                            retDataRows[0][rowCnt_] = _DataTableS11F231.NewRow();
                             retDataRows[0][rowCnt_]["C8"] = S11F231row_.C8;
                             retDataRows[0][rowCnt_]["C9"] = S11F231row_.C9;
                             retDataRows[0][rowCnt_]["C10"] = S11F231row_.C10;
@@ -274,12 +274,12 @@ namespace Hand.Fendevio.Sozok37
                 {
                     if (d1_.Length > iii_)
                     {
-                        retDataRows[1][iCnt_] = camelDataTableS11F232.NewRow();
+                        retDataRows[1][iCnt_] = _DataTableS11F232.NewRow();
                         retDataRows[1][iCnt_].ItemArray = (object[])d1_[iii_].ItemArray.Clone();
                     }
                     else
                     {
-                        retDataRows[1][iCnt_] = camelDataTableS11F232.NewRow();
+                        retDataRows[1][iCnt_] = _DataTableS11F232.NewRow();
                     }
                     iCnt_++;
                 }

@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Sozok37
 		#region プライベート変数
 
 		//テーブル（コピーして下さい）
-		private DataTable camelDataTableS11F201;
+		private DataTable _DataTableS11F201;
 
 		private const int PAGE_S11F201 = 6;//1ページ目にいるレコード数
 
@@ -48,8 +48,8 @@ namespace Hand.Fendevio.Sozok37
 			{
 				// Only the table's schema is needed, so the copied rows are cleared and every
 				// printed row is built with NewRow.
-				camelDataTableS11F201 = (base.DataManager.T as DB).S11F201.Copy();
-				camelDataTableS11F201.Rows.Clear();
+				_DataTableS11F201 = (base.DataManager.T as DB).S11F201.Copy();
+				_DataTableS11F201.Rows.Clear();
 			}
 			catch
 			{
@@ -146,7 +146,7 @@ namespace Hand.Fendevio.Sozok37
 					{
 						if (iIdx % 2 == 0)
 						{
-							dataRow[0][iIdx1] = camelDataTableS11F201.NewRow();
+							dataRow[0][iIdx1] = _DataTableS11F201.NewRow();
 							// Past the last heir the cell is blank, so the last page is filled
 							// with empty slots.
 							dataRow[0][iIdx1]["C10"] = !bCreateData ? string.Empty : drs.Length > iIdx ? drs[iIdx]["C11"] : string.Empty;
@@ -157,7 +157,7 @@ namespace Hand.Fendevio.Sozok37
 						else
 						{
 
-							dataRow[1][iIdx2] = camelDataTableS11F201.NewRow();
+							dataRow[1][iIdx2] = _DataTableS11F201.NewRow();
 							dataRow[1][iIdx2]["C10"] = !bCreateData ? string.Empty : drs.Length > iIdx ? drs[iIdx]["C11"] : string.Empty;
 
 							//印刷→
@@ -166,7 +166,7 @@ namespace Hand.Fendevio.Sozok37
 					}
 					else
 					{
-						dataRow[0][iIdx1] = camelDataTableS11F201.NewRow();
+						dataRow[0][iIdx1] = _DataTableS11F201.NewRow();
 						dataRow[0][iIdx1]["C10"] = !bCreateData ? string.Empty : drs.Length > iIdx ? drs[iIdx]["C11"] : string.Empty;
 
 						//印刷

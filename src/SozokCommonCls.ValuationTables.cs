@@ -12,11 +12,11 @@ namespace Hand.Fendevio.Sozok37
         #region 宅地の評価（財産評価基本通達 付表1～9、20-2）
 
         /// <summary>付表1 奥行価格補正率表の奥行距離の区切り（m 以上）</summary>
-        private static readonly decimal[] camelOkuyukiKugiri =
+        private static readonly decimal[] _OkuyukiKugiri =
             { 0, 4, 6, 8, 10, 12, 14, 16, 20, 24, 28, 32, 36, 40, 44, 48, 52, 56, 60, 64, 68, 72, 76, 80, 84, 88, 92, 96, 100 };
 
-        /// <summary>付表1 奥行価格補正率表（地区区分ごと、camelOkuyukiKugiri の区分の順）</summary>
-        private static readonly decimal[][] camelOkuyuki =
+        /// <summary>付表1 奥行価格補正率表（地区区分ごと、_OkuyukiKugiri の区分の順）</summary>
+        private static readonly decimal[][] _Okuyuki =
         {
             new decimal[] { 0.80m, 0.80m, 0.84m, 0.88m, 0.90m, 0.91m, 0.92m, 0.93m, 0.94m, 0.95m, 0.96m, 0.97m, 0.98m, 0.99m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 0.99m, 0.97m, 0.95m },
             new decimal[] { 0.90m, 0.92m, 0.94m, 0.96m, 0.98m, 0.99m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 1.00m, 0.99m, 0.98m, 0.97m, 0.96m, 0.95m, 0.94m, 0.93m, 0.92m, 0.90m, 0.88m, 0.86m, 0.84m, 0.82m, 0.80m },
@@ -37,7 +37,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 return 0;
             }
-            return camelOkuyuki[k][KugiriIndex(camelOkuyukiKugiri, 奥行距離_)];
+            return _Okuyuki[k][KugiriIndex(_OkuyukiKugiri, 奥行距離_)];
         }
 
         /// <summary>
@@ -85,14 +85,14 @@ namespace Hand.Fendevio.Sozok37
         }
 
         /// <summary>付表5 不整形地補正率表（かげ地割合 10% から 5% ごと、地積区分 Ａ・Ｂ・Ｃ）</summary>
-        private static readonly decimal[][] camelFuseikeiShogyo =
+        private static readonly decimal[][] _FuseikeiShogyo =
         {
             new decimal[] { 0.99m, 0.98m, 0.97m, 0.96m, 0.94m, 0.92m, 0.90m, 0.87m, 0.84m, 0.80m, 0.76m, 0.70m },
             new decimal[] { 0.99m, 0.99m, 0.98m, 0.98m, 0.97m, 0.95m, 0.93m, 0.91m, 0.89m, 0.87m, 0.84m, 0.75m },
             new decimal[] { 1.00m, 0.99m, 0.99m, 0.99m, 0.98m, 0.98m, 0.97m, 0.95m, 0.93m, 0.90m, 0.86m, 0.80m },
         };
 
-        private static readonly decimal[][] camelFuseikeiJutaku =
+        private static readonly decimal[][] _FuseikeiJutaku =
         {
             new decimal[] { 0.98m, 0.96m, 0.94m, 0.92m, 0.90m, 0.88m, 0.85m, 0.82m, 0.79m, 0.75m, 0.70m, 0.60m },
             new decimal[] { 0.99m, 0.98m, 0.97m, 0.95m, 0.93m, 0.91m, 0.88m, 0.85m, 0.82m, 0.78m, 0.73m, 0.65m },
@@ -110,7 +110,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 return 0;
             }
-            decimal[][] table = (k == 4) ? camelFuseikeiJutaku : camelFuseikeiShogyo;
+            decimal[][] table = (k == 4) ? _FuseikeiJutaku : _FuseikeiShogyo;
             int i = (int)((かげ地割合_ - 10m) / 5m);
             return table[地積区分_][i > 11 ? 11 : i];
         }

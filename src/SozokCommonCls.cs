@@ -121,20 +121,20 @@ namespace Hand.Fendevio.Sozok37
         #region 子画面の受渡し
 
         /// <summary>表示中の子画面（選択・登録画面）</summary>
-        public static FormMDIBase camelFormMDIBaseSozokSubForm;
+        public static FormMDIBase _FormMDIBaseSozokSubForm;
 
         /// <summary>表示中の子画面から開いた子画面</summary>
-        public static FormMDIBase camelFormMDIBaseSozokSubForm1;
+        public static FormMDIBase _FormMDIBaseSozokSubForm1;
 
         /// <summary>選択画面ごとの前回の選択位置</summary>
-        private static readonly Dictionary<string, int> camelSelectFormIndex = new Dictionary<string, int>();
+        private static readonly Dictionary<string, int> _SelectFormIndex = new Dictionary<string, int>();
 
         /// <summary>
         /// 選択画面の選択位置を記憶します。
         /// </summary>
         public static void Set_SelectForm_Index(string id_, int index_)
         {
-            camelSelectFormIndex[id_ ?? string.Empty] = index_;
+            _SelectFormIndex[id_ ?? string.Empty] = index_;
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace Hand.Fendevio.Sozok37
         public static int Get_SelectForm_Index(string id_)
         {
             int index;
-            return camelSelectFormIndex.TryGetValue(id_ ?? string.Empty, out index) ? index : 0;
+            return _SelectFormIndex.TryGetValue(id_ ?? string.Empty, out index) ? index : 0;
         }
 
         #endregion
@@ -166,9 +166,9 @@ namespace Hand.Fendevio.Sozok37
             {
                 GetDPI = 96F;
             }
-            camelSelectFormIndex.Clear();
-            camelFormMDIBaseSozokSubForm = null;
-            camelFormMDIBaseSozokSubForm1 = null;
+            _SelectFormIndex.Clear();
+            _FormMDIBaseSozokSubForm = null;
+            _FormMDIBaseSozokSubForm1 = null;
             Set15KindsList();
         }
 
@@ -176,7 +176,7 @@ namespace Hand.Fendevio.Sozok37
         /// 財産リストの種類（区分,SZAIRI_D_1_C101 の選択リストの名前（CalculateMain.GetListName）,第15表の欄:種類...）。
         /// 欄は種類が集計される第15表の欄（CalculateMain.Hyo15_n の「全て」の後の何番目か。CalculateSZASUM の区分名の読替えと同じ）
         /// </summary>
-        private static readonly string[] camel15Kinds =
+        private static readonly string[] _15Kinds =
         {
             "1,土地,1:　　 田,2:　　 畑,3:宅　　　　地,4:山　　　　林,5:その他の土地",
             "3,事業用財産,1:機械,1:器具,1:農機具,1:減価償却資産,2:商品,2:製品,2:半製品,2:原材料,2:農産物等,3:売掛金,4:その他の財産",
@@ -189,7 +189,7 @@ namespace Hand.Fendevio.Sozok37
         /// </summary>
         private static void Set15KindsList()
         {
-            foreach (string kinds in camel15Kinds)
+            foreach (string kinds in _15Kinds)
             {
                 string[] k = kinds.Split(',');
                 if (ListManager.GetList(null, "SZAIRI_D_1_C101", k[1]).GetLength(0) > 2)
@@ -224,7 +224,7 @@ namespace Hand.Fendevio.Sozok37
                 }
                 D.InvokeEvent = false;
                 table.Clear();
-                foreach (string kinds in camel15Kinds)
+                foreach (string kinds in _15Kinds)
                 {
                     string[] k = kinds.Split(',');
                     for (int i = 2; i < k.Length; i++)
@@ -264,14 +264,14 @@ namespace Hand.Fendevio.Sozok37
         }
 
         /// <summary>類似業種の一覧（業種目番号で引く）</summary>
-        private static readonly Dictionary<decimal, RuijiGyosyu> camelRuijiList = new Dictionary<decimal, RuijiGyosyu>();
+        private static readonly Dictionary<decimal, RuijiGyosyu> _RuijiList = new Dictionary<decimal, RuijiGyosyu>();
 
         /// <summary>
         /// 類似業種の一覧（埋め込みリソースの CSV：業種目番号,類似業種名,平均,配当,利益,簿価、１行目は見出し）を読み込みます。
         /// </summary>
         public static void ReadRuijiFields(string resourceName_)
         {
-            camelRuijiList.Clear();
+            _RuijiList.Clear();
             Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName_);
             if (stream == null)
             {
@@ -301,7 +301,7 @@ namespace Hand.Fendevio.Sozok37
                     r.配当 = ToDecimal(items[3]);
                     r.利益 = ToDecimal(items[4]);
                     r.薄価 = ToDecimal(items[5]);
-                    camelRuijiList[no] = r;
+                    _RuijiList[no] = r;
                 }
             }
         }
@@ -318,7 +318,7 @@ namespace Hand.Fendevio.Sozok37
         public static RuijiGyosyu 類似業種比準価額(decimal 業種目番号_)
         {
             RuijiGyosyu r;
-            if (camelRuijiList.TryGetValue(業種目番号_, out r))
+            if (_RuijiList.TryGetValue(業種目番号_, out r))
             {
                 return r;
             }

@@ -27,7 +27,7 @@ namespace Hand.Fendevio.Sozok37
         }
 
         /// <summary>人の行の組（テーブル、フィールド番号の頭、氏名の列、ローカルのキーの列、クラウドのキーの列）</summary>
-        private static readonly string[][] camelPersons =
+        private static readonly string[][] _Persons =
         {
             new string[] { "KSOZK11", "KSOZK1_D_1_", "C11", "C100", "C200" },
             new string[] { "KSOZK11", "KSOZK1_D_1_", "C1014", "C1100", "C1200" },
@@ -35,7 +35,7 @@ namespace Hand.Fendevio.Sozok37
         };
 
         /// <summary>マイナンバーを扱う帳票（印刷時の注意の対象）</summary>
-        private static readonly string[] camelCautionIDs = { "S01000", "S010F1", "TEZ000", "TEZ020", "KSA010", "KSB010" };
+        private static readonly string[] _CautionIDs = { "S01000", "S010F1", "TEZ000", "TEZ020", "KSA010", "KSB010" };
 
         #region キー
 
@@ -87,7 +87,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 return false;
             }
-            foreach (string[] p in camelPersons)
+            foreach (string[] p in _Persons)
             {
                 foreach (DataRow row in PersonRows(D, p, fno_, name_, filter_))
                 {
@@ -111,7 +111,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 return;
             }
-            foreach (string[] p in camelPersons)
+            foreach (string[] p in _Persons)
             {
                 foreach (DataRow row in PersonRows(D, p, fno_, name_, filter_))
                 {
@@ -136,7 +136,7 @@ namespace Hand.Fendevio.Sozok37
             try
             {
                 D.InvokeEvent = false;
-                foreach (string[] p in camelPersons)
+                foreach (string[] p in _Persons)
                 {
                     foreach (DataRow row in D.T.Tables[p[0]].Rows)
                     {
@@ -198,7 +198,7 @@ namespace Hand.Fendevio.Sozok37
                 list_ = new List<string>();
             }
             list_.Clear();
-            list_.AddRange(camelCautionIDs);
+            list_.AddRange(_CautionIDs);
         }
 
         #endregion
@@ -206,7 +206,7 @@ namespace Hand.Fendevio.Sozok37
         #region 入力画面
 
         /// <summary>タブの組（1 相続人、2 承継相続人、4 受贈者の和）ごとの WSOZO1.C999</summary>
-        private static readonly int[] camelTabCodes = { 0, 2, 3, 8, 4, 9, 10, 14 };
+        private static readonly int[] _TabCodes = { 0, 2, 3, 8, 4, 9, 10, 14 };
 
         /// <summary>
         /// マイナンバー入力画面の人の一覧（WSOZO1）を作ります。同じ氏名の人は１行にまとめ、C999 に出すタブ、
@@ -223,9 +223,9 @@ namespace Hand.Fendevio.Sozok37
             {
                 D.InvokeEvent = false;
                 work.Clear();
-                for (int t = 0; t < camelPersons.Length; t++)
+                for (int t = 0; t < _Persons.Length; t++)
                 {
-                    string[] p = camelPersons[t];
+                    string[] p = _Persons[t];
                     foreach (DataRow row in D.T.Tables[p[0]].Select(p[0] == "KSOZK11" ? "C1<>0" : string.Empty, "VIEWIDX"))
                     {
                         string name = Value(row, p[2]);
@@ -260,7 +260,7 @@ namespace Hand.Fendevio.Sozok37
                 }
                 foreach (KeyValuePair<string, DB.WSOZO1Row> kv in persons)
                 {
-                    kv.Value.C999 = camelTabCodes[tabs[kv.Key]];
+                    kv.Value.C999 = _TabCodes[tabs[kv.Key]];
                 }
             }
             finally
@@ -315,7 +315,7 @@ namespace Hand.Fendevio.Sozok37
             foreach (DataRow c in D.LinkD.mynumberT.mynumber.Rows)
             {
                 string id = c["mynumber_id"].ToString();
-                foreach (string[] p in camelPersons)
+                foreach (string[] p in _Persons)
                 {
                     foreach (DataRow row in D.T.Tables[p[0]].Rows)
                     {
@@ -376,7 +376,7 @@ namespace Hand.Fendevio.Sozok37
         public static void SetDataFromLambdaToMyNumberData(DataManager D)
         {
             DataTable number = NumberTable(D);
-            foreach (string[] p in camelPersons)
+            foreach (string[] p in _Persons)
             {
                 foreach (DataRow row in D.T.Tables[p[0]].Rows)
                 {
@@ -403,7 +403,7 @@ namespace Hand.Fendevio.Sozok37
             try
             {
                 D.InvokeEvent = false;
-                foreach (string[] p in camelPersons)
+                foreach (string[] p in _Persons)
                 {
                     foreach (DataRow row in D.T.Tables[p[0]].Rows)
                     {

@@ -17,10 +17,10 @@ namespace Hand.Fendevio.Sozok37
         public static Sozok_Schema IsSozok_Schema { get; set; }
 
         /// <summary>贈与税のデータチェックでチェックする基本情報の帳票</summary>
-        private static readonly string[] camelZouyoKihon = { "KZYUZO", "KZKIHO", "KZDIRZ", "KZTPZ1", "KZTPZ2" };
+        private static readonly string[] _ZouyoKihon = { "KZYUZO", "KZKIHO", "KZDIRZ", "KZTPZ1", "KZTPZ2" };
 
         /// <summary>一覧のタブ（メニューの区分）と名前</summary>
-        private static readonly Dictionary<string, string> camelTabNames = new Dictionary<string, string>()
+        private static readonly Dictionary<string, string> _TabNames = new Dictionary<string, string>()
         {
             { "KIHON", "基本情報" },
             { "HYOKA", "評価明細書" },
@@ -72,7 +72,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 return false;
             }
-            bool zouyo = kubun_ == "ZOUYO" || (kubun_ == "KIHON" && Array.IndexOf(camelZouyoKihon, id_) >= 0);
+            bool zouyo = kubun_ == "ZOUYO" || (kubun_ == "KIHON" && Array.IndexOf(_ZouyoKihon, id_) >= 0);
             if (id_ == "KZKIHO")
             {
                 return true;
@@ -227,7 +227,7 @@ namespace Hand.Fendevio.Sozok37
         public string GetTName(string tabKey_)
         {
             string name;
-            return camelTabNames.TryGetValue(tabKey_ ?? string.Empty, out name) ? name : tabKey_;
+            return _TabNames.TryGetValue(tabKey_ ?? string.Empty, out name) ? name : tabKey_;
         }
 
         /// <summary>氏名等：エラーの行の氏名（相続人 C11、受贈者 C17）</summary>

@@ -29,9 +29,9 @@ namespace Hand.Fendevio.Sozok37
 			this.IsFieldName = "C1";
 
 			// 明細の行数は計算が作る行数 (HHZ0102 は 5 行、HHZ0502・HHZ0503 は 20 行)
-			this.cameMaxData_HHZ0102 = 5;
-			this.cameMaxData_HHZ050x = 20;
-			this.cameMaxData = this.cameMaxData_HHZ0102;
+			this._MaxData_HHZ0102 = 5;
+			this._MaxData_HHZ050x = 20;
+			this._MaxData = this._MaxData_HHZ0102;
 
 			this.KeyListSetting();
 			this.ChangeIndex_EnableButton();

@@ -346,9 +346,9 @@ namespace Hand.Fendevio.Sozok37
 			try
 			{
 				_COMPUTED = D.T.Tables[TableName_].Compute("COUNT(VIEWIDX)", "C1=" + C1_.ToString());
-				// The result is true only when the count equals cameMaxData exactly. An empty
+				// The result is true only when the count equals _MaxData exactly. An empty
 				// group gives 0 and so returns false.
-				_state = (_COMPUTED is System.DBNull ? 0 : (int)_COMPUTED == cameMaxData ? 1 : 0) == 1;
+				_state = (_COMPUTED is System.DBNull ? 0 : (int)_COMPUTED == _MaxData ? 1 : 0) == 1;
 			}
 			catch { }
 			return _state;

@@ -36,12 +36,12 @@ namespace Hand.Fendevio.Sozok37
         /// <summary>
         /// HHZ050x のカウント件数
         /// </summary>
-        private int cameMaxData_HHZ050x = 0;
+        private int _MaxData_HHZ050x = 0;
 
         /// <summary>
         /// HHZ0102 のカウント件数
         /// </summary>
-        private int cameMaxData_HHZ0102 = 0;
+        private int _MaxData_HHZ0102 = 0;
 
         /// <summary>
         /// セルフォーカス移動時にコンボボックスの移動処理
@@ -524,9 +524,9 @@ namespace Hand.Fendevio.Sozok37
                     case "HHZ0502":
                     case "HHZ0503":
                         // A new row is added only while the rows under the current key (C1 =
-                        // IsKey) number fewer than cameMaxData. That limit is reassigned on each
+                        // IsKey) number fewer than _MaxData. That limit is reassigned on each
                         // tab change, for tab 0 and tab 5 only.
-                        if (D.T.Tables[tableId_].Select("C1=" + IsKey.ToString(), string.Empty).Length < cameMaxData)
+                        if (D.T.Tables[tableId_].Select("C1=" + IsKey.ToString(), string.Empty).Length < _MaxData)
                         {
                             dr = D.T.Tables[tableId_].NewRow();
                             // VIEWIDX is table-wide and C3 is numbered within the key. For
@@ -706,15 +706,15 @@ namespace Hand.Fendevio.Sozok37
                 }
             }
 
-            // Only tabs 0 and 5 set the row limit used by RowAdd; on other tabs cameMaxData keeps
+            // Only tabs 0 and 5 set the row limit used by RowAdd; on other tabs _MaxData keeps
             // whatever value it had last.
             switch (e.Tab.Index)
             {
                 case 0:
-                    this.cameMaxData = this.cameMaxData_HHZ0102;
+                    this._MaxData = this._MaxData_HHZ0102;
                     break;
                 case 5:
-                    this.cameMaxData = this.cameMaxData_HHZ050x;
+                    this._MaxData = this._MaxData_HHZ050x;
                     break;
             }
 

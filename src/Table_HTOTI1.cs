@@ -577,11 +577,11 @@ namespace Hand.Fendevio.Sozok37
 		{
 			// A false flag means Schama_MoveField deferred a move before the form was shown.
 			// Replaying it with true also sets the flag, so the replay runs once.
-			if (camelSchemaTableActive == false)
+			if (_SchemaTableActive == false)
 			{
 				// フィールドを移動させる
-				this.Schama_MoveField(this.camelFiedlNo, 0, this.camelKey1, this.camelKey2, this.camelSortNum, true);
-				this.camelSchemaTableActive = true;
+				this.Schama_MoveField(this._FiedlNo, 0, this._Key1, this._Key2, this._SortNum, true);
+				this._SchemaTableActive = true;
 			}
 			else
 			{
@@ -940,16 +940,16 @@ namespace Hand.Fendevio.Sozok37
 			{
 				// The flag is stored before the early return. Table_HTOTI1_Shown uses it to tell
 				// whether a move is still pending.
-				camelSchemaTableActive = IsActive_;
+				_SchemaTableActive = IsActive_;
 
 				// IsActiveがfalseのとき、作動させない
-				if (camelSchemaTableActive == false)
+				if (_SchemaTableActive == false)
 				{
 					// 一時的に項目のみ格納
-					this.camelFiedlNo = FieldNo_;
-					this.camelKey1 = Key1_;
-					this.camelKey2 = Key2_;
-					this.camelSortNum = SortNum_;
+					this._FiedlNo = FieldNo_;
+					this._Key1 = Key1_;
+					this._Key2 = Key2_;
+					this._SortNum = SortNum_;
 					return;
 				}
 

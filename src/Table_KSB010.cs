@@ -23,8 +23,8 @@ namespace Hand.Fendevio.Sozok37
 		#endregion
 
 		#region 変数
-		private string camelmoveField = "";
-		private bool camelIsActive = true;
+		private string _moveField = "";
+		private bool _IsActive = true;
 		
 		#endregion
 
@@ -79,7 +79,7 @@ namespace Hand.Fendevio.Sozok37
 				IsSetting = true;
 									
 				// The list filter is re-keyed to the new donor before the list is rebuilt.
-				camelSozokUltraGridSetting.Where = "C2=" + IsKey.ToString();
+				_SozokUltraGridSetting.Where = "C2=" + IsKey.ToString();
 				UserListSetting();
 				
 				IsSetting = false;
@@ -128,16 +128,16 @@ namespace Hand.Fendevio.Sozok37
 			{
 				// If no donor qualifies, the key list stays null rather than becoming an empty
 				// array.
-				camelKeyList = null;
+				_KeyList = null;
 			
 				// Keys follow the C1 order of the donor table.
 				foreach(DB.KZYUZO1Row KZYUZO1Row_ in((DB)D.T).KZYUZO1.Select(string.Empty, "C1"))
 				{
 					if(IsSeisanHantei(KZYUZO1Row_.C2))
 					{
-						if(camelKeyList == null)
+						if(_KeyList == null)
 						{
-							camelKeyList = new int[1];
+							_KeyList = new int[1];
 						}
 						else
 						{
@@ -145,11 +145,11 @@ namespace Hand.Fendevio.Sozok37
 							// the old array, so the existing keys are copied into a copy one slot
 							// larger. With three matching donors the array grows 1, 2, 3 and the
 							// last slot takes each new key.
-							camelKeyList.CopyTo(
-								camelKeyList = new int[camelKeyList.Length + 1], 0);
+							_KeyList.CopyTo(
+								_KeyList = new int[_KeyList.Length + 1], 0);
 						}
 						
-						camelKeyList[camelKeyList.Length - 1] = KZYUZO1Row_.C2;
+						_KeyList[_KeyList.Length - 1] = KZYUZO1Row_.C2;
 					}
 				}
 			}
@@ -291,7 +291,7 @@ namespace Hand.Fendevio.Sozok37
 		{
 			try
 			{
-				camelSozokUltraGridSetting.Where = "C2=" + IsKey.ToString();
+				_SozokUltraGridSetting.Where = "C2=" + IsKey.ToString();
 				UserListSetting();
 				
 				// The first row is selected again after each rebuild.
@@ -315,12 +315,12 @@ namespace Hand.Fendevio.Sozok37
 
 			// A jump requested with IsActive_ false is deferred to here and used once. Clearing it
 			// sends later calls back to the default first field.
-			if(!camelIsActive && camelmoveField != string.Empty)
+			if(!_IsActive && _moveField != string.Empty)
 			{
-				((Row)this.rowList1.meisai).MoveFieldNo(camelmoveField);
+				((Row)this.rowList1.meisai).MoveFieldNo(_moveField);
 				
-				camelIsActive = true;
-				camelmoveField = string.Empty;
+				_IsActive = true;
+				_moveField = string.Empty;
 				
 				return;
 			}
@@ -376,10 +376,10 @@ namespace Hand.Fendevio.Sozok37
 					((Row)rowList1.meisai).MoveFieldNo(FieldNo_);
 				}
 				
-				// The field is stored even when the move already happened. camelIsActive is then
+				// The field is stored even when the move already happened. _IsActive is then
 				// true, so MoveFirst ignores it.
-				camelmoveField = FieldNo_;
-				camelIsActive = IsActive_;
+				_moveField = FieldNo_;
+				_IsActive = IsActive_;
 			}
 			catch
 			{

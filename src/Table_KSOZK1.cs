@@ -19,7 +19,7 @@ namespace Hand.Fendevio.Sozok37
     public class Table_KSOZK1 : FormMDIBaseSozokNeedCheck
     {
 
-        private bool camelKyosei = false;
+        private bool _Kyosei = false;
 
         public Table_KSOZK1()
         {
@@ -608,7 +608,7 @@ namespace Hand.Fendevio.Sozok37
                         activeRow_ = this.GetActiveRow();
                         // The value before the change is captured so Common_CalculatedCell can
                         // tell a real change from a re-entry of the same value.
-                        camelBeforecamelC44 = ((string)activeRow_["C44"]);
+                        _Before_C44 = ((string)activeRow_["C44"]);
                         break;
 
                     case "KSOZK1_D_1_C55":
@@ -616,8 +616,8 @@ namespace Hand.Fendevio.Sozok37
                         // C55 and C56 capture both C44 and C91 because their calculated step
                         // re-runs both comparisons.
                         activeRow_ = this.GetActiveRow();
-                        camelBeforecamelC44 = (string)activeRow_["C44"];
-                        camelBeforecamelC91 = (string)activeRow_["C91"];
+                        _Before_C44 = (string)activeRow_["C44"];
+                        _Before_C91 = (string)activeRow_["C91"];
                         break;
                     case "KSOZK1_D_1_C49":
                         if (e.Value == "1")
@@ -726,7 +726,7 @@ namespace Hand.Fendevio.Sozok37
                         break;
                     case "KSOZK1_D_1_C91":
                         activeRow_ = this.GetActiveRow();
-                        camelBeforecamelC91 = (string)activeRow_["C91"];
+                        _Before_C91 = (string)activeRow_["C91"];
                         break;
 
                     case "KSOZK1_D_1_C53":
@@ -923,11 +923,11 @@ namespace Hand.Fendevio.Sozok37
             switch (FieldNo_)
             {
                 case "KSOZK1_D_1_C44":
-                    if (camelBeforecamelC44 != (string)this.GetActiveRow()["C44"])
+                    if (_Before_C44 != (string)this.GetActiveRow()["C44"])
                     {
                         ((Hand.Fendevio.Sozok37.FormMain)this.MdiParent).SetMenuList("KIHON", "基本情報");
                         ((FormMain)this.MdiParent).Hantei_FormClose(10);
-                        if (camelBeforecamelC44 == "作成する" && (string)this.GetActiveRow()["C44"] == "作成しない")
+                        if (_Before_C44 == "作成する" && (string)this.GetActiveRow()["C44"] == "作成しない")
                         {
                             ((FormMain)this.MdiParent).SchemaCheckPaneForceOpenClose(this.Name, false, false);
                             return true;
@@ -935,11 +935,11 @@ namespace Hand.Fendevio.Sozok37
                     }
                     break;
                 case "KSOZK1_D_1_C91":
-                    if (camelBeforecamelC91 != (string)this.GetActiveRow()["C91"])
+                    if (_Before_C91 != (string)this.GetActiveRow()["C91"])
                     {
                         ((FormMain)this.MdiParent).Hantei_FormClose(52);
                         ((Hand.Fendevio.Sozok37.FormMain)this.MdiParent).SetMenuList("DENSHI", "電子申告");
-                        if (camelBeforecamelC91 == "利用する" && (string)this.GetActiveRow()["C91"] == "利用しない")
+                        if (_Before_C91 == "利用する" && (string)this.GetActiveRow()["C91"] == "利用しない")
                         {
                             ((FormMain)this.MdiParent).SchemaCheckPaneForceOpenClose(this.Name, false, false);
                             return true;
@@ -980,7 +980,7 @@ namespace Hand.Fendevio.Sozok37
                     return false;
                 }
 
-                if (this.camelKyosei)
+                if (this._Kyosei)
                 {
                     return false;
                 }
@@ -1074,7 +1074,7 @@ namespace Hand.Fendevio.Sozok37
                     return false;
                 }
 
-                if (this.camelKyosei)
+                if (this._Kyosei)
                 {
                     return false;
                 }
@@ -1368,13 +1368,13 @@ namespace Hand.Fendevio.Sozok37
         {
             try
             {
-                // Ctrl+Shift+I, once SOZOKI058 is confirmed, sets camelKyosei so both need-check
+                // Ctrl+Shift+I, once SOZOKI058 is confirmed, sets _Kyosei so both need-check
                 // methods pass, then opens the list.
                 if (e.Shift && e.Control && e.KeyCode == Keys.I)
                 {
                     if (base.MessageMan.MessageShow("SOZOKI058") == "OK")
                     {
-                        this.camelKyosei = true;
+                        this._Kyosei = true;
                         ((FormMain)this.MdiParent).Itiran_Show();
                     }
                 }
@@ -2823,8 +2823,8 @@ namespace Hand.Fendevio.Sozok37
         /// C44 and C91 as they were before the current edit. Set in FormMDIBase_BeforeCalculate,
         /// read in Common_CalculatedCell.
         /// </summary>
-        private string camelBeforecamelC44 = string.Empty;
-        private string camelBeforecamelC91 = string.Empty;
+        private string _Before_C44 = string.Empty;
+        private string _Before_C91 = string.Empty;
         #endregion
     }
 }

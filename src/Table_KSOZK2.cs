@@ -31,16 +31,16 @@ namespace Hand.Fendevio.Sozok37
     public class Table_KSOZK2 : FormMDIBaseSozokNeedCheck
     {
 
-        bool camelKyosei;
+        bool _Kyosei;
         /// <summary>
         /// These hold the values of C43, C44 and C91 as they were before an edit.
         /// FormMDIBase_BeforeCalculate captures them and FormMDIBase_CalculatedCell /
         /// Common_CalculatedCell compare the new row values against them. If the capture is
         /// skipped, the comparison runs against whatever an earlier edit left here.
         /// </summary>
-        string camelBeforecamelC43 = string.Empty;
-        string camelBeforecamelC44 = string.Empty;
-        string camelBeforecamelC91 = string.Empty;
+        string _Before_C43 = string.Empty;
+        string _Before_C44 = string.Empty;
+        string _Before_C91 = string.Empty;
 
         /// <summary>
         /// This is true only between the SOZOKI039 answer and the finally in
@@ -590,18 +590,18 @@ namespace Hand.Fendevio.Sozok37
                         }
                         break;
                     case "KSOZK1_D_1_C43":
-                        this.camelBeforecamelC43 = (string)GetActiveRow()["C43"];
+                        this._Before_C43 = (string)GetActiveRow()["C43"];
                         break;
                     case "KSOZK1_D_1_C44":
-                        this.camelBeforecamelC44 = (string)GetActiveRow()["C44"];
+                        this._Before_C44 = (string)GetActiveRow()["C44"];
                         break;
                     case "KSOZK1_D_1_C55":
                     case "KSOZK1_D_1_C56":
                         // C55 and C56 take all three snapshots, because their after-calculation
                         // branch runs the common check for C43, C44 and C91 together.
-                        this.camelBeforecamelC43 = (string)GetActiveRow()["C43"];
-                        this.camelBeforecamelC44 = (string)GetActiveRow()["C44"];
-                        this.camelBeforecamelC91 = (string)GetActiveRow()["C91"];
+                        this._Before_C43 = (string)GetActiveRow()["C43"];
+                        this._Before_C44 = (string)GetActiveRow()["C44"];
+                        this._Before_C91 = (string)GetActiveRow()["C91"];
                         break;
                     case "KSOZK1_D_1_C49":
                         // 1 から ０以外 で移動しない制御
@@ -712,7 +712,7 @@ namespace Hand.Fendevio.Sozok37
                         }
                         break;
                     case "KSOZK1_D_1_C91":
-                        this.camelBeforecamelC91 = (string)GetActiveRow()["C91"];
+                        this._Before_C91 = (string)GetActiveRow()["C91"];
                         break;
                     case "KSOZK1_D_1_C53":
                         if (e.Value == "0")
@@ -845,7 +845,7 @@ namespace Hand.Fendevio.Sozok37
                         ((FormMain)MdiParent).Hantei_FormClose(55);
                         break;
                     case "KSOZK1_D_1_C43":
-                        if (this.camelBeforecamelC43 != (string)GetActiveRow()["C43"])
+                        if (this._Before_C43 != (string)GetActiveRow()["C43"])
                         {
                             // 申告書計算グループ再計算時の再描画非表示処理
                             IsCalculateGroupMemories = CalculateMain.IsCalculateGroup;
@@ -965,35 +965,35 @@ namespace Hand.Fendevio.Sozok37
             switch (FieldNo_)
             {
                 case "KSOZK1_D_1_C43":
-                    if (this.camelBeforecamelC43 != (string)GetActiveRow()["C43"])
+                    if (this._Before_C43 != (string)GetActiveRow()["C43"])
                     {
                         ((FormMain)MdiParent).SetMenuList("OTHER", "その他帳票");
                         ((FormMain)MdiParent).Hantei_FormClose(9);
                     }
 
                     // 非貸借を「作成する」から「作成しない」に下場合
-                    if (this.camelBeforecamelC43 == "作成する" && (string)GetActiveRow()["C43"] == "作成しない")
+                    if (this._Before_C43 == "作成する" && (string)GetActiveRow()["C43"] == "作成しない")
                     {
                         ((FormMain)MdiParent).SchemaCheckPaneForceOpenClose(this.Name);
                         return true;
                     }
                     break;
                 case "KSOZK1_D_1_C44":
-                    if (this.camelBeforecamelC44 != (string)GetActiveRow()["C44"])
+                    if (this._Before_C44 != (string)GetActiveRow()["C44"])
                     {
                         ((FormMain)MdiParent).SetMenuList("KIHON", "基本情報");
                         ((FormMain)MdiParent).Hantei_FormClose(10);
                     }
                     break;
                 case "KSOZK1_D_1_C91":
-                    if (this.camelBeforecamelC91 != (string)GetActiveRow()["C91"])
+                    if (this._Before_C91 != (string)GetActiveRow()["C91"])
                     {
                         // 1110114 対応で「利用する」－「利用しない」を追加
                         ((FormMain)MdiParent).Hantei_FormClose(52);
                         ((FormMain)MdiParent).SetMenuList("DENSHI", "電子申告");
 
                         // 関連申告者を「利用する」から「利用しない」に下場合
-                        if (camelBeforecamelC91 == "利用する" && (string)GetActiveRow()["C91"] == "利用しない")
+                        if (_Before_C91 == "利用する" && (string)GetActiveRow()["C91"] == "利用しない")
                         {
                             // 他のスキーマチェックペインを消す
                             ((FormMain)MdiParent).SchemaCheckPaneForceOpenClose(Name);
@@ -1042,7 +1042,7 @@ namespace Hand.Fendevio.Sozok37
                 // If the form is hidden, or after the forced-entry key combination, nothing is
                 // checked and leaving is allowed.
                 if (this.IsShow == false ||
-                    this.camelKyosei == true)
+                    this._Kyosei == true)
                 {
                     return false;
                 }
@@ -1131,7 +1131,7 @@ namespace Hand.Fendevio.Sozok37
                     return false;
                 }
 
-                if (this.camelKyosei == true)
+                if (this._Kyosei == true)
                 {
                     return false;
                 }
@@ -1204,17 +1204,17 @@ namespace Hand.Fendevio.Sozok37
         /// </summary>
         protected override bool IsEnableName(string Name_)
         {
-            bool camelSameName = false;
+            bool _SameName = false;
 
             try
             {
                 // 同一名称有チェック
-                camelSameName = SozokCommonCls.SameNameHantei(this.D, Name_, "KSOZK11", "C11");
+                _SameName = SozokCommonCls.SameNameHantei(this.D, Name_, "KSOZK11", "C11");
             }
             catch
             { ; }
 
-            return camelSameName;
+            return _SameName;
         }
 
         #endregion
@@ -1458,7 +1458,7 @@ namespace Hand.Fendevio.Sozok37
                     {
                         // From here on, IsNeedCheck and IsNeedCheck_Deactivate return false for
                         // this form.
-                        camelKyosei = true;
+                        _Kyosei = true;
                         ((FormMain)this.MdiParent).Itiran_Show();
                         return;
                     }

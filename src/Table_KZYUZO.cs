@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Sozok37
         /// <summary>
         /// Copied into C1 of every entry row this form creates.
         /// </summary>
-        int camelC1;
+        int _C1;
         /// <summary>
         /// The field and row entered last. EnterCell compares them to detect a change of row in the
         /// entry list.
@@ -31,12 +31,12 @@ namespace Hand.Fendevio.Sozok37
         /// Field to return the cursor to after a cancelled edit. Consumed by the next EnterCell.
         /// </summary>
         string forceMoveFieldNo = "";
-        bool camelKyosei = false;
+        bool _Kyosei = false;
         /// <summary>
         /// Set when a duplicate recipient name was rejected. Read by Before_ChangeKey after
         /// LeaveCell.
         /// </summary>
-        bool camelSameHantei = false;
+        bool _SameHantei = false;
         bool IsMessageShowing = false;
 
 
@@ -55,7 +55,7 @@ namespace Hand.Fendevio.Sozok37
             this.InitializeComponent();
 
             this.D = D;
-            this.camelC1 = C1_;
+            this._C1 = C1_;
             this.IsKey = C2_;
             this.IsId = "KZYUZO";
 
@@ -64,7 +64,7 @@ namespace Hand.Fendevio.Sozok37
             this.IsSort = "C1";
             this.IsFieldName = "C2";
             // Maximum number of entries per key.
-            this.cameMaxData = 4;
+            this._MaxData = 4;
 
             this.KeyListSetting();
 
@@ -365,7 +365,7 @@ namespace Hand.Fendevio.Sozok37
                         }
                         break;
                     case "KTOKUT_D_1_C11":
-                        if (this.camelKyosei == true)
+                        if (this._Kyosei == true)
                         {
                             return;
                         }
@@ -373,11 +373,11 @@ namespace Hand.Fendevio.Sozok37
                         {
                             Row = rowList1.DataRows[0] as DB.KZYUZO1Row;
                             // Recipient names must be unique within this key's entries. A
-                            // duplicate is rejected, and camelSameHantei tells Before_ChangeKey to
+                            // duplicate is rejected, and _SameHantei tells Before_ChangeKey to
                             // refuse the key change.
                             if (SozokCommonCls.SameNameHantei(this.D, e.Value, "KTOKUT1", "C11", "C3=" + Row.C2.ToString()) == true)
                             {
-                                this.camelSameHantei = true;
+                                this._SameHantei = true;
                                 this.MessageMan.MessageShow("SOZOKI011");
                                 e.Handled = true;
                                 this.ReDraw();
@@ -936,7 +936,7 @@ namespace Hand.Fendevio.Sozok37
 
                 if (tableId_ == "KTOKUT1")
                 {
-                    // Each key holds at most four entries (cameMaxData). At four, a request to add
+                    // Each key holds at most four entries (_MaxData). At four, a request to add
                     // does nothing.
                     if (((DB)this.D.T).KTOKUT1.Select("C3=" + this.IsKey.ToString(), "VIEWIDX").Length == 4)
                     {
@@ -969,7 +969,7 @@ namespace Hand.Fendevio.Sozok37
 
                         Row = ((DB)this.D.T).KTOKUT1.NewKTOKUT1Row();
                         Row.VIEWIDX = MAX;
-                        Row.C1 = this.camelC1;
+                        Row.C1 = this._C1;
                         Row.C2 = KTOKUT1C2;
                         Row.C3 = this.IsKey;
                         Row.C4 = KTOKUT1C4;
@@ -1127,7 +1127,7 @@ namespace Hand.Fendevio.Sozok37
 
                 Row = ((DB)D.T).KTOKUT1.NewKTOKUT1Row();
                 Row.VIEWIDX = VIEWIDX;
-                Row.C1 = this.camelC1;
+                Row.C1 = this._C1;
                 Row.C2 = C2;
                 Row.C3 = this.IsKey;
                 Row.C4 = C4_;
@@ -1202,7 +1202,7 @@ namespace Hand.Fendevio.Sozok37
 
                 // The list was full and its last row holds data. Renumber to close the gap, then
                 // add a blank row at slot 4 so four entries remain.
-                if (Max == this.cameMaxData && this.IsEnableInputData(D, IsFinalDataRow(D, "C3=" + this.IsKey.ToString())) == true)
+                if (Max == this._MaxData && this.IsEnableInputData(D, IsFinalDataRow(D, "C3=" + this.IsKey.ToString())) == true)
                 {
                     this.SortChange();
                     this.KTOKUT1Row_INSERT(D, 4);
@@ -1212,7 +1212,7 @@ namespace Hand.Fendevio.Sozok37
                     // The deleted row was the last one. A blank row goes back at its position (the
                     // row index is zero-based, so index 2 gives C4 = 3), and SortChange then
                     // renumbers.
-                    if (f == true && ViewIndex < this.cameMaxData)
+                    if (f == true && ViewIndex < this._MaxData)
                     {
                         this.KTOKUT1Row_INSERT(D, ViewIndex + 1);
                     }
@@ -1655,7 +1655,7 @@ namespace Hand.Fendevio.Sozok37
                 // name, a pending deactivate block, a pending forced move, and finally no
                 // recipient names at all. The first failure returns true and blocks leaving the
                 // view.
-                if (this.IsShow == false || this.camelKyosei == true)
+                if (this.IsShow == false || this._Kyosei == true)
                 {
                     return false;
                 }
@@ -1754,7 +1754,7 @@ namespace Hand.Fendevio.Sozok37
         /// <param name="SchemaMove_">シェーマから飛んだ場合はTrueを渡す</param>
         public override void ChangeIndex(bool SchemaMove_ = false)
         {
-            // After a key change, camelC1 and the name baseline (IsName) are reloaded from the new
+            // After a key change, _C1 and the name baseline (IsName) are reloaded from the new
             // key's row, so the next name comparison uses that row's stored name.
             base.ChangeIndex(SchemaMove_);
 
@@ -1767,7 +1767,7 @@ namespace Hand.Fendevio.Sozok37
 
                 if (rows.Length != 0)
                 {
-                    this.camelC1 = (int)rows[0]["C1"];
+                    this._C1 = (int)rows[0]["C1"];
                     this.IsName = (string)rows[0]["C17"];
                 }
             }
@@ -1809,14 +1809,14 @@ namespace Hand.Fendevio.Sozok37
 
 
                 // LeaveCell commits the current cell, which can run BeforeCalculate. A duplicate
-                // recipient name sets camelSameHantei there and blocks the key change. The flag is
+                // recipient name sets _SameHantei there and blocks the key change. The flag is
                 // reset before the call and again in finally.
-                this.camelSameHantei = false;
+                this._SameHantei = false;
 
 
                 this.LeaveCell();
 
-                if (this.camelSameHantei == true)
+                if (this._SameHantei == true)
                 {
                     this.laTextBox2.Focus();
                     return false;
@@ -1868,7 +1868,7 @@ namespace Hand.Fendevio.Sozok37
             catch { }
             finally
             {
-                this.camelSameHantei = false;
+                this._SameHantei = false;
             }
 
             return true;
@@ -1913,14 +1913,14 @@ namespace Hand.Fendevio.Sozok37
 
             try
             {
-                // Ctrl+Shift+I, after confirmation, sets camelKyosei. This skips the
+                // Ctrl+Shift+I, after confirmation, sets _Kyosei. This skips the
                 // recipient-name checks in BeforeCalculate and IsNeedCheck. Nothing in this class
                 // resets it.
                 if (e.Shift == true && e.Control == true && e.KeyCode == Keys.I)
                 {
                     if (this.MessageMan.MessageShow("SOZOKI058") == "OK")
                     {
-                        this.camelKyosei = true;
+                        this._Kyosei = true;
 
                         ((FormMain)this.MdiParent).Itiran_Show();
                     }

@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Sozok37
 	public partial class Table_MUL010 : FormMDIBaseSozok3
 	{
 		/// <summary>按分割合の列（MUL0102 の C10204）の幅（端数を調整するとき）</summary>
-		private int camelWariaiWidth = 0;
+		private int _WariaiWidth = 0;
 
 		public Table_MUL010()
 		{
@@ -92,11 +92,11 @@ namespace Hand.Fendevio.Sozok37
 			{
 				if (cell.FieldName == "MUL010_D_2_C10204")
 				{
-					if (this.camelWariaiWidth == 0)
+					if (this._WariaiWidth == 0)
 					{
-						this.camelWariaiWidth = cell.Bounds.Width;
+						this._WariaiWidth = cell.Bounds.Width;
 					}
-					int width = isNoAdjust_ ? this.camelWariaiWidth + 60 : this.camelWariaiWidth;
+					int width = isNoAdjust_ ? this._WariaiWidth + 60 : this._WariaiWidth;
 					cell.Bounds = new System.Drawing.Rectangle(cell.Bounds.X, cell.Bounds.Y, width, cell.Bounds.Height);
 				}
 			}

@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Sozok37
 	public partial class Table_S010F1 : FormMDIBaseSozok6
 	{
 		/// <summary>明細を表示している相続人の行の C1</summary>
-		private int camelC1 = 0;
+		private int _C1 = 0;
 
 		public Table_S010F1()
 		{
@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Sozok37
 			DB.S010F11Row heir = heirs.Length > 0 ? (DB.S010F11Row)heirs[0] : null;
 			foreach (DB.S010F11Row r in heirs)
 			{
-				if (r.C1 == this.camelC1)
+				if (r.C1 == this._C1)
 				{
 					heir = r;
 				}
@@ -43,9 +43,9 @@ namespace Hand.Fendevio.Sozok37
 		/// </summary>
 		private void SetHeir(DB.S010F11Row heir_)
 		{
-			this.camelC1 = heir_ == null ? 0 : heir_.C1;
+			this._C1 = heir_ == null ? 0 : heir_.C1;
 			this.IsNo = heir_ == null ? 0 : (int)heir_.C8;
-			this.rowList2.DataRows = (D.T as DB).S010F12.Select("C1=" + this.camelC1.ToString(), "VIEWIDX");
+			this.rowList2.DataRows = (D.T as DB).S010F12.Select("C1=" + this._C1.ToString(), "VIEWIDX");
 		}
 
 		public override void FormMDIBase_EnterCell(object sender)
@@ -53,7 +53,7 @@ namespace Hand.Fendevio.Sozok37
 			if (sender == this.rowList1.meisai)
 			{
 				DB.S010F11Row heir = this.rowList1.meisai.ActiveDataRow as DB.S010F11Row;
-				if (heir != null && heir.C1 != this.camelC1)
+				if (heir != null && heir.C1 != this._C1)
 				{
 					this.SetHeir(heir);
 				}

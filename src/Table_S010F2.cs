@@ -38,7 +38,7 @@ namespace Hand.Fendevio.Sozok37
 
             this.D = D;
             // This is the row limit checked by IsMaxDataHantei for S010F21.
-            this.cameMaxData = 100;
+            this._MaxData = 100;
             this.vScrollBar1.Scroll += new ScrollEventHandler(vScrollBar1_Scroll);
             this.rowList1.scrollArea.Scroll += new ScrollEventHandler(scrollArea_Scroll);
             this.rowList1.SizeChanged += new EventHandler(rowList1_SizeChanged);

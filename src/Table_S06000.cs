@@ -13,8 +13,8 @@ namespace Hand.Fendevio.Sozok37 {
     public class Table_S06000 : FormMDIBaseSozok3 {
         
         // Fields
-        private bool camelIsShowForm;
-        private DataRow camelActiveRow;
+        private bool _IsShowForm;
+        private DataRow _ActiveRow;
         private IContainer components;
         private Row row1;
         private RowList rowList1;
@@ -516,15 +516,15 @@ namespace Hand.Fendevio.Sozok37 {
             try {
                 string name = laButtonName_;
                 if ((name == "laButton1")) {
-                    this.camelActiveRow = this.rowList1.meisai.DataRows[ActiveRow_];
+                    this._ActiveRow = this.rowList1.meisai.DataRows[ActiveRow_];
                 }
                 else {
                     if ((name == "laButton2")) {
-                        this.camelActiveRow = this.rowList3.meisai.DataRows[ActiveRow_];
+                        this._ActiveRow = this.rowList3.meisai.DataRows[ActiveRow_];
                     }
                     else {
                         if ((name == "laButton3")) {
-                            this.camelActiveRow = this.rowList4.meisai.DataRows[ActiveRow_];
+                            this._ActiveRow = this.rowList4.meisai.DataRows[ActiveRow_];
                         }
                     }
                 }
@@ -534,11 +534,11 @@ namespace Hand.Fendevio.Sozok37 {
         }
         
         /// <summary>
-        /// Both MouseDown and Click call this. While the modal dialog is open camelIsShowForm is
+        /// Both MouseDown and Click call this. While the modal dialog is open _IsShowForm is
         /// true, so a second call returns at once instead of opening another dialog.
         /// </summary>
         private void laButtonClick_ShowForm(string ButtonName_) {
-            if (this.camelIsShowForm) {
+            if (this._IsShowForm) {
                 return;
             }
             string sozokName = string.Empty;
@@ -550,32 +550,32 @@ namespace Hand.Fendevio.Sozok37 {
                 num = this.GetActiveRowIndex();
                 sozokName = this.SubFormData(true, ref DBName_);
                 if (this.Parent.Parent is FormMain) {
-                    this.camelIsShowForm = true;
+                    this._IsShowForm = true;
                     (this.MdiParent as FormMain).IsShowSubForm = true;
                     // Rows from S060004 open the S06000S sub form. Every other table opens
                     // S06001S.
-                    SozokCommonCls.camelFormMDIBaseSozokSubForm = (this.Parent.Parent as FormMain).MakeSubMdiBase(((DBName_ == "S060004")
+                    SozokCommonCls._FormMDIBaseSozokSubForm = (this.Parent.Parent as FormMain).MakeSubMdiBase(((DBName_ == "S060004")
                                     ? "S06000S"
                                     : "S06001S"), "SHINK", sozokName);
                     // Edited values are written back only when the dialog closes with OK. Cancel
                     // leaves the row unchanged.
-                    if (((Form)(SozokCommonCls.camelFormMDIBaseSozokSubForm)).ShowDialog() == DialogResult.OK) {
+                    if (((Form)(SozokCommonCls._FormMDIBaseSozokSubForm)).ShowDialog() == DialogResult.OK) {
                         this.SubFormData(false, ref DBName_);
                     }
-                    this.camelIsShowForm = false;
+                    this._IsShowForm = false;
                 }
             }
             catch {
-                this.camelIsShowForm = false;
+                this._IsShowForm = false;
                 throw;
             }
             finally {
                 // Cleanup runs only when no dialog is still marked as open. It clears the shared
                 // sub form reference, returns the cursor to the button's list and rebuilds the
                 // menu.
-                if (!this.camelIsShowForm) {
+                if (!this._IsShowForm) {
                     (this.MdiParent as FormMain).IsShowSubForm = false;
-                    SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                    SozokCommonCls._FormMDIBaseSozokSubForm = null;
                     string name = ButtonName_;
                     if ((name == "laButton1")) {
                         this.rowList1.meisai.MoveFieldNo("S06000_D_1_C40", num);
@@ -596,7 +596,7 @@ namespace Hand.Fendevio.Sozok37 {
         }
         
         /// <summary>
-        /// With Get_ true, loads C42/C43 of camelActiveRow into the dialog fields and returns the
+        /// With Get_ true, loads C42/C43 of _ActiveRow into the dialog fields and returns the
         /// dialog title. With Get_ false, writes the dialog fields back into the row.
         /// </summary>
         private string SubFormData(bool Get_, ref string DBName_) {
@@ -606,9 +606,9 @@ namespace Hand.Fendevio.Sozok37 {
             try {
                 base.D.InvokeEvent = false;
                 if (Get_) {
-                    if (!(this.camelActiveRow == null)) {
-                        DBName_ = this.camelActiveRow.Table.TableName;
-                        string name = this.camelActiveRow.Table.TableName;
+                    if (!(this._ActiveRow == null)) {
+                        DBName_ = this._ActiveRow.Table.TableName;
+                        string name = this._ActiveRow.Table.TableName;
                         if ((name == "S060001")) {
                             text1 = string.Format(text1, "未成年者控除額");
                         }
@@ -622,21 +622,21 @@ namespace Hand.Fendevio.Sozok37 {
                                 }
                             }
                         }
-                        base.D["S06000_T_9_1_1"].SS = ((string)(this.camelActiveRow["C42"]));
-                        base.D["S06000_T_9_1_2"].SS = this.camelActiveRow["C43"].ToString();
+                        base.D["S06000_T_9_1_1"].SS = ((string)(this._ActiveRow["C42"]));
+                        base.D["S06000_T_9_1_2"].SS = this._ActiveRow["C43"].ToString();
                     }
                 }
                 else {
                     // Nothing is written back when the data is read-only, so no recalculation or
                     // Modified flag follows.
-                    if (((this.camelActiveRow != null) 
+                    if (((this._ActiveRow != null) 
                                 && (base.D.IsReadOnly == false))) {
                         // Both attribute flags are set to 1 together with their values, marking
                         // C42/C43 as entered by the user.
-                        this.camelActiveRow["A_C42"] = ((byte)(1));
-                        this.camelActiveRow["A_C43"] = ((byte)(1));
-                        this.camelActiveRow["C42"] = base.D["S06000_T_9_1_1"].S;
-                        this.camelActiveRow["C43"] = base.D["S06000_T_9_1_2"].C;
+                        this._ActiveRow["A_C42"] = ((byte)(1));
+                        this._ActiveRow["A_C43"] = ((byte)(1));
+                        this._ActiveRow["C42"] = base.D["S06000_T_9_1_1"].S;
+                        this._ActiveRow["C43"] = base.D["S06000_T_9_1_2"].C;
                         isChange = true;
                     }
                 }
@@ -647,7 +647,7 @@ namespace Hand.Fendevio.Sozok37 {
                 // recalculation may change values shown in any of them.
                 base.D.InvokeEvent = invokeEvent;
                 if (isChange) {
-                    base.D.ForcedInvokeCalculate(this.camelActiveRow.Table.TableName);
+                    base.D.ForcedInvokeCalculate(this._ActiveRow.Table.TableName);
                     if (!base.D.Modified) {
                         base.D.Modified = true;
                     }

@@ -37,12 +37,12 @@ namespace Hand.Fendevio.Sozok37
             public string C22;
         }
 
-        private Str_SOZOK[] camelStr_SOZOK;
+        private Str_SOZOK[] _Str_SOZOK;
 
         private Boolean IsShow;
         private Boolean IsSetting;
-        private int camelSelectKeyC11;
-        private int camelSelectKeyC21;
+        private int _SelectKeyC11;
+        private int _SelectKeyC21;
 
         private IContainer components;
         private RowList rowList1;
@@ -57,14 +57,14 @@ namespace Hand.Fendevio.Sozok37
         /// </summary>
         public int IsSelectKeyC11
         {
-            get { return camelSelectKeyC11; }
+            get { return _SelectKeyC11; }
         }
         /// <summary>
         /// Key of the currently selected corporation.
         /// </summary>
         public int IsSelectKeyC21
         {
-            get { return camelSelectKeyC21; }
+            get { return _SelectKeyC21; }
         }
 
         #region 終了処理
@@ -150,7 +150,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 // If no heir has linked rows, the array stays null. Setting_Combo1 then throws
                 // inside its try and leaves comboBox1 empty.
-                camelStr_SOZOK = null;
+                _Str_SOZOK = null;
 
                 Ctr2 = 0;
                 // Only rows with C1 not 0 and C49 equal to 0 are taken as heirs, in C1 order.
@@ -167,35 +167,35 @@ namespace Hand.Fendevio.Sozok37
                         // with this array.
                         if (i == 0)
                         {
-                            if (camelStr_SOZOK == null)
+                            if (_Str_SOZOK == null)
                             {
-                                camelStr_SOZOK = new Str_SOZOK[1];
+                                _Str_SOZOK = new Str_SOZOK[1];
                             }
                             else
                             {
                                 // The array grows by one per heir. The old array is read as the
                                 // copy source before the new, larger one is assigned, so every
                                 // earlier entry is carried over.
-                                camelStr_SOZOK.CopyTo(camelStr_SOZOK = new Str_SOZOK[camelStr_SOZOK.Length + 1], 0);
+                                _Str_SOZOK.CopyTo(_Str_SOZOK = new Str_SOZOK[_Str_SOZOK.Length + 1], 0);
                             }
 
                             // Index always equals the entry's array position, because Ctr2 counts
                             // only the heirs that were added.
-                            camelStr_SOZOK[camelStr_SOZOK.Length - 1].Index = Ctr2;
+                            _Str_SOZOK[_Str_SOZOK.Length - 1].Index = Ctr2;
                             Ctr2++;
 
-                            camelStr_SOZOK[camelStr_SOZOK.Length - 1].C10 = tmpDr.C1;
-                            camelStr_SOZOK[camelStr_SOZOK.Length - 1].C11 = tmpDr.C2;
-                            camelStr_SOZOK[camelStr_SOZOK.Length - 1].C12 = tmpDr.C11;
+                            _Str_SOZOK[_Str_SOZOK.Length - 1].C10 = tmpDr.C1;
+                            _Str_SOZOK[_Str_SOZOK.Length - 1].C11 = tmpDr.C2;
+                            _Str_SOZOK[_Str_SOZOK.Length - 1].C12 = tmpDr.C11;
 
-                            camelStr_SOZOK[camelStr_SOZOK.Length - 1].Iryohojin = new Str_IRYOHOJIN[tmpDataRows.Length];
+                            _Str_SOZOK[_Str_SOZOK.Length - 1].Iryohojin = new Str_IRYOHOJIN[tmpDataRows.Length];
                         }
 
-                        camelStr_SOZOK[camelStr_SOZOK.Length - 1].Iryohojin[i] = new Str_IRYOHOJIN();
-                        camelStr_SOZOK[camelStr_SOZOK.Length - 1].Iryohojin[i].Index = i;
-                        camelStr_SOZOK[camelStr_SOZOK.Length - 1].Iryohojin[i].C20 = tmpDataRow.C20;
-                        camelStr_SOZOK[camelStr_SOZOK.Length - 1].Iryohojin[i].C21 = tmpDataRow.C21;
-                        camelStr_SOZOK[camelStr_SOZOK.Length - 1].Iryohojin[i].C22 = tmpDataRow.C22;
+                        _Str_SOZOK[_Str_SOZOK.Length - 1].Iryohojin[i] = new Str_IRYOHOJIN();
+                        _Str_SOZOK[_Str_SOZOK.Length - 1].Iryohojin[i].Index = i;
+                        _Str_SOZOK[_Str_SOZOK.Length - 1].Iryohojin[i].C20 = tmpDataRow.C20;
+                        _Str_SOZOK[_Str_SOZOK.Length - 1].Iryohojin[i].C21 = tmpDataRow.C21;
+                        _Str_SOZOK[_Str_SOZOK.Length - 1].Iryohojin[i].C22 = tmpDataRow.C22;
                     }
                 }
             }
@@ -212,7 +212,7 @@ namespace Hand.Fendevio.Sozok37
             try
             {
                 this.comboBox1.Items.Clear();
-                foreach (Str_SOZOK tmpStr_Sozok in camelStr_SOZOK)
+                foreach (Str_SOZOK tmpStr_Sozok in _Str_SOZOK)
                 {
                     this.comboBox1.Items.Add(tmpStr_Sozok.C12);
                 }
@@ -231,7 +231,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 this.comboBox2.Items.Clear();
 
-                tmpStr_Iryohojin = Get_SOZOK_Iryohojin(camelSelectKeyC11);
+                tmpStr_Iryohojin = Get_SOZOK_Iryohojin(_SelectKeyC11);
 
                 if (tmpStr_Iryohojin == null)
                 {
@@ -258,9 +258,9 @@ namespace Hand.Fendevio.Sozok37
 
             try
             {
-                if (camelStr_SOZOK != null)
+                if (_Str_SOZOK != null)
                 {
-                    foreach (Str_SOZOK tmpStr_Sozok in camelStr_SOZOK)
+                    foreach (Str_SOZOK tmpStr_Sozok in _Str_SOZOK)
                     {
                         if (tmpStr_Sozok.C11 == Key_)
                         {
@@ -289,11 +289,11 @@ namespace Hand.Fendevio.Sozok37
             {
                 try
                 {
-                    if (camelStr_SOZOK != null)
+                    if (_Str_SOZOK != null)
                     {
-                        foreach (Str_SOZOK tmpStr_Sozok in camelStr_SOZOK)
+                        foreach (Str_SOZOK tmpStr_Sozok in _Str_SOZOK)
                         {
-                            if (tmpStr_Sozok.C11 == camelSelectKeyC11)
+                            if (tmpStr_Sozok.C11 == _SelectKeyC11)
                             {
                                 return tmpStr_Sozok.Index;
                             }
@@ -316,13 +316,13 @@ namespace Hand.Fendevio.Sozok37
             {
                 try
                 {
-                    Str_IRYOHOJIN[] tmpStr_Iryohojin = Get_SOZOK_Iryohojin(camelSelectKeyC11);
+                    Str_IRYOHOJIN[] tmpStr_Iryohojin = Get_SOZOK_Iryohojin(_SelectKeyC11);
 
                     if (tmpStr_Iryohojin != null)
                     {
                         foreach (Str_IRYOHOJIN tmpStr_Sozok in tmpStr_Iryohojin)
                         {
-                            if (tmpStr_Sozok.C21 == camelSelectKeyC21)
+                            if (tmpStr_Sozok.C21 == _SelectKeyC21)
                             {
                                 return tmpStr_Sozok.Index;
                             }
@@ -374,7 +374,7 @@ namespace Hand.Fendevio.Sozok37
 
             try
             {
-                camelSelectKeyC11 = camelStr_SOZOK[comboBox1.SelectedIndex].C11;
+                _SelectKeyC11 = _Str_SOZOK[comboBox1.SelectedIndex].C11;
 
                 // Clearing comboBox2 moves its index to -1. The flag keeps
                 // comboBox2_SelectedIndexChanged from running on that index.
@@ -411,7 +411,7 @@ namespace Hand.Fendevio.Sozok37
                 }
                 //This code added to ROW Undo before swicth
 
-                camelSelectKeyC21 = camelStr_SOZOK[comboBox1.SelectedIndex].Iryohojin[comboBox2.SelectedIndex].C21;
+                _SelectKeyC21 = _Str_SOZOK[comboBox1.SelectedIndex].Iryohojin[comboBox2.SelectedIndex].C21;
 
                 DBReDraw();
 
@@ -434,8 +434,8 @@ namespace Hand.Fendevio.Sozok37
             {
                 // Both keys are ints, so the filter text needs no quoting. Only rows for the
                 // chosen heir and corporation are shown.
-                rowList1.DataRows = (this.D.T as DB).S085F11.Select("C11=" + camelSelectKeyC11.ToString()
-                                                                + " AND C21=" + camelSelectKeyC21.ToString()
+                rowList1.DataRows = (this.D.T as DB).S085F11.Select("C11=" + _SelectKeyC11.ToString()
+                                                                + " AND C21=" + _SelectKeyC21.ToString()
                                                                 );
                 rowList1.Refresh();
             }

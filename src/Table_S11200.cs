@@ -6,7 +6,7 @@ namespace Hand.Fendevio.Sozok37
     public class Table_S11200
         : FormMDIBaseSozok7
     {
-        private bool camelIsShowForm = false;
+        private bool _IsShowForm = false;
 
         private bool IsShown = false; //FormShown中のみ移動する為
         private int IsSchemaViewidx = 0;
@@ -47,9 +47,9 @@ namespace Hand.Fendevio.Sozok37
         {
             InitializeComponent();
             this.D = D;
-            cameMaxData = 100;
-            cameDefaultData = 10;
-            camelCodeColNm = "C2";
+            _MaxData = 100;
+            _DefaultData = 10;
+            _CodeColNm = "C2";
 
             laButton1.Click += new System.EventHandler(LaButton_Click);
             laButton1.MouseDown += new System.Windows.Forms.MouseEventHandler(LaButton_MouseDown);
@@ -119,7 +119,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 // Click and MouseDown both call this method, so one press raises it twice; the
                 // flag keeps a second dialog from opening while the first is up.
-                if (camelIsShowForm)
+                if (_IsShowForm)
                 {
                     return;
                 }
@@ -135,26 +135,26 @@ namespace Hand.Fendevio.Sozok37
                 {
                     if (this.Parent.Parent is FormMain)
                     {
-                        camelIsShowForm = true;
+                        _IsShowForm = true;
                         ((FormMain)MdiParent).IsShowSubForm = true;
 
                         SubFormItemClear();
 
-                        SozokCommonCls.camelFormMDIBaseSozokSubForm = ((FormMain)this.Parent.Parent).MakeSubMdiBase("S11200S", "SHINK", "細目コード一覧");
+                        SozokCommonCls._FormMDIBaseSozokSubForm = ((FormMain)this.Parent.Parent).MakeSubMdiBase("S11200S", "SHINK", "細目コード一覧");
                         // Zero means no code chosen yet; only a non-zero code is handed to the
                         // dialog as its starting value.
                         if (C100 != 0)
                         {
-                            ((Hand.Fendevio.Sozok37.FormSelectSub.FormS11200Select)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsC100 = C100;
+                            ((Hand.Fendevio.Sozok37.FormSelectSub.FormS11200Select)SozokCommonCls._FormMDIBaseSozokSubForm).IsC100 = C100;
 
                         }
-                        SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+                        SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 
-                        if (SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult == System.Windows.Forms.DialogResult.OK)
+                        if (SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult == System.Windows.Forms.DialogResult.OK)
                         {
                             try
                             {
-                                C100 = ((Hand.Fendevio.Sozok37.FormSelectSub.FormS11200Select)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsC100;
+                                C100 = ((Hand.Fendevio.Sozok37.FormSelectSub.FormS11200Select)SozokCommonCls._FormMDIBaseSozokSubForm).IsC100;
                                 this.rowList3.DataRows[RowNum]["C100"] = C100;
                             }
                             finally
@@ -163,22 +163,22 @@ namespace Hand.Fendevio.Sozok37
                             }
                         }
 
-                        camelIsShowForm = false;
+                        _IsShowForm = false;
                     }
                 }
                 catch
                 {
-                    camelIsShowForm = false;
+                    _IsShowForm = false;
                 }
                 finally
                 {
                     // Only clears the sub-form state and returns focus to the C101 cell of the row
                     // saved before the dialog, since a re-sort may have moved the current row
                     // number.
-                    if (!camelIsShowForm)
+                    if (!_IsShowForm)
                     {
                         ((FormMain)MdiParent).IsShowSubForm = false;
-                        SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                        SozokCommonCls._FormMDIBaseSozokSubForm = null;
                         this.rowList3.meisai.MoveFieldNo("S11200_D_3_C101", RowNum);
                         ((FormMain)MdiParent).ChangeMenuList(true);
                     }
@@ -195,7 +195,7 @@ namespace Hand.Fendevio.Sozok37
 
             try
             {
-                // A non-zero C100 not listed in FormS11200Select.camelTargetC100 is reset to 0, so
+                // A non-zero C100 not listed in FormS11200Select._TargetC100 is reset to 0, so
                 // the cell keeps only codes the lookup dialog offers.
                 if (fno_ == "S11200_D_3_C100"
                     && (int)this.GetActiveRow()["C100"] != 0
@@ -248,7 +248,7 @@ namespace Hand.Fendevio.Sozok37
         /// </summary>
         private int DenshiCode(int Code_, string fno_)
         {
-            foreach (int Member in Hand.Fendevio.Sozok37.FormSelectSub.FormS11200Select.camelTargetC100)
+            foreach (int Member in Hand.Fendevio.Sozok37.FormSelectSub.FormS11200Select._TargetC100)
             {
                 if (Code_ == Member)
                 {
@@ -274,7 +274,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 this.D.InvokeEvent = false;
 
-                foreach (string member in Hand.Fendevio.Sozok37.FormSelectSub.FormS11200Select.camelTargetField)
+                foreach (string member in Hand.Fendevio.Sozok37.FormSelectSub.FormS11200Select._TargetField)
                 {
                     // Each field is unlocked only long enough to write 0, then locked again, so
                     // after this call every target field is 0 and locked.
@@ -513,7 +513,7 @@ namespace Hand.Fendevio.Sozok37
 
 
 
-                // A row is added only while the recipient is under the row limit (cameMaxData,
+                // A row is added only while the recipient is under the row limit (_MaxData,
                 // 100).
                 if (IsMaxDataHantei(D, "S112003", "C2=" + IsCode.ToString()) == false)
                 {
@@ -702,10 +702,10 @@ namespace Hand.Fendevio.Sozok37
 
                     Obj = ((DB)D.T).S112003.Compute("COUNT(VIEWIDX)", "C2=" + IsCode.ToString());
                     // With no form, the row is appended with VIEWIDX count+1, but only below
-                    // cameMaxData; at the limit aViewIdx stays 0.
+                    // _MaxData; at the limit aViewIdx stays 0.
                     if (mdi_ == null)
                     {
-                        if (Obj is System.DBNull || (int)Obj < cameMaxData)
+                        if (Obj is System.DBNull || (int)Obj < _MaxData)
                         {
                             aViewIdx = Obj is System.DBNull ? 1 : (int)Obj + 1;
                         }

@@ -44,8 +44,8 @@ namespace Hand.Fendevio.Sozok37
 			this.D = D;
 
 			//データセパレータの設定
-			cameDefaultData = 20;
-			camelCodeColNm = "C16";
+			_DefaultData = 20;
+			_CodeColNm = "C16";
 			// VIEWIDX and C16 are never pasted, so a pasted row keeps its position and the code of
 			// this sheet.
 			NoPasteField.Add("VIEWIDX");

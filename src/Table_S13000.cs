@@ -30,8 +30,8 @@ namespace Hand.Fendevio.Sozok37
         private int IsMoveTab;
         private int IsViewidx;
         private Boolean isAllCheck = false;
-        private Int32 camelCalculateGroup = 0;
-        private String camelCalculateDBName = String.Empty;
+        private Int32 _CalculateGroup = 0;
+        private String _CalculateDBName = String.Empty;
 
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
@@ -355,8 +355,8 @@ namespace Hand.Fendevio.Sozok37
                     // 共同負担ワークデータにセットする
                     CalculateDefault.MakeWorkTable_WKYOFU1(this.D, (int)this.GetActiveRow()["C1"], (string)this.GetActiveRow()["C2"]);
 
-                    SozokCommonCls.camelFormMDIBaseSozokSubForm = ((FormMain)this.MdiParent).MakeSubMdiBase("SKYOFU", "SHINK", "第13表-共同負担");
-                    SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+                    SozokCommonCls._FormMDIBaseSozokSubForm = ((FormMain)this.MdiParent).MakeSubMdiBase("SKYOFU", "SHINK", "第13表-共同負担");
+                    SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 
                     // In read-only mode the dialog can be viewed, but nothing is written back.
                     if (!this.D.IsReadOnly)
@@ -390,7 +390,7 @@ namespace Hand.Fendevio.Sozok37
                 this.D["X_ACTIVEFORMNAME"].S = "S13000_SHINK";
                 this.onButtonClickAfter();
                 ((FormMain)this.MdiParent).IsShowSubForm = false;
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                SozokCommonCls._FormMDIBaseSozokSubForm = null;
 
                 // The focus is restored in its own try, so a failed move does not skip
                 // StateChange.
@@ -422,11 +422,11 @@ namespace Hand.Fendevio.Sozok37
                 // 共同負担一括ワークデータにセットする
                 CalculateDefault.MakeWorkTable_WKYOIK2(this.D);
 
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = ((FormMain)this.MdiParent).MakeSubMdiBase("SKYIKA", "SHINK", "第13表-共同負担一括入力");
-                SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+                SozokCommonCls._FormMDIBaseSozokSubForm = ((FormMain)this.MdiParent).MakeSubMdiBase("SKYIKA", "SHINK", "第13表-共同負担一括入力");
+                SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 
                 // Bulk input is applied only when the dialog closes with OK.
-                if (SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult == DialogResult.OK)
+                if (SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult == DialogResult.OK)
                 {
                     try
                     {
@@ -437,7 +437,7 @@ namespace Hand.Fendevio.Sozok37
                         // データロードしますよ
                         IsDataLoad = true;
 
-                        IsChk = ((Table_SKYIKA)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsCheck;
+                        IsChk = ((Table_SKYIKA)SozokCommonCls._FormMDIBaseSozokSubForm).IsCheck;
 
                         //チェックの状態をもどす
                         if (IsChk == true)
@@ -468,7 +468,7 @@ namespace Hand.Fendevio.Sozok37
                     {
                         // onButtonClickAfter copies this into CalculateMain.IsCalculateGroup when
                         // that is 0, so the recalculation button is shown after a bulk entry.
-                        this.camelCalculateGroup = 3;
+                        this._CalculateGroup = 3;
                     }
                 }
             }
@@ -478,7 +478,7 @@ namespace Hand.Fendevio.Sozok37
             {
                 this.D["X_ACTIVEFORMNAME"].S = "S13000_SHINK";
                 ((FormMain)this.MdiParent).IsShowSubForm = false;
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                SozokCommonCls._FormMDIBaseSozokSubForm = null;
 
                 // Redraw and refocus happen only after the bulk result was written; a cancelled
                 // dialog leaves the lists as they were.
@@ -539,8 +539,8 @@ namespace Hand.Fendevio.Sozok37
         {
             // The calculation group and DB name are saved before the sub form opens, so
             // onButtonClickAfter can put them back if the sub form cleared them.
-            this.camelCalculateGroup = CalculateMain.IsCalculateGroup;
-            this.camelCalculateDBName = CalculateMain.IsCalculateDBName;
+            this._CalculateGroup = CalculateMain.IsCalculateGroup;
+            this._CalculateDBName = CalculateMain.IsCalculateDBName;
             // The cell being edited is committed before the sub form reads the data.
             this.LeaveCell();
         }
@@ -557,10 +557,10 @@ namespace Hand.Fendevio.Sozok37
                 // The saved values are restored only when the current ones were cleared (0 or
                 // null); a value set by the sub form is kept.
                 if (CalculateMain.IsCalculateGroup == 0)
-                { CalculateMain.IsCalculateGroup = this.camelCalculateGroup; }
+                { CalculateMain.IsCalculateGroup = this._CalculateGroup; }
 
                 if (CalculateMain.IsCalculateDBName == null)
-                { CalculateMain.IsCalculateDBName = this.camelCalculateDBName; }
+                { CalculateMain.IsCalculateDBName = this._CalculateDBName; }
 
                 this.StateChange();
 

@@ -749,7 +749,7 @@ namespace Hand.Fendevio.Sozok37
 			}
 
 			// The limit for the target table is captured before the base paste runs.
-			cameMaxData = IsMaxData(mdi_.GetActiveRow().Table.TableName);
+			_MaxData = IsMaxData(mdi_.GetActiveRow().Table.TableName);
 			switch (mdi_.GetActiveRow().Table.TableName)
 			{
 				case "S140001":
@@ -875,7 +875,7 @@ namespace Hand.Fendevio.Sozok37
 
 		/// <summary>
 		/// Returns the same limits as IsMaxDataHantei, as an int, and 0 for any other table.
-		/// EditPaste stores it in cameMaxData before pasting.
+		/// EditPaste stores it in _MaxData before pasting.
 		/// </summary>
 		int IsMaxData(string TableName_)
 		{

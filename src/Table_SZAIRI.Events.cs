@@ -29,17 +29,17 @@ namespace Hand.Fendevio.Sozok37
 					// The form type and the X_ACTIVEFORMNAME value tell the shared calculation
 					// which screen is active. buttonList21_onButtonClickAfter sets both back to
 					// the asset list.
-					camelFormType = CalculateSZAIRI.FormType.共有一括入力;
+					_FormType = CalculateSZAIRI.FormType.共有一括入力;
 					base.D["X_ACTIVEFORMNAME"].S = "WKYOIK_SHINK";
 					// Both work tables are cleared before the sub-dialog is built and again in
 					// finally, so a cancelled or failed dialog never leaves rows for the next one.
 					CalculateDefault.Clear_WKYOIK1(base.D);
 					CalculateDefault.Clear_WZAKYO1(base.D);
 					((FormMain)base.MdiParent).IsShowSubForm = true;
-					SozokCommonCls.camelFormMDIBaseSozokSubForm = ((FormMain)base.Parent.Parent).MakeSubMdiBase("SZAIKA", "SHINK", "財産リスト-共有一括入力");
+					SozokCommonCls._FormMDIBaseSozokSubForm = ((FormMain)base.Parent.Parent).MakeSubMdiBase("SZAIKA", "SHINK", "財産リスト-共有一括入力");
 					CalculateDefault.MakeWorkTable_WKYOIK1(base.D);
-					SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
-					if (SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult == DialogResult.OK)
+					SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
+					if (SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult == DialogResult.OK)
 					{
 						Cursor = Cursors.WaitCursor;
 						try
@@ -51,7 +51,7 @@ namespace Hand.Fendevio.Sozok37
 							onKyoIkkatu_AfterCalculate();
 							// The sub-dialog's check state replaces this screen's filter, so the
 							// list is re-filtered to match what the user chose there.
-							isCheck = ((Table_SZAIKA)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsCheck;
+							isCheck = ((Table_SZAIKA)SozokCommonCls._FormMDIBaseSozokSubForm).IsCheck;
 							AllCheckOnOff(isCheck);
 							IsActiveRowList.ReDraw();
 							AfterReDrawActive(text, num, isCheck);
@@ -61,7 +61,7 @@ namespace Hand.Fendevio.Sozok37
 							Cursor = Cursors.Default;
 							// Set to 3 even when posting throws, which marks a calculation group
 							// as pending.
-							camelCalculateGroup = 3;
+							_CalculateGroup = 3;
 						}
 					}
 				}
@@ -72,7 +72,7 @@ namespace Hand.Fendevio.Sozok37
 			finally
 			{
 				((FormMain)base.MdiParent).IsShowSubForm = false;
-				SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+				SozokCommonCls._FormMDIBaseSozokSubForm = null;
 				CalculateDefault.Clear_WKYOIK1(base.D);
 				CalculateDefault.Clear_WZAKYO1(base.D);
 			}
@@ -164,7 +164,7 @@ namespace Hand.Fendevio.Sozok37
 				}
 				if (base.Parent.Parent is FormMain)
 				{
-					camelFormType = CalculateSZAIRI.FormType.共有分割財産;
+					_FormType = CalculateSZAIRI.FormType.共有分割財産;
 					base.D["X_ACTIVEFORMNAME"].S = "WZAKYO_SHINK";
 					// The condition string is computed once and handed both to the work-table
 					// builder and to the sub-dialog, so both use the same selection.
@@ -172,23 +172,23 @@ namespace Hand.Fendevio.Sozok37
 					CalculateDefault.MakeWorkTable_WZAKYO1(base.D, IsC1, text2);
 					((FormMain)base.MdiParent).IsShowSubForm = true;
 					// Tab 7 opens the same sub-form under a different title.
-					SozokCommonCls.camelFormMDIBaseSozokSubForm = ((FormMain)base.Parent.Parent).MakeSubMdiBase("SZAKYO", "SHINK", (ultraTabControl1.SelectedTab.Index == 7) ? "財産リスト-代償財産" : "財産リスト-共有分割財産");
-					if (SozokCommonCls.camelFormMDIBaseSozokSubForm is Table_SZAKYO)
+					SozokCommonCls._FormMDIBaseSozokSubForm = ((FormMain)base.Parent.Parent).MakeSubMdiBase("SZAKYO", "SHINK", (ultraTabControl1.SelectedTab.Index == 7) ? "財産リスト-代償財産" : "財産リスト-共有分割財産");
+					if (SozokCommonCls._FormMDIBaseSozokSubForm is Table_SZAKYO)
 					{
-						((Table_SZAKYO)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsC1 = IsC1;
+						((Table_SZAKYO)SozokCommonCls._FormMDIBaseSozokSubForm).IsC1 = IsC1;
 					}
-					if (SozokCommonCls.camelFormMDIBaseSozokSubForm is Table_SZAKYO)
+					if (SozokCommonCls._FormMDIBaseSozokSubForm is Table_SZAKYO)
 					{
-						((Table_SZAKYO)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsJyoken = text2;
+						((Table_SZAKYO)SozokCommonCls._FormMDIBaseSozokSubForm).IsJyoken = text2;
 					}
-					SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+					SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 					// Results are posted back and recalculated only when the data is editable. The
 					// list is still redrawn and the cursor restored either way.
 					if (!base.D.IsReadOnly)
 					{
 						// IsC1 and IsJyoken are read back from the sub-form, not from this screen,
 						// because the dialog may have changed them.
-						CalculateDefaultToTable.WZAKYO1_TO_SZAKYO1_POST(base.D, ((Table_SZAKYO)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsC1, ((Table_SZAKYO)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsJyoken);
+						CalculateDefaultToTable.WZAKYO1_TO_SZAKYO1_POST(base.D, ((Table_SZAKYO)SozokCommonCls._FormMDIBaseSozokSubForm).IsC1, ((Table_SZAKYO)SozokCommonCls._FormMDIBaseSozokSubForm).IsJyoken);
 						CalculateMain.ExecuteSZAIRI(base.D, IsC1);
 						CalculateMain.ExecuteSZASUM(base.D);
 					}
@@ -202,7 +202,7 @@ namespace Hand.Fendevio.Sozok37
 			finally
 			{
 				((FormMain)base.MdiParent).IsShowSubForm = false;
-				SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+				SozokCommonCls._FormMDIBaseSozokSubForm = null;
 			}
 		}
 
@@ -210,8 +210,8 @@ namespace Hand.Fendevio.Sozok37
 		{
 			// The pending calculation group and database name are saved before the button runs, so
 			// onButtonClickAfter can restore them if the button action reset them to 0 or empty.
-			camelCalculateGroup = CalculateMain.IsCalculateGroup;
-			camelCalculateDBName = CalculateMain.IsCalculateDBName;
+			_CalculateGroup = CalculateMain.IsCalculateGroup;
+			_CalculateDBName = CalculateMain.IsCalculateDBName;
 			LeaveCell();
 			IsDataSet();
 		}
@@ -220,16 +220,16 @@ namespace Hand.Fendevio.Sozok37
 		{
 			try
 			{
-				camelFormType = CalculateSZAIRI.FormType.財産リスト;
+				_FormType = CalculateSZAIRI.FormType.財産リスト;
 				base.D["X_ACTIVEFORMNAME"].S = "SZAIRI_SHINK";
 				((FormMain)base.Parent.Parent).ChangeMenuList(true);
 				if (CalculateMain.IsCalculateGroup == 0)
 				{
-					CalculateMain.IsCalculateGroup = camelCalculateGroup;
+					CalculateMain.IsCalculateGroup = _CalculateGroup;
 				}
 				if (CalculateMain.IsCalculateDBName == string.Empty)
 				{
-					CalculateMain.IsCalculateDBName = camelCalculateDBName;
+					CalculateMain.IsCalculateDBName = _CalculateDBName;
 				}
 				StateChange();
 				// The recalculate button is shown whenever a calculation group is still pending
@@ -261,24 +261,24 @@ namespace Hand.Fendevio.Sozok37
 				}
 				if (base.Parent.Parent is FormMain)
 				{
-					camelFormType = CalculateSZAIRI.FormType.被相続人;
+					_FormType = CalculateSZAIRI.FormType.被相続人;
 					base.D["X_ACTIVEFORMNAME"].SS = "HISOZK_SHINK";
 					((FormMain)base.MdiParent).IsShowSubForm = true;
 					// Tab 0 uses the SZAHST sub-form and every other tab uses SZAHIS. Only SZAHIS
 					// receives the asset C1.
 					if (ultraTabControl1.SelectedTab.Index == 0)
 					{
-						SozokCommonCls.camelFormMDIBaseSozokSubForm = ((FormMain)base.Parent.Parent).MakeSubMdiBase("SZAHST", "SHINK", "財産リスト-被相続人の持分");
+						SozokCommonCls._FormMDIBaseSozokSubForm = ((FormMain)base.Parent.Parent).MakeSubMdiBase("SZAHST", "SHINK", "財産リスト-被相続人の持分");
 					}
 					else
 					{
-						SozokCommonCls.camelFormMDIBaseSozokSubForm = ((FormMain)base.Parent.Parent).MakeSubMdiBase("SZAHIS", "SHINK", "財産リスト-被相続人の持分");
+						SozokCommonCls._FormMDIBaseSozokSubForm = ((FormMain)base.Parent.Parent).MakeSubMdiBase("SZAHIS", "SHINK", "財産リスト-被相続人の持分");
 					}
-					if (SozokCommonCls.camelFormMDIBaseSozokSubForm is Table_SZAHIS)
+					if (SozokCommonCls._FormMDIBaseSozokSubForm is Table_SZAHIS)
 					{
-						((Table_SZAHIS)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsC1 = IsC1;
+						((Table_SZAHIS)SozokCommonCls._FormMDIBaseSozokSubForm).IsC1 = IsC1;
 					}
-					SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+					SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 					if (!base.D.IsReadOnly)
 					{
 						CalculateDefaultToTable.HISOZOK_POST(base.D);
@@ -295,7 +295,7 @@ namespace Hand.Fendevio.Sozok37
 			finally
 			{
 				((FormMain)base.MdiParent).IsShowSubForm = false;
-				SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+				SozokCommonCls._FormMDIBaseSozokSubForm = null;
 			}
 		}
 
@@ -303,7 +303,7 @@ namespace Hand.Fendevio.Sozok37
 		{
 			try
 			{
-				camelAllChaeckFlg = false;
+				_AllChaeckFlg = false;
 				EventSetting();
 				AllDBReDraw();
 				buttonList21.IsDataManager = base.D;
@@ -324,7 +324,7 @@ namespace Hand.Fendevio.Sozok37
 		{
 			// With the filter on, only rows whose C213 is non-zero are listed. The clause is
 			// appended to the C2 tab filter, so it must keep its leading " AND ".
-			string text = (camelAllChaeckFlg ? " AND C213<>0" : string.Empty);
+			string text = (_AllChaeckFlg ? " AND C213<>0" : string.Empty);
 			try
 			{
 				switch (ultraTabControl1.SelectedTab.Index)
@@ -387,7 +387,7 @@ namespace Hand.Fendevio.Sozok37
 		{
 			int activeRowIndex = GetActiveRowIndex();
 			string activeFldNo = GetActiveFldNo();
-			string text = (camelAllChaeckFlg ? " AND C213<>0" : string.Empty);
+			string text = (_AllChaeckFlg ? " AND C213<>0" : string.Empty);
 			try
 			{
 				if (IsAllCalculateAfterReDraw)
@@ -500,7 +500,7 @@ namespace Hand.Fendevio.Sozok37
 				IsDataSet();
 				// Row edit buttons are all disabled on an empty list or while the C213 filter is
 				// on, because the filtered list does not show every row.
-				if (IsActiveRowList.DataRows.Length == 0 || camelAllChaeckFlg)
+				if (IsActiveRowList.DataRows.Length == 0 || _AllChaeckFlg)
 				{
 					result.IsLength = false;
 					result.IsSide = false;
@@ -534,7 +534,7 @@ namespace Hand.Fendevio.Sozok37
 			try
 			{
 				// The flag must be set before DBReDraw, which reads it to build the C213 filter.
-				camelAllChaeckFlg = Check_;
+				_AllChaeckFlg = Check_;
 				checkBox1.Checked = Check_;
 				checkBox2.Checked = Check_;
 				checkBox3.Checked = Check_;

@@ -18,12 +18,12 @@ namespace Hand.Fendevio.Sozok37
         private int IsMoveTab;
         private int IsKey2;
 
-        private CalculateSZAIRI.FormType camelFormType; //フォームのタイプ
+        private CalculateSZAIRI.FormType _FormType; //フォームのタイプ
         public bool IsAllCalculateAfterReDraw { get; set; }
         private bool isAllCheck = false; //一括計算でチェックを行うかどうか
-        private bool camelAllChaeckFlg = false;
-        private int camelCalculateGroup = 0; //計算グループ番号
-        private string camelCalculateDBName = ""; // 計算対象のDB名
+        private bool _AllChaeckFlg = false;
+        private int _CalculateGroup = 0; //計算グループ番号
+        private string _CalculateDBName = ""; // 計算対象のDB名
         private string IsMoveFieldName = "SZAIRI_D_1_C101";
 
         private System.ComponentModel.IContainer components;
@@ -282,7 +282,7 @@ namespace Hand.Fendevio.Sozok37
         {
             get
             {
-                return this.camelFormType;
+                return this._FormType;
             }
         }
 
@@ -660,9 +660,9 @@ namespace Hand.Fendevio.Sozok37
                 {
                     // The form type is set to 合計 before ShowDialog, so it is already in place
                     // while the totals dialog is open. It is not reset afterwards.
-                    this.camelFormType = CalculateSZAIRI.FormType.合計;
-                    SozokCommonCls.camelFormMDIBaseSozokSubForm = ((FormMain)this.Parent.Parent).MakeSubMdiBase("SZASUM", "SHINK", "財産リスト-合計画面");
-                    ((Form)SozokCommonCls.camelFormMDIBaseSozokSubForm).ShowDialog();
+                    this._FormType = CalculateSZAIRI.FormType.合計;
+                    SozokCommonCls._FormMDIBaseSozokSubForm = ((FormMain)this.Parent.Parent).MakeSubMdiBase("SZASUM", "SHINK", "財産リスト-合計画面");
+                    ((Form)SozokCommonCls._FormMDIBaseSozokSubForm).ShowDialog();
                 }
                 // Read-only data is never recalculated. The screen is still redrawn.
                 if (!D.IsReadOnly)
@@ -680,7 +680,7 @@ namespace Hand.Fendevio.Sozok37
                 ((FormMain)this.MdiParent).IsShowSubForm = false;
                 // The shared subform reference is cleared so that no later code sees a dialog that
                 // has already been closed.
-                SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+                SozokCommonCls._FormMDIBaseSozokSubForm = null;
             }
         }
         #endregion

@@ -31,7 +31,7 @@ namespace Hand.Fendevio.Sozok37
 			InitializeComponent();
 
             // 表示最大データ数を設定
-            cameMaxData = 49;
+            _MaxData = 49;
 		}
 
 		#endregion

@@ -28,7 +28,7 @@ namespace Hand.Fendevio.Sozok37
 			if (GetActiveRowIndex() + 1 == rowList.meisai.DataRows.Length - 1)
 			{
 				// 行追加を防ぐ
-				camelRowAddSkip = true;
+				_RowAddSkip = true;
 			}
 		}
 
@@ -46,9 +46,9 @@ namespace Hand.Fendevio.Sozok37
 			}
 			finally
 			{
-				if (this.camelRowAddSkip)
+				if (this._RowAddSkip)
 				{
-					this.camelRowAddSkip = false;
+					this._RowAddSkip = false;
 				}
 			}
 		}
@@ -72,7 +72,7 @@ namespace Hand.Fendevio.Sozok37
 			try
 			{
 				// すでにフラグが入っていたら終了
-				if (this.camelIsShowForm1)
+				if (this._IsShowForm1)
 				{
 					return;
 				}
@@ -91,49 +91,49 @@ namespace Hand.Fendevio.Sozok37
 						// The flag is set before ShowDialog so a second click while the dialog is
 						// open returns early; it is cleared after the result is handled, or in the
 						// catch, so the finally block's cleanup runs once per open.
-						this.camelIsShowForm1 = true;
+						this._IsShowForm1 = true;
 						(this.MdiParent as FormMain).IsShowSubForm = true;
 
 						// 設定項目のクリア
 						this.SubFormItemClear();
 
 						//見出し行[SELECT▼]一覧選択処理
-						SozokCommonCls.camelFormMDIBaseSozokSubForm = (this.Parent.Parent as FormMain).MakeSubMdiBase("KSA000", "ZOUYO", "種類・細目のコード一覧");
+						SozokCommonCls._FormMDIBaseSozokSubForm = (this.Parent.Parent as FormMain).MakeSubMdiBase("KSA000", "ZOUYO", "種類・細目のコード一覧");
 
 						if (cellValue != 0)
 						{
 							// 選択ブランクで無い場合値をセットします。
-							(SozokCommonCls.camelFormMDIBaseSozokSubForm as
+							(SozokCommonCls._FormMDIBaseSozokSubForm as
 								 FormSelectSub.FormKSA000Select).IsC500 = cellValue;
 						}
 
-						SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+						SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 
-						if (SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult ==
+						if (SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult ==
 							DialogResult.OK)
 						{
 							// サブフォームの設定されているC500の値をセットします
 							this.SetC500(
 								fieldNo_,
 								currentRowNum_,
-								(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormSelectSub.FormKSA000Select).IsC500,
+								(SozokCommonCls._FormMDIBaseSozokSubForm as FormSelectSub.FormKSA000Select).IsC500,
 								1);
 						}
-						this.camelIsShowForm1 = false;
+						this._IsShowForm1 = false;
 					}
 				}
 				catch
 				{
-					this.camelIsShowForm1 = false;
+					this._IsShowForm1 = false;
 				}
 				finally
 				{
 					// The flag is also reset in the catch, so cleanup runs after an exception too.
-					if (!camelIsShowForm1)
+					if (!_IsShowForm1)
 					{
 						(this.MdiParent as FormMain).IsShowSubForm = false;
 
-						SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+						SozokCommonCls._FormMDIBaseSozokSubForm = null;
 						// The cursor goes back to the C501 field of the row that was current when
 						// the dialog opened, not to the field remembered in fieldNo_.
 						this.rowList2.meisai.MoveFieldNo(
@@ -157,7 +157,7 @@ namespace Hand.Fendevio.Sozok37
 			try
 			{
 				// すでにフラグが入っていたら終了
-				if (this.camelIsShowForm2)
+				if (this._IsShowForm2)
 				{
 					return;
 				}
@@ -174,47 +174,47 @@ namespace Hand.Fendevio.Sozok37
 					{
 						// Guard flag for the second grid; kept separate from the first so the two
 						// buttons do not block each other.
-						this.camelIsShowForm2 = true;
+						this._IsShowForm2 = true;
 						(this.MdiParent as FormMain).IsShowSubForm = true;
 
 						// 設定項目のクリア
 						this.SubFormItemClear();
 
 						//見出し行[SELECT▼]一覧選択処理
-						SozokCommonCls.camelFormMDIBaseSozokSubForm = (this.Parent.Parent as FormMain).MakeSubMdiBase("KSA000", "ZOUYO", "種類・細目のコード一覧");
+						SozokCommonCls._FormMDIBaseSozokSubForm = (this.Parent.Parent as FormMain).MakeSubMdiBase("KSA000", "ZOUYO", "種類・細目のコード一覧");
 						if (cellValue != 0)
 						{
 							// 選択ブランクで無い場合値をセットします。
-							(SozokCommonCls.camelFormMDIBaseSozokSubForm as
+							(SozokCommonCls._FormMDIBaseSozokSubForm as
 								 FormSelectSub.FormKSA000Select).IsC500 = cellValue;
 						}
 
-						SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+						SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 
-						if (SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult ==
+						if (SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult ==
 							DialogResult.OK)
 						{
 							// サブフォームの設定されているC500の値をセットします
 							this.SetC500(
 								fieldNo_,
 								currentRowNum_,
-								(SozokCommonCls.camelFormMDIBaseSozokSubForm as FormSelectSub.FormKSA000Select).IsC500,
+								(SozokCommonCls._FormMDIBaseSozokSubForm as FormSelectSub.FormKSA000Select).IsC500,
 								2);
 						}
-						this.camelIsShowForm2 = false;
+						this._IsShowForm2 = false;
 					}
 				}
 				catch
 				{
-					this.camelIsShowForm2 = false;
+					this._IsShowForm2 = false;
 				}
 				finally
 				{
-					if (!camelIsShowForm2)
+					if (!_IsShowForm2)
 					{
 						(this.MdiParent as FormMain).IsShowSubForm = false;
 
-						SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+						SozokCommonCls._FormMDIBaseSozokSubForm = null;
 						this.rowList5.meisai.MoveFieldNo(
 							"KSA020_D_2_C501",
 							currentRowNum_);
@@ -239,7 +239,7 @@ namespace Hand.Fendevio.Sozok37
 			{
 				this.D.InvokeEvent = false;
 
-				foreach (string targetFldno_ in camelTargetField)
+				foreach (string targetFldno_ in _TargetField)
 				{
 					// Each field is opened for key-in, zeroed and then locked again; the value is
 					// set between the two attribute changes, so the field always ends up Skip.
@@ -864,17 +864,17 @@ namespace Hand.Fendevio.Sozok37
 					}
 
 					//列順に比較
-					foreach (DataColumn camelDataColumn in copyDataRow.Table.Columns)
+					foreach (DataColumn _DataColumn in copyDataRow.Table.Columns)
 					{
 						// 対象外データ
-						if (!camelDataColumn.AutoIncrement &&
-							this.NoPasteField.IndexOf(camelDataColumn.Caption) < 0 &&
-							currentDR.Table.Columns.Contains(camelDataColumn.Caption))
+						if (!_DataColumn.AutoIncrement &&
+							this.NoPasteField.IndexOf(_DataColumn.Caption) < 0 &&
+							currentDR.Table.Columns.Contains(_DataColumn.Caption))
 						{
 							// VIEWIDX列は手続きされてるので設定不要
 							// 処理対象の列を指定して値変更
-							currentDR[camelDataColumn.Caption] =
-								copyDataRow[camelDataColumn.Caption];
+							currentDR[_DataColumn.Caption] =
+								copyDataRow[_DataColumn.Caption];
 						}
 					}
 
@@ -886,8 +886,8 @@ namespace Hand.Fendevio.Sozok37
 					if (c5_Value == finalC5)
 					{
 						// Pasting into the last row fills the trailing blank row, so a new blank
-						// row is added; cameMaxData of 0 means no limit.
-						if (cameMaxData == 0 || cameMaxData > finalC5)
+						// row is added; _MaxData of 0 means no limit.
+						if (_MaxData == 0 || _MaxData > finalC5)
 						{
 							// 設定行数以下なら新規行を追加
 							this.NEW_INSERT(table_);
@@ -1028,8 +1028,8 @@ namespace Hand.Fendevio.Sozok37
 		protected override void NEW_INSERT(string TableName_)
 		{
 			object result = null;
-			int camelViewIdx = 0;
-			int camelC5 = 0;
+			int _ViewIdx = 0;
+			int _C5 = 0;
 			bool tempEvent = this.D.InvokeEvent;
 			System.Data.DataRow dr = null;
 
@@ -1040,13 +1040,13 @@ namespace Hand.Fendevio.Sozok37
 				result = this.D.T.Tables[TableName_].Compute("MAX(VIEWIDX)", null);
 				// VIEWIDX is the maximum over the whole table, while C5 is the maximum within the
 				// current key only; an empty result starts each at 1.
-				camelViewIdx = result is DBNull ? 1 : (int)result + 1;
+				_ViewIdx = result is DBNull ? 1 : (int)result + 1;
 
 				result = this.D.T.Tables[TableName_].Compute("MAX(C5)", this.GET_WHERE(TableName_));
-				camelC5 = result is DBNull ? 1 : (int)result + 1;
+				_C5 = result is DBNull ? 1 : (int)result + 1;
 
 				dr = this.D.T.Tables[TableName_].NewRow();
-				dr["VIEWIDX"] = camelViewIdx;
+				dr["VIEWIDX"] = _ViewIdx;
 				dr["C2"] = this.IsKey;
 
 				if (TableName_ == "KSA0202")
@@ -1054,7 +1054,7 @@ namespace Hand.Fendevio.Sozok37
 					dr["C3"] = this.IsC3_KSA020;
 				}
 
-				dr["C5"] = camelC5;
+				dr["C5"] = _C5;
 
 				// The A_ attribute columns differ by C91 of the active KZYUZO1 row; KSA0202 rows
 				// leave A_C105 unset.
@@ -1095,7 +1095,7 @@ namespace Hand.Fendevio.Sozok37
 		private void NEW_INSERT(string TableName_, int C5_)
 		{
 			object result = null;
-			int camelViewIdx = 0;
+			int _ViewIdx = 0;
 			bool tempEvent = this.D.InvokeEvent;
 			System.Data.DataRow dr = null;
 
@@ -1104,10 +1104,10 @@ namespace Hand.Fendevio.Sozok37
 				this.D.InvokeEvent = false;
 
 				result = this.D.T.Tables[TableName_].Compute("MAX(VIEWIDX)", null);
-				camelViewIdx = result is DBNull ? 1 : (int)result + 1;
+				_ViewIdx = result is DBNull ? 1 : (int)result + 1;
 
 				dr = this.D.T.Tables[TableName_].NewRow();
-				dr["VIEWIDX"] = camelViewIdx;
+				dr["VIEWIDX"] = _ViewIdx;
 				dr["C2"] = this.IsKey;
 
 				if (TableName_ == "KSA0202")
@@ -1150,7 +1150,7 @@ namespace Hand.Fendevio.Sozok37
 		private void DELETE_LAST(string TableName_)
 		{
 			object result = null;
-			int camelC5 = 0;
+			int _C5 = 0;
 			bool tempEvent = this.D.InvokeEvent;
 			System.Data.DataRow[] drs = null;
 
@@ -1161,11 +1161,11 @@ namespace Hand.Fendevio.Sozok37
 				result = this.D.T.Tables[TableName_].Compute("MAX(C5)", this.GET_WHERE(TableName_));
 				// With no rows it looks for C5=1; the removal happens only when exactly one row
 				// matches.
-				camelC5 = result is DBNull ? 1 : (int)result;
+				_C5 = result is DBNull ? 1 : (int)result;
 
 				// 行削除
 				drs = this.D.T.Tables[TableName_].Select(
-						this.GET_WHERE(TableName_) + " AND C5=" + camelC5);
+						this.GET_WHERE(TableName_) + " AND C5=" + _C5);
 				if (drs.Length == 1)
 				{
 					this.D.T.Tables[TableName_].Rows.Remove(drs[0]);
@@ -1195,9 +1195,9 @@ namespace Hand.Fendevio.Sozok37
 				// 行数の限界を調べる
 				//---------------------------
 				result = D.T.Tables[TableName_].Compute("Max(C5)", GET_WHERE(TableName_));
-				// True when the highest C5 reaches cameMaxData; with no rows it is false. With
-				// cameMaxData 0 any row counts as the limit.
-				iUkeToruRiyu01 = result is DBNull ? false : ((int)result < this.cameMaxData ? false : true);
+				// True when the highest C5 reaches _MaxData; with no rows it is false. With
+				// _MaxData 0 any row counts as the limit.
+				iUkeToruRiyu01 = result is DBNull ? false : ((int)result < this._MaxData ? false : true);
 			}
 			catch
 			{

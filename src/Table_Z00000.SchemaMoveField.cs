@@ -17,16 +17,16 @@ namespace Hand.Fendevio.Sozok37
     {
       try
       {
-        camelSchemaTableActive = IsActive_;
+        _SchemaTableActive = IsActive_;
         // The screen is not active yet, so the target is kept in fields and no controls are
         // touched.
-        if (camelSchemaTableActive == false)
+        if (_SchemaTableActive == false)
         {
-          camelFiedlNo = FieldNo_;
+          _FiedlNo = FieldNo_;
 
-          camelKey1 = Key1_;
-          camelKey2 = Key2_;
-          camelSortNum = SortNum_;
+          _Key1 = Key1_;
+          _Key2 = Key2_;
+          _SortNum = SortNum_;
 
           return;
         }
@@ -125,7 +125,7 @@ namespace Hand.Fendevio.Sozok37
       try
       {
         // This guard stops a second dialog from opening while one is already showing.
-        if (camelIsShowForm3 == true) return;
+        if (_IsShowForm3 == true) return;
 
         string str = GetActiveFldNo();
 
@@ -138,41 +138,41 @@ namespace Hand.Fendevio.Sozok37
         {
           if (Parent.Parent is FormMain == true)
           {
-            camelIsShowForm3 = true;
+            _IsShowForm3 = true;
 
             ((FormMain)MdiParent).IsShowSubForm = true;
 
             SubFormItemClear();
 
-            SozokCommonCls.camelFormMDIBaseSozokSubForm = ((FormMain)Parent.Parent).MakeSubMdiBase("KSA000", "ZOUYO", "種類・細目のコード一覧");
+            SozokCommonCls._FormMDIBaseSozokSubForm = ((FormMain)Parent.Parent).MakeSubMdiBase("KSA000", "ZOUYO", "種類・細目のコード一覧");
 
             if (idx2 != 0)
-              ((Hand.Fendevio.Sozok37.FormSelectSub.FormKSA000Select)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsC500 = idx2;
+              ((Hand.Fendevio.Sozok37.FormSelectSub.FormKSA000Select)SozokCommonCls._FormMDIBaseSozokSubForm).IsC500 = idx2;
 
-            SozokCommonCls.camelFormMDIBaseSozokSubForm.ShowDialog();
+            SozokCommonCls._FormMDIBaseSozokSubForm.ShowDialog();
 
-            if (SozokCommonCls.camelFormMDIBaseSozokSubForm.DialogResult == DialogResult.OK)
+            if (SozokCommonCls._FormMDIBaseSozokSubForm.DialogResult == DialogResult.OK)
             {
               // The chosen code is written only when the dialog returns OK, and it goes to the row
               // that was current when the dialog opened.
-              SetC500(str, idx1, ((Hand.Fendevio.Sozok37.FormSelectSub.FormKSA000Select)SozokCommonCls.camelFormMDIBaseSozokSubForm).IsC500, 3);
+              SetC500(str, idx1, ((Hand.Fendevio.Sozok37.FormSelectSub.FormKSA000Select)SozokCommonCls._FormMDIBaseSozokSubForm).IsC500, 3);
             }
 
-            camelIsShowForm3 = false;
+            _IsShowForm3 = false;
           }
         }
         catch
         {
-          camelIsShowForm3 = false;
+          _IsShowForm3 = false;
         }
         finally
         {
           // Cleanup runs only if the flag was reset. If an exception is thrown after the dialog
           // opens, the flag is reset in the catch so that cleanup still runs.
-          if (camelIsShowForm3 == false)
+          if (_IsShowForm3 == false)
           {
             ((FormMain)this.MdiParent).IsShowSubForm = false;
-            SozokCommonCls.camelFormMDIBaseSozokSubForm = null;
+            SozokCommonCls._FormMDIBaseSozokSubForm = null;
 
             // Focus returns to column C501 of the row that was edited.
             rowList10.meisai.MoveFieldNo("KSA010_D_3_C501", idx1);

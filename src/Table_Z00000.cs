@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Sozok37
 {
     public partial class Table_Z00000 : FormMDIBaseSozok2
     {
-        private string[] camelTargetField = new string[]
+        private string[] _TargetField = new string[]
         {
             "KSA000_T_1_1_1"
             ,"KSA000_T_1_1_2"
@@ -135,7 +135,7 @@ namespace Hand.Fendevio.Sozok37
             this.IsSort = "C1";
             this.IsFieldName = "C2";
             // RowAdd and ChangeRowEditStateEx check this row cap through IsMaxDataHantei.
-            this.cameMaxData = 30;
+            this._MaxData = 30;
             
             TabControl();
 
@@ -355,13 +355,13 @@ namespace Hand.Fendevio.Sozok37
             try {
                 if (Str_KSA020 != null) {
                     this.comboBox1.Items.Clear();
-                    // Clearing and refilling the items raises SelectedIndexChanged. camelSkip
+                    // Clearing and refilling the items raises SelectedIndexChanged. _Skip
                     // keeps that handler from saving and redrawing against a half-built list.
-                    camelSkip = true;
+                    _Skip = true;
                     foreach (Str_KTOKUT s in Str_KSA020) {
                         this.comboBox1.Items.Add(s.C11);
                     }
-                    camelSkip = false;
+                    _Skip = false;
                 }
             }
             catch {
@@ -516,12 +516,12 @@ namespace Hand.Fendevio.Sozok37
             Setting_KTOKUT();
             Setting_Combo();
             IndexSelect();
-            // A pending schema jump to a specific field (camelFiedlNo) runs once. After that, or
+            // A pending schema jump to a specific field (_FiedlNo) runs once. After that, or
             // when none is pending, focus goes to the selected tab's first field.
-            if (!camelSchemaTableActive) {
-                if (camelFiedlNo != string.Empty) {
-                    Schama_MoveField(camelFiedlNo, 0, camelKey1, camelKey2, camelSortNum, true);
-                    camelSchemaTableActive = true;
+            if (!_SchemaTableActive) {
+                if (_FiedlNo != string.Empty) {
+                    Schama_MoveField(_FiedlNo, 0, _Key1, _Key2, _SortNum, true);
+                    _SchemaTableActive = true;
                 }
                 else {
                     TabChangeMoveField(this.ultraTabControl1.SelectedTab.Index);
@@ -533,7 +533,7 @@ namespace Hand.Fendevio.Sozok37
         }
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e) {
             try {
-                if (camelSkip) return;
+                if (_Skip) return;
 
                 LeaveCell();
 
@@ -548,8 +548,8 @@ namespace Hand.Fendevio.Sozok37
         }
         public override void RowAdd(int index_, string tableId_, string fieldNo_) {
             // A one-shot flag: the next row-add request is ignored and the flag is cleared.
-            if (camelRowAddSkip) {
-                camelRowAddSkip = false;
+            if (_RowAddSkip) {
+                _RowAddSkip = false;
                 return;
             }
             // Rows are added only to these detail tables, and only while under the cap.
@@ -563,12 +563,12 @@ namespace Hand.Fendevio.Sozok37
             base.Table_Activated(sender, e);
             this.ultraTabControl1.Tabs[0].Selected = true;
         }
-        bool camelIsShowForm1 = false;
-        bool camelIsShowForm2 = false;
-        bool camelIsShowForm3 = false;
+        bool _IsShowForm1 = false;
+        bool _IsShowForm2 = false;
+        bool _IsShowForm3 = false;
 
-        bool camelSkip = false;
-        bool camelRowAddSkip = false;
+        bool _Skip = false;
+        bool _RowAddSkip = false;
 
         private void ultraTabControl1_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e) {
 

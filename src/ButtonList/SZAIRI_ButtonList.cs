@@ -11,31 +11,31 @@ namespace Hand.Fendevio.Sozok37.ButtonList
 {
     public partial class SZAIRI_ButtonList : UserControl
     {
-        int camelC1;
+        int _C1;
 
 
         //編集先
         public int IsC1
         {
-            get { return camelC1; }
-            set { camelC1 = value; }
+            get { return _C1; }
+            set { _C1 = value; }
         }
 
 
-        int camelC2;
+        int _C2;
 
         [Browsable(true)]
         public int IsC2
         {
-            get { return camelC2; }
+            get { return _C2; }
             // Changing the category also changes btnKyoyu's caption. Category 8 gets its own
             // caption.
-            set { camelC2 = value;
+            set { _C2 = value;
                   ButtonLabelChange();
                 }
         }
 
-        SZAIRI1Row camelSZAIRI1Row;
+        SZAIRI1Row _SZAIRI1Row;
 
         public DataRow IsDataRow
         {
@@ -46,7 +46,7 @@ namespace Hand.Fendevio.Sozok37.ButtonList
                 // A null row or any other DataRow type counts as "no row" and disables the first
                 // two buttons. ButtonControl reads D.IsReadOnly, so IsDataManager must be set
                 // first.
-                camelSZAIRI1Row = (value is SZAIRI1Row) ? value as SZAIRI1Row : null;
+                _SZAIRI1Row = (value is SZAIRI1Row) ? value as SZAIRI1Row : null;
                
                 ButtonControl();
             }
@@ -84,14 +84,14 @@ namespace Hand.Fendevio.Sozok37.ButtonList
         private void ButtonControl()
         {
 
-            if (camelSZAIRI1Row == null)
+            if (_SZAIRI1Row == null)
             {
                 btnHisozok.Enabled = false;
                 btnKyoyu.Enabled = false;
 
             }
             //調整済
-            else if (camelSZAIRI1Row.F2)
+            else if (_SZAIRI1Row.F2)
             {
 
                 btnHisozok.Enabled = false;
@@ -176,11 +176,11 @@ namespace Hand.Fendevio.Sozok37.ButtonList
 
         bool IsDataHantei()
         {
-            bool camelbl = false;
+            bool _bl = false;
 
-            camelbl = Table_SZAIRI.IsEnableInputData_SZAIRI(D, camelSZAIRI1Row);
+            _bl = Table_SZAIRI.IsEnableInputData_SZAIRI(D, _SZAIRI1Row);
 
-            return camelbl;
+            return _bl;
         }
 
 
@@ -203,7 +203,7 @@ namespace Hand.Fendevio.Sozok37.ButtonList
         {
             // The previous InvokeEvent value is restored in finally, even when a write throws and
             // the catch swallows it.
-            bool camelbl = D.InvokeEvent;
+            bool _bl = D.InvokeEvent;
 
             try
             {
@@ -215,39 +215,39 @@ namespace Hand.Fendevio.Sozok37.ButtonList
                 D.InvokeEvent = false;
 
                 // With no row, numeric fields get "0" and text fields get an empty string.
-                D["SZAIRI_T_1_1_1"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C1.ToString() : "0";
+                D["SZAIRI_T_1_1_1"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C1.ToString() : "0";
 
-                D["SZAIRI_T_1_1_2"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C102.ToString() : "0";
+                D["SZAIRI_T_1_1_2"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C102.ToString() : "0";
 
-                D["SZAIRI_T_1_1_3"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C116 : string.Empty;
+                D["SZAIRI_T_1_1_3"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C116 : string.Empty;
 
-                D["SZAIRI_T_1_1_4"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C117 : string.Empty;
+                D["SZAIRI_T_1_1_4"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C117 : string.Empty;
 
                 // Fields 5 and 6 are set to input only for the write and are left read-only. Field
                 // 7 ends up with the row's own A_C173 attribute, or input when there is no row.
                 D["SZAIRI_T_1_1_5"].EAA = FieldAttribute.FA_INPUT;
-                D["SZAIRI_T_1_1_5"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C171 : string.Empty;
+                D["SZAIRI_T_1_1_5"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C171 : string.Empty;
                 D["SZAIRI_T_1_1_5"].EAA = FieldAttribute.FA_READONLY;
 
                 D["SZAIRI_T_1_1_6"].EAA = FieldAttribute.FA_INPUT;
-                D["SZAIRI_T_1_1_6"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C172 : string.Empty;
+                D["SZAIRI_T_1_1_6"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C172 : string.Empty;
                 D["SZAIRI_T_1_1_6"].EAA = FieldAttribute.FA_READONLY;
 
                 D["SZAIRI_T_1_1_7"].EAA = FieldAttribute.FA_INPUT;
-                D["SZAIRI_T_1_1_7"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C173 : string.Empty;
-                D["SZAIRI_T_1_1_7"].EAA = (camelSZAIRI1Row == null) ? FieldAttribute.FA_INPUT : (FieldAttribute)camelSZAIRI1Row.A_C173;
+                D["SZAIRI_T_1_1_7"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C173 : string.Empty;
+                D["SZAIRI_T_1_1_7"].EAA = (_SZAIRI1Row == null) ? FieldAttribute.FA_INPUT : (FieldAttribute)_SZAIRI1Row.A_C173;
 
-                D["SZAIRI_T_1_1_8"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C119 : string.Empty;
+                D["SZAIRI_T_1_1_8"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C119 : string.Empty;
 
-                D["SZAIRI_T_1_1_9"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C118 : string.Empty;
+                D["SZAIRI_T_1_1_9"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C118 : string.Empty;
 
-                D["SZAIRI_T_1_1_10"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C128 : string.Empty;
+                D["SZAIRI_T_1_1_10"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C128 : string.Empty;
 
-                D["SZAIRI_T_1_1_11"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C129 : string.Empty;
+                D["SZAIRI_T_1_1_11"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C129 : string.Empty;
 
-                D["SZAIRI_T_1_1_12"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C175 : string.Empty;
+                D["SZAIRI_T_1_1_12"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C175 : string.Empty;
 
-                D["SZAIRI_T_1_1_13"].ESS = camelSZAIRI1Row != null ? camelSZAIRI1Row.C176 : string.Empty;
+                D["SZAIRI_T_1_1_13"].ESS = _SZAIRI1Row != null ? _SZAIRI1Row.C176 : string.Empty;
 
                 onHisozokClick.Invoke(sender, e);
             }
@@ -256,7 +256,7 @@ namespace Hand.Fendevio.Sozok37.ButtonList
             }
             finally
             {
-                D.InvokeEvent = camelbl;
+                D.InvokeEvent = _bl;
                 onButtonClickAfter.Invoke(sender, e);
             }
         }

@@ -17,13 +17,13 @@ namespace Hand.Fendevio.Sozok37.ButtonList
         /// </summary>
         bool FirstFlg;
 
-        int camelC2;
+        int _C2;
 
         [Browsable(true)]
         public int IsC2
         {
-            get { return camelC2; }
-            set { camelC2 = value; }
+            get { return _C2; }
+            set { _C2 = value; }
         }
 
         DataManager D;
@@ -94,7 +94,7 @@ namespace Hand.Fendevio.Sozok37.ButtonList
 
             // The list is built only here, so IsC2 must be set before Load. Categories 2, 5, 6 and
             // 8 get only the "all" row. Any value outside 1 to 8 leaves the list empty.
-            switch (camelC2)
+            switch (_C2)
             {
                 case 1:
 

@@ -15,11 +15,11 @@ namespace Hand.Fendevio.Sozok37.FormSelect {
     public class FormTextOut : FormTextIN {
 
         /// <summary>メッセージ</summary>
-        private readonly MessageManager camelMessageManager;
+        private readonly MessageManager _MessageManager;
 
         public FormTextOut(DataManager D, MessageManager messageManager_)
             : base(D) {
-            this.camelMessageManager = messageManager_;
+            this._MessageManager = messageManager_;
             this.Name = "FormTextOut";
             this.Text = "テキスト出力";
             this.btnOk.Text = "出力(&O)";

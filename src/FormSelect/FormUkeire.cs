@@ -19,13 +19,13 @@ namespace Hand.Fendevio.Sozok37.FormSelect {
         #region 変数
 
         /// <summary>種類（ConvertUkeire.AllCheck の Type_）の名前。添字が種類</summary>
-        private static readonly string[] camelTypeName = new string[] {
+        private static readonly string[] _TypeName = new string[] {
             "", "土地", "定期借地権等", "市街地農地等", "営業権", "上場株式", "店頭銘柄",
             "取引相場のない株式", "定期金", "預貯金等", "林地", "立木", "配偶者居住権等" };
 
         private readonly DataManager D;
         /// <summary>タブごとの種類と一覧</summary>
-        private readonly List<KeyValuePair<int, UltraDataSource>> camelSources = new List<KeyValuePair<int, UltraDataSource>>();
+        private readonly List<KeyValuePair<int, UltraDataSource>> _Sources = new List<KeyValuePair<int, UltraDataSource>>();
 
         private TabControl tabControl1;
         private Panel panel1;
@@ -54,7 +54,7 @@ namespace Hand.Fendevio.Sozok37.FormSelect {
         /// </summary>
         private void FormUkeire_Load(object sender, EventArgs e) {
             ConvertUkeire.MakeConvertDefultData(D);
-            for (int type = 1; type < camelTypeName.Length; type++) {
+            for (int type = 1; type < _TypeName.Length; type++) {
                 UltraDataSource source = new UltraDataSource();
                 source.Band.Columns.Add("C1", typeof(bool));
                 source.Band.Columns.Add("C103", typeof(int));
@@ -73,8 +73,8 @@ namespace Hand.Fendevio.Sozok37.FormSelect {
                     this.AddTab(type, source);
                 }
             }
-            this.btnOk.Enabled = !D.IsReadOnly && this.camelSources.Count != 0;
-            if (this.camelSources.Count == 0) {
+            this.btnOk.Enabled = !D.IsReadOnly && this._Sources.Count != 0;
+            if (this._Sources.Count == 0) {
                 this.label1.Text = "受け入れる評価明細書の明細がありません。";
             }
         }
@@ -94,7 +94,7 @@ namespace Hand.Fendevio.Sozok37.FormSelect {
 
         /// <summary>種類のタブ（全選択のバーと一覧）を加えます。</summary>
         private void AddTab(int type_, UltraDataSource source_) {
-            TabPage page = new TabPage(camelTypeName[type_]);
+            TabPage page = new TabPage(_TypeName[type_]);
             HandUltraSozokGrid grid = new HandUltraSozokGrid();
             UserControlHaniSelect hani = new UserControlHaniSelect();
             grid.Dock = DockStyle.Fill;
@@ -119,7 +119,7 @@ namespace Hand.Fendevio.Sozok37.FormSelect {
             page.Controls.Add(grid);
             page.Controls.Add(hani);
             this.tabControl1.TabPages.Add(page);
-            this.camelSources.Add(new KeyValuePair<int, UltraDataSource>(type_, source_));
+            this._Sources.Add(new KeyValuePair<int, UltraDataSource>(type_, source_));
         }
 
         #endregion
@@ -141,7 +141,7 @@ namespace Hand.Fendevio.Sozok37.FormSelect {
             }
             this.Cursor = Cursors.WaitCursor;
             try {
-                foreach (KeyValuePair<int, UltraDataSource> pair in this.camelSources) {
+                foreach (KeyValuePair<int, UltraDataSource> pair in this._Sources) {
                     ConvertUkeire.HaniChange(D, pair.Key, pair.Value);
                 }
                 ConvertUkeire.HyokaToSZAIRI(D);

@@ -13,9 +13,9 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 	public class FormKSA000Select : FormMDIBaseSozokSubForm
 	{
 		/// <summary>
-		/// チェックボックスの項目。camelTargetC500 と同じ順・同じ長さ（Table_Z00000 が開く前に全部クリアします）。
+		/// チェックボックスの項目。_TargetC500 と同じ順・同じ長さ（Table_Z00000 が開く前に全部クリアします）。
 		/// </summary>
-		public static string[] camelTargetField = new string[] {
+		public static string[] _TargetField = new string[] {
 			"KSA000_T_1_1_1", "KSA000_T_1_1_2", "KSA000_T_1_1_3", "KSA000_T_1_1_4", "KSA000_T_1_1_5",
 			"KSA000_T_1_1_6", "KSA000_T_1_1_7", "KSA000_T_1_1_8", "KSA000_T_1_1_9", "KSA000_T_1_1_10",
 			"KSA000_T_1_1_11", "KSA000_T_1_1_12", "KSA000_T_1_1_13", "KSA000_T_1_1_14", "KSA000_T_1_1_15",
@@ -23,7 +23,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 			"KSA000_T_1_1_21",
 		};
 		/// <summary>各チェックボックスのコード（画面の並び）</summary>
-		public static int[] camelTargetC500 = new int[] {
+		public static int[] _TargetC500 = new int[] {
 			11, 12, 13, 14, 15, 21, 31, 32, 33, 34, 41, 42, 43, 44, 45, 51, 53, 61, 71, 72, 73,
 		};
 
@@ -69,11 +69,11 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 		{
 			get
 			{
-				for (int index = 0; index < camelTargetField.Length; index++)
+				for (int index = 0; index < _TargetField.Length; index++)
 				{
-					if (base.D[camelTargetField[index]].I == 1)
+					if (base.D[_TargetField[index]].I == 1)
 					{
-						return camelTargetC500[index];
+						return _TargetC500[index];
 					}
 				}
 				return 0;
@@ -84,13 +84,13 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 				try
 				{
 					base.D.InvokeEvent = false;
-					for (int index = 0; index < camelTargetC500.Length; index++)
+					for (int index = 0; index < _TargetC500.Length; index++)
 					{
-						if (value == camelTargetC500[index])
+						if (value == _TargetC500[index])
 						{
-							base.D[camelTargetField[index]].A = FieldAttribute.Protect;
-							base.D[camelTargetField[index]].I = 1;
-							base.D[camelTargetField[index]].A = FieldAttribute.Normal;
+							base.D[_TargetField[index]].A = FieldAttribute.Protect;
+							base.D[_TargetField[index]].I = 1;
+							base.D[_TargetField[index]].A = FieldAttribute.Normal;
 						}
 					}
 				}
@@ -107,7 +107,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 		/// <summary>最後のチェックボックスから先へ進むと「コードを入力」（使えなければキャンセル）へ。</summary>
 		public override void FormMDIBase_MovingCell(MoveEventArgs e_)
 		{
-			if (e_.FNo == camelTargetField[camelTargetField.Length - 1] && !e_.KeyEventArgs.Shift
+			if (e_.FNo == _TargetField[_TargetField.Length - 1] && !e_.KeyEventArgs.Shift
 				&& (e_.KeyEventArgs.KeyCode == Keys.Tab || e_.KeyEventArgs.KeyCode == Keys.Enter))
 			{
 				if (this.btnSelect.Enabled)
@@ -132,7 +132,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 		{
 			try
 			{
-				foreach (string field in camelTargetField)
+				foreach (string field in _TargetField)
 				{
 					if (field != fno_)
 					{
@@ -177,7 +177,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 		{
 			if (e.Shift && e.KeyCode == Keys.Tab)
 			{
-				this.MoveFieldNo(camelTargetField[camelTargetField.Length - 1]);
+				this.MoveFieldNo(_TargetField[_TargetField.Length - 1]);
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 				}
 				else
 				{
-					this.MoveFieldNo(camelTargetField[camelTargetField.Length - 1]);
+					this.MoveFieldNo(_TargetField[_TargetField.Length - 1]);
 				}
 			}
 		}

@@ -8,11 +8,11 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
     public partial class FormS11200Select : FormMDIBaseSozokSubForm
     {
         /// <summary>
-        /// Field numbers of the 22 checkboxes. Index i here pairs with camelTargetC100[i], so both
+        /// Field numbers of the 22 checkboxes. Index i here pairs with _TargetC100[i], so both
         /// arrays must keep the same length and order. The last entry is also hard-coded in the Tab
         /// handling below.
         /// </summary>
-        public static string[] camelTargetField = new string[] {
+        public static string[] _TargetField = new string[] {
                 "S11200_T_10_1_1"
                 ,"S11200_T_10_1_2"
                 ,"S11200_T_10_1_3"
@@ -40,7 +40,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
         /// These codes follow the on-screen order of the checkbox labels, not numeric order. For
         /// example, 43, 42 and 41 match laCheckBox11 to 13.
         /// </summary>
-        public static int[] camelTargetC100 = new int[] {
+        public static int[] _TargetC100 = new int[] {
                 11
                 ,12
                 ,13
@@ -132,11 +132,11 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
             {
                 // Returns the first ticked code in array order, so ticking index 10 gives 43.
                 // Returns 0 when nothing is ticked.
-                for(int index = 0;index < camelTargetField.Length;index++)
+                for(int index = 0;index < _TargetField.Length;index++)
                 {
-                    if ( base.D[ camelTargetField[ index ] ].I == 1 )
+                    if ( base.D[ _TargetField[ index ] ].I == 1 )
                     {
-                        return camelTargetC100[index];
+                        return _TargetC100[index];
                     }
                 }
 
@@ -154,16 +154,16 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 
                     // The setter only ticks and never clears other checkboxes. A value that is not
                     // in the list, such as 0, changes nothing.
-                    for ( int index = 0; index < camelTargetC100.Length; index++ )
+                    for ( int index = 0; index < _TargetC100.Length; index++ )
                     {
-                        if ( value == camelTargetC100[ index ] )
+                        if ( value == _TargetC100[ index ] )
                         {
                             // The value is written between Protect and Normal, the same three
                             // steps as in FormMDIBase_CalculatedCell. The cell is always left
                             // Normal afterwards.
-                            base.D[camelTargetField[index]].A = FieldAttribute.Protect;
-                            base.D[camelTargetField[index]].I = 1;
-                            base.D[camelTargetField[index]].A = FieldAttribute.Normal;
+                            base.D[_TargetField[index]].A = FieldAttribute.Protect;
+                            base.D[_TargetField[index]].I = 1;
+                            base.D[_TargetField[index]].A = FieldAttribute.Normal;
                         }
                     }
                 }
@@ -215,7 +215,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
             {
                 // Clearing every other field keeps at most one code ticked. If the changed field
                 // itself was unticked, nothing stays ticked.
-                foreach(string field in camelTargetField)
+                foreach(string field in _TargetField)
                 {
                     // 変更されたフィールドとは別の場合、チェックをはずす
                     if (field != fno_)
@@ -254,7 +254,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
             }
             else
             {
-                foreach ( string field in camelTargetField )
+                foreach ( string field in _TargetField )
                 {
                     if ( this.D[field].I == 1)
                     {

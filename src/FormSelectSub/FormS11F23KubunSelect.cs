@@ -11,9 +11,9 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 {
 	public partial class FormS11F23KubunSelect : FormMDIBaseSozokSubForm
 	{
-		int camelC1;
-		bool camelChange;
-		bool camelIsS11F24;
+		int _C1;
+		bool _Change;
+		bool _IsS11F24;
 
 		public FormS11F23KubunSelect(DataManager D, bool S11F24_ = false)
 			: base(D)
@@ -21,7 +21,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 			InitializeComponent();
 			this.D = D;
 
-			camelIsS11F24 = S11F24_;
+			_IsS11F24 = S11F24_;
 
 		}
 
@@ -48,12 +48,12 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 		}
 		public bool IsChange
 		{
-			get { return camelChange; }
+			get { return _Change; }
 		}
 
 		public int IsC1
 		{
-			set { camelC1 = value; }
+			set { _C1 = value; }
 		}
 
 		void FirstSetting()
@@ -63,8 +63,8 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 			try
 			{
 
-				// camelC1 must be set through IsC1 before Load runs, or the lookup uses 0.
-				S1 = CalculateCommon.IsSZAIRI1Row(D, camelC1);
+				// _C1 must be set through IsC1 before Load runs, or the lookup uses 0.
+				S1 = CalculateCommon.IsSZAIRI1Row(D, _C1);
 
 				if(S1 != null)
 				{
@@ -109,7 +109,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 		{
 			// Lists only the entries whose C1 matches the asset, sorted by C2. SetC231 uses that
 			// same C1 and C2 pair to find the stored entry.
-			rowList1.DataRows = (D.T as DB).WZAKYO1.Select("C1=" + camelC1.ToString(), "C2");
+			rowList1.DataRows = (D.T as DB).WZAKYO1.Select("C1=" + _C1.ToString(), "C2");
 		}
 
 		protected override CellEditState ChangeCellEditStateEx()
@@ -175,7 +175,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 				{
 					// IsChange is set to true before the copy. If one of the casts below throws,
 					// the flag still reads true.
-					camelChange = true;
+					_Change = true;
 					W1.A_C231 = (byte)GetActiveRow()["A_C231"];
 					W1.C231 = (string)GetActiveRow()["C231"];
 				}

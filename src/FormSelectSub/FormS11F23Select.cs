@@ -75,19 +75,19 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
         /// <summary>
         /// LoadメモリID
         /// </summary>
-        int cameC1 = 0;
+        int _C1 = 0;
         /// <summary>
         /// 補充メモリID
         /// </summary>
-        int camelC232 = 0;
+        int _C232 = 0;
         /// <summary>
         /// 区分入力フォーム２を使用中か判定
         /// </summary>
-        bool camelIsShowForm1 = false;
+        bool _IsShowForm1 = false;
         /// <summary>
         /// フォーム２４で使用中か判定
         /// </summary>
-        bool camelIsS11F24 = false;
+        bool _IsS11F24 = false;
         #endregion
 
         #region プロパティ
@@ -105,7 +105,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
         {
             set
             {
-                this.cameC1 = value;
+                this._C1 = value;
             }
         }
         /// <summary>
@@ -115,7 +115,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
         {
             set
             {
-                this.camelC232 = value;
+                this._C232 = value;
             }
         }
         #endregion
@@ -130,7 +130,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
             InitializeComponent();
 
             this.D = D;
-            this.camelIsS11F24 = S11F24_;
+            this._IsS11F24 = S11F24_;
 
             this.rowList1.scrollArea.Scroll += new ScrollEventHandler(scrollArea_Scroll);
             this.laButton1.MouseDown += new MouseEventHandler(laButton1_MouseDown);
@@ -147,24 +147,24 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
         {
             // Guard flag: while the ButtonKubunClick handler is still running, further presses
             // return at once instead of raising it again.
-            if (this.camelIsShowForm1)
+            if (this._IsShowForm1)
             {
                 return;
             }
             try
             {
-                this.camelIsShowForm1 = true;
+                this._IsShowForm1 = true;
                 if (e.Button == System.Windows.Forms.MouseButtons.Left)
                 {
                     // Passes the current row's C1, the Load memory ID and the form 24 flag.
-                    this.ButtonKubunClick((int)this.rowList1.meisai.DataRows[this.rowList1.CurrentRowNum]["C1"], this.cameC1, this.camelIsS11F24);
+                    this.ButtonKubunClick((int)this.rowList1.meisai.DataRows[this.rowList1.CurrentRowNum]["C1"], this._C1, this._IsS11F24);
                 }
-                this.camelIsShowForm1 = false;
+                this._IsShowForm1 = false;
             }
             catch { }
             finally
             {
-                this.camelIsShowForm1 = false;
+                this._IsShowForm1 = false;
             }
         }
         /// <summary>
@@ -176,12 +176,12 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
 
             // Caps the form at 848×512 but keeps it 5 pixels inside the screen's working area; on
             // an 800×480 area it becomes 795×475.
-            int camelW = Math.Min(848, Screen.GetWorkingArea(this).Width -5);
-            int camelH = Math.Min(512, Screen.GetWorkingArea(this).Height -5);
+            int _W = Math.Min(848, Screen.GetWorkingArea(this).Width -5);
+            int _H = Math.Min(512, Screen.GetWorkingArea(this).Height -5);
 
-            Size camelSize = new Size(camelW, camelH);
-            Utility.FormMinimumSizeChange(this, camelSize);
-            Utility.FormSizeChange(this, camelSize);
+            Size _Size = new Size(_W, _H);
+            Utility.FormMinimumSizeChange(this, _Size);
+            Utility.FormSizeChange(this, _Size);
         }
         /// <summary>
         /// 画面が構築後に実行
@@ -259,7 +259,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
         /// </remarks>
         void ChangeCheck()
         {
-            DataRow[] camelRet = null;
+            DataRow[] _Ret = null;
             // Saves the caller's InvokeEvent so the finally block can restore it. This runs at the
             // end of a recalculation, and writing A_C3 with events on would start another one.
             bool beforeInvokeEvent = this.D.InvokeEvent;
@@ -267,19 +267,19 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
             {
                 this.D.InvokeEvent = false;
 
-                camelRet = ((DB)this.D.T).WSELTB1.Select(string.Empty, "VIEWIDX");
+                _Ret = ((DB)this.D.T).WSELTB1.Select(string.Empty, "VIEWIDX");
 
-                for (int i = 0; i < camelRet.Length; i++)
+                for (int i = 0; i < _Ret.Length; i++)
                 {
                     // Only the row at the list's current position is rebuilt. Rows are read in
                     // VIEWIDX order, the same order DBReDraw shows them, so index i matches the
                     // displayed row number.
                     if (rowList1.CurrentRowNum == i)
                     {
-                        CalculateDefault.MakeWorkTable_WZAKYO1(this.D, (int)camelRet[i]["C1"], (byte)camelRet[i]["C2"]);
+                        CalculateDefault.MakeWorkTable_WZAKYO1(this.D, (int)_Ret[i]["C1"], (byte)_Ret[i]["C2"]);
                         // C2 is the tick value: 0 sets A_C3 to 1, anything else sets it to 2.
-                        camelRet[i]["A_C3"]
-                            = (byte)camelRet[i]["C2"] == 0 ? (byte)1 : (byte)2;
+                        _Ret[i]["A_C3"]
+                            = (byte)_Ret[i]["C2"] == 0 ? (byte)1 : (byte)2;
                     }
                 }
 
@@ -313,7 +313,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
         {
             try
             {
-                if (cameC1 != 0)
+                if (_C1 != 0)
                 {
                     // With a nonzero Load memory ID, every ticked row counts whatever C4 holds.
                     // Otherwise only ticked rows with C4 false count. A DBNull count is treated as
@@ -371,21 +371,21 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
         /// </summary>
         private void laButton1_Click(object sender, EventArgs e)
         {
-            if (this.camelIsShowForm1)
+            if (this._IsShowForm1)
             {
                 return;
             }
             try
             {
-                this.camelIsShowForm1 = true;
+                this._IsShowForm1 = true;
 
-                ButtonKubunClick((int)this.rowList1.meisai.DataRows[rowList1.CurrentRowNum]["C1"], cameC1, camelIsS11F24);
-                this.camelIsShowForm1 = false;
+                ButtonKubunClick((int)this.rowList1.meisai.DataRows[rowList1.CurrentRowNum]["C1"], _C1, _IsS11F24);
+                this._IsShowForm1 = false;
             }
             catch { }
             finally
             {
-                this.camelIsShowForm1 = false;
+                this._IsShowForm1 = false;
             }
         }
         /// <summary>
@@ -400,13 +400,13 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
             // its return becomes the filing number read by IsNo. Otherwise the existing one is
             // reset with both memory IDs. The form 24 flag picks the section 34 (could not lease)
             // type over the section 33 one.
-            if (this.camelC232 == 0)
+            if (this._C232 == 0)
             {
-                this.isNo = this.ButtonMakeClick(camelIsS11F24 ? SozokCommonCls.ZaisanSelectFormType.震災特例法第５条第３４項賃貸できなかった固定資産 : SozokCommonCls.ZaisanSelectFormType.震災特例法第５条第３３項自社で使用し続けることができなかった固定資産);
+                this.isNo = this.ButtonMakeClick(_IsS11F24 ? SozokCommonCls.ZaisanSelectFormType.震災特例法第５条第３４項賃貸できなかった固定資産 : SozokCommonCls.ZaisanSelectFormType.震災特例法第５条第３３項自社で使用し続けることができなかった固定資産);
             }
             else
             {
-                this.ButtonMakeClick_Reset(cameC1, camelC232, camelIsS11F24);
+                this.ButtonMakeClick_Reset(_C1, _C232, _IsS11F24);
             }
 
             // Recalculation listeners run only after the make or reset has finished, and the form

@@ -32,7 +32,7 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
     /// <summary>
     /// 抽出条件をセットするフィールド
     /// </summary>
-    string camelFieldName = string.Empty;
+    string _FieldName = string.Empty;
     #endregion
 
     #region コンストラクタ
@@ -149,10 +149,10 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
       {
         // Commit the open cell first so its value is counted among the items in use.
         LeaveCell();
-        ButtonChangeClick(camelFieldName, SelectName(), this);
+        ButtonChangeClick(_FieldName, SelectName(), this);
         Refresh();
         ReDraw();
-        MoveFieldNo(camelFieldName);
+        MoveFieldNo(_FieldName);
       }
     }
     #endregion

@@ -29,7 +29,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
         /// <summary>
         /// エラーフラグ
         /// </summary>
-        private bool camelErrorflg = false;
+        private bool _Errorflg = false;
 
         /// <summary>
         /// Required designer variable.
@@ -52,7 +52,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
             /// InitializeComponent
             InitializeComponent();
             /// 集計単位名を設定
-            FormMDIBaseSozokSubForm.camelFieldName = "S0822A_T_1_1_4";
+            FormMDIBaseSozokSubForm._FieldName = "S0822A_T_1_1_4";
             /// ﾃﾞｰﾀﾏﾈｰｼﾞｬ設定
             D = D_;
             /// キャンセルボタン設定
@@ -172,7 +172,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
                 // The list appears to hold two entries per choice, so a length of 2 or less means
                 // one choice or none, e.g. length 4 means two choices. A failed lookup leaves the
                 // edit button enabled.
-                if (D[FormMDIBaseSozokSubForm.camelFieldName].L[null].Length / 2 <= 1)
+                if (D[FormMDIBaseSozokSubForm._FieldName].L[null].Length / 2 <= 1)
                 {
                     flg = false;
                 }
@@ -301,7 +301,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
 
                 // Every failed check sets this flag because btnOk's DialogResult closes the form
                 // anyway. FormClosing uses the flag to cancel that close once and then resets it.
-                camelErrorflg = true;
+                _Errorflg = true;
                 return;
             }// if
 
@@ -313,7 +313,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
                 /// 配偶区分へ移動
                 this.MoveFieldNo("S0822A_T_1_1_11");
 
-                camelErrorflg = true;
+                _Errorflg = true;
                 return;
             }// if
 
@@ -325,7 +325,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
                 /// 表示順番へ移動
                 MoveFieldNo("S0822A_T_1_1_2");
 
-                camelErrorflg = true;
+                _Errorflg = true;
                 return;
             }// if
 
@@ -337,7 +337,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
                 /// 表示順番へ移動
                 MoveFieldNo("S0822A_T_1_1_2");
 
-                camelErrorflg = true;
+                _Errorflg = true;
                 return;
             }// if
 
@@ -433,12 +433,12 @@ namespace Hand.Fendevio.Sozok37.FormSub
         protected override void Form_FormClosing(object sender, FormClosingEventArgs e)
         {
             /// エラー時
-            if (this.camelErrorflg)
+            if (this._Errorflg)
             {
                 // Cancel exactly one close after a validation failure or the edit button, and
                 // reset the flag so a later OK or Cancel can close normally.
                 e.Cancel = true;
-                this.camelErrorflg = false;
+                this._Errorflg = false;
             }
             /// エラー時以外
             else
@@ -486,7 +486,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
         {
             // Set before anything else so the close triggered by this button's DialogResult is
             // cancelled even when the active editor is not a combo box.
-            camelErrorflg = true;
+            _Errorflg = true;
 
             if (this.Row.Editor is laComboBox)
             {
@@ -494,12 +494,12 @@ namespace Hand.Fendevio.Sozok37.FormSub
                 // Only the current value of field S0822A_T_1_1_4 is passed as an item that must
                 // not be deleted. The event has no null check, so a subscriber must exist before
                 // this button is enabled.
-                ButtonChangeClick(FormMDIBaseSozokSubForm.camelFieldName, SelectName(), this);
+                ButtonChangeClick(FormMDIBaseSozokSubForm._FieldName, SelectName(), this);
                 this.Refresh();
                 ReDraw();
                 // Return the cursor to the edited field after the choices have been reloaded and
                 // redrawn.
-                this.MoveFieldNo(FormMDIBaseSozokSubForm.camelFieldName);
+                this.MoveFieldNo(FormMDIBaseSozokSubForm._FieldName);
             }
         }
 

@@ -24,12 +24,12 @@ namespace Hand.Fendevio.Sozok37.FormSub
         #endregion
 
 
-        private bool camelErrorflg = false;
+        private bool _Errorflg = false;
         public Table_S082A01(DataManager D)
             : base(D)
         {
             InitializeComponent();
-            camelFieldName = "S082A0_T_1_1_4";
+            _FieldName = "S082A0_T_1_1_4";
             this.D = D;
             this.CancelButton = this.btnCancel;
             this.btnHensyu.Click += new EventHandler(btnHensyu_Click);
@@ -118,7 +118,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
             bool flg = true;
             try
             {
-                string[,] MyRow = D[camelFieldName].L[(DataRow)null];
+                string[,] MyRow = D[_FieldName].L[(DataRow)null];
                 // The list holds two entries per choice, so the button stays disabled unless there
                 // are at least two choices (a length of 4 or more). If the
                 // lookup throws, the flag keeps its initial value of true.
@@ -224,7 +224,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
                 // A failed check sets this flag so that Form_FormClosing cancels the close that
                 // the OK button's DialogResult would otherwise trigger. The flag is cleared there,
                 // so each failure blocks exactly one close.
-                camelErrorflg = true;
+                _Errorflg = true;
                 return;
             }
 
@@ -232,7 +232,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
             {
                 MessageMan.MessageShow("SOZOKI029");
                 MoveFieldNo("S082A0_T_1_1_11");
-                camelErrorflg = true;
+                _Errorflg = true;
                 return;
             }
 
@@ -240,7 +240,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
             {
                 MessageMan.MessageShow("SOZOKI019");
                 MoveFieldNo("S082A0_T_1_1_2");
-                camelErrorflg = true;
+                _Errorflg = true;
                 return;
             }
 
@@ -284,10 +284,10 @@ namespace Hand.Fendevio.Sozok37.FormSub
 
         protected override void Form_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (camelErrorflg == true)
+            if (_Errorflg == true)
             {
                 e.Cancel = true;
-                camelErrorflg = false;
+                _Errorflg = false;
             }
             else
             {
@@ -323,16 +323,16 @@ namespace Hand.Fendevio.Sozok37.FormSub
             // This button also has DialogResult.OK, so the flag is set first to stop the form
             // closing when the list-edit button is pressed. It is set even when the editor is not
             // a combo box.
-            camelErrorflg = true;
+            _Errorflg = true;
             if (this.Row.Editor is laComboBox)
             {
                 this.LeaveCell();
                 // The handler is invoked without a null check, so a subscriber must be attached
                 // before this button can be pressed.
-                ButtonChangeClick(camelFieldName, SelectName(), this);
+                ButtonChangeClick(_FieldName, SelectName(), this);
                 this.Refresh();
                 this.ReDraw();
-                this.MoveFieldNo(camelFieldName);
+                this.MoveFieldNo(_FieldName);
             }
         }
 

@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
 	{
 		public delegate void Event_ButtonChangeClick(string FildName_, List<string> NotDeleteItem, FormMDIBase Base_);
 
-		private bool camelErrorflg;
+		private bool _Errorflg;
 
 		private IContainer components;
 
@@ -41,7 +41,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
 		public Table_S085A01(Hand.Fendevio.Lambda.DataManager D) : base(D)
 		{
 			this.InitializeComponent();
-			FormMDIBaseSozokSubForm.camelFieldName = "S085A0_T_1_1_52";
+			FormMDIBaseSozokSubForm._FieldName = "S085A0_T_1_1_52";
 			base.D = D;
 			base.CancelButton = this.btnCancel;
 			this.btnHensyu.Click += new EventHandler(this.btnHensyu_Click);
@@ -126,7 +126,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
 		{
 			// The edit button is enabled only while the list field is active and holds more than
 			// one item.
-			if (base.GetActiveFldNo() == FormMDIBaseSozokSubForm.camelFieldName)
+			if (base.GetActiveFldNo() == FormMDIBaseSozokSubForm._FieldName)
 			{
 				this.btnHensyu.Enabled = this.ChangeSelectComboBox_S08200();
 			}
@@ -145,7 +145,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
 				// The list length is halved, so it appears to hold two entries per item; two
 				// entries (one item) or fewer disables the edit button. Any exception keeps the
 				// button enabled.
-				if ((this.D[FormMDIBaseSozokSubForm.camelFieldName].L[(DataRow)null].Length / 2) <= 1)
+				if ((this.D[FormMDIBaseSozokSubForm._FieldName].L[(DataRow)null].Length / 2) <= 1)
 				{
 					result = false;
 				}
@@ -249,19 +249,19 @@ namespace Hand.Fendevio.Sozok37.FormSub
 				{
 					base.MessageMan.MessageShow("SOZOKI062");
 					this.MoveFieldNo("S085A0_T_1_1_22");
-					this.camelErrorflg = true;
+					this._Errorflg = true;
 				}
 				else if (this.D["S085A0_T_1_1_12"].S == string.Empty)
 				{
 					base.MessageMan.MessageShow("SOZOKI064");
 					this.MoveFieldNo("S085A0_T_1_1_12");
-					this.camelErrorflg = true;
+					this._Errorflg = true;
 				}
 				else if (this.IsEnableSameIryoHojin())
 				{
 					base.MessageMan.MessageShow("SOZOKI063");
 					this.MoveFieldNo("S085A0_T_1_1_22");
-					this.camelErrorflg = true;
+					this._Errorflg = true;
 				}
 				else
 				{
@@ -311,10 +311,10 @@ namespace Hand.Fendevio.Sozok37.FormSub
 		{
 			// Each validation failure sets this flag so the close triggered by the OK button's
 			// DialogResult is cancelled once; the flag is cleared so a later close proceeds.
-			if (this.camelErrorflg)
+			if (this._Errorflg)
 			{
 				e.Cancel = true;
-				this.camelErrorflg = false;
+				this._Errorflg = false;
 			}
 			else
 			{
@@ -327,14 +327,14 @@ namespace Hand.Fendevio.Sozok37.FormSub
 			// The flag is set before the type check, so the next close attempt is cancelled even
 			// when the editor is not a combo box; this keeps the dialog open although the button's
 			// DialogResult is OK.
-			this.camelErrorflg = true;
+			this._Errorflg = true;
 			if (this.Row.Editor is Lambda.Controls.laComboBox)
 			{
 				this.LeaveCell();
-				this.ButtonChangeClick(FormMDIBaseSozokSubForm.camelFieldName, this.SelectName(), this);
+				this.ButtonChangeClick(FormMDIBaseSozokSubForm._FieldName, this.SelectName(), this);
 				base.Refresh();
 				base.ReDraw();
-				this.MoveFieldNo(FormMDIBaseSozokSubForm.camelFieldName);
+				this.MoveFieldNo(FormMDIBaseSozokSubForm._FieldName);
 			}
 		}
 
@@ -343,7 +343,7 @@ namespace Hand.Fendevio.Sozok37.FormSub
 			List<string> result = new List<string>();
 			try
 			{
-				result.Add(this.D[FormMDIBaseSozokSubForm.camelFieldName].S);
+				result.Add(this.D[FormMDIBaseSozokSubForm._FieldName].S);
 			}
 			catch
 			{

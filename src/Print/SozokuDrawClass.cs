@@ -14,7 +14,7 @@ namespace Hand.Fendevio.Sozok37.Print
         /// <summary>
         /// 印刷するパターン
         /// </summary>
-        protected int camelPatternNum;
+        protected int _PatternNum;
 
         #region コンストラクタ
 
@@ -73,14 +73,14 @@ namespace Hand.Fendevio.Sozok37.Print
         /// </summary>
         protected virtual void HyokaPatternHantei(int Key_)
         {
-            // Leaves camelPatternNum at 0 when no HHZ0101 row exists or the lookup throws, so
+            // Leaves _PatternNum at 0 when no HHZ0101 row exists or the lookup throws, so
             // callers must treat 0 as "no pattern".
             DB.HHZ0101Row HHZ0101Data = null;
 
             try
             {
                 // 初期化
-                this.camelPatternNum = 0;
+                this._PatternNum = 0;
 
                 // HHZ0101のデータで印刷パターンを判定します
                 HHZ0101Data = CalculateCommon.IsHHZ0101Row(this.DataManager, Key_);
@@ -90,11 +90,11 @@ namespace Hand.Fendevio.Sozok37.Print
                     // 28 and 3 gives pattern 2.
                     if (HHZ0101Data.C19 >= 29 || (HHZ0101Data.C19 == 28 && HHZ0101Data.C20 >= 4))
                     {
-                        this.camelPatternNum = 1;
+                        this._PatternNum = 1;
                     }
                     else
                     {
-                        this.camelPatternNum = 2;
+                        this._PatternNum = 2;
                     }
                 }
 

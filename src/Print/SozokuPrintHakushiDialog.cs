@@ -49,14 +49,14 @@ namespace Hand.Fendevio.Sozok37.Print
 		/// </summary>
 		public class DataGridViewDisableCheckBoxCell : DataGridViewCheckBoxCell
 		{
-			private bool camelEnabledCell = true;
+			private bool _EnabledCell = true;
 
 			public bool EnabledCell
 			{
-				get { return this.camelEnabledCell; }
+				get { return this._EnabledCell; }
 				set
 				{
-					this.camelEnabledCell = value;
+					this._EnabledCell = value;
 					if (this.DataGridView != null && this.RowIndex >= 0)
 					{
 						this.ReadOnly = !value;
@@ -67,13 +67,13 @@ namespace Hand.Fendevio.Sozok37.Print
 			public override object Clone()
 			{
 				DataGridViewDisableCheckBoxCell cell = (DataGridViewDisableCheckBoxCell)base.Clone();
-				cell.camelEnabledCell = this.camelEnabledCell;
+				cell._EnabledCell = this._EnabledCell;
 				return cell;
 			}
 
 			protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
 			{
-				if (this.camelEnabledCell)
+				if (this._EnabledCell)
 				{
 					base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
 					return;
@@ -114,7 +114,7 @@ namespace Hand.Fendevio.Sozok37.Print
 
 		#region 帳票の一覧
 		/// <summary>区分ごとの帳票ID（一覧に出すかは IsID で決めます）</summary>
-		private static readonly Dictionary<string, string[]> camelPrintIDs = new Dictionary<string, string[]>
+		private static readonly Dictionary<string, string[]> _PrintIDs = new Dictionary<string, string[]>
 		{
 			{ "基本情報", new string[] { "KKIHON", "KZYUZO" } },
 			{ "税理士情報", new string[] { "KZDIRS", "KZTPS1", "KZTS12", "KZTS13", "KZTS14", "KZTPS2", "KZTS22", "KZTS23", "KZTS24",
@@ -271,7 +271,7 @@ namespace Hand.Fendevio.Sozok37.Print
 			}
 			grid_.Rows.Clear();
 			string[] ids;
-			if (!camelPrintIDs.TryGetValue(category_, out ids))
+			if (!_PrintIDs.TryGetValue(category_, out ids))
 			{
 				return;
 			}

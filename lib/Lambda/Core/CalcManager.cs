@@ -31,17 +31,17 @@ namespace Hand.Fendevio.Lambda
 	/// </summary>
 	public class CalcManager
 	{
-		private readonly DataManager camelD;
+		private readonly DataManager _D;
 
 		public CalcManager(DataManager D)
 		{
-			this.camelD = D;
+			this._D = D;
 			D.CalcManager = this;
 		}
 
 		public DataManager D
 		{
-			get { return this.camelD; }
+			get { return this._D; }
 		}
 
 		/// <summary>
@@ -56,9 +56,9 @@ namespace Hand.Fendevio.Lambda
 		/// </summary>
 		public virtual void AllExecute(EventArgs eventArgs_)
 		{
-			if (this.camelD.calculateAllExecute != null)
+			if (this._D.calculateAllExecute != null)
 			{
-				this.camelD.calculateAllExecute(this.camelD, eventArgs_);
+				this._D.calculateAllExecute(this._D, eventArgs_);
 			}
 		}
 	}

@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Lambda
 	/// </summary>
 	public class ConfigManager
 	{
-		private static ConfigManager camelInstance;
+		private static ConfigManager _Instance;
 
 		private ConfigManager()
 		{
@@ -24,11 +24,11 @@ namespace Hand.Fendevio.Lambda
 
 		public static ConfigManager GetInstance()
 		{
-			if (camelInstance == null)
+			if (_Instance == null)
 			{
-				camelInstance = new ConfigManager();
+				_Instance = new ConfigManager();
 			}
-			return camelInstance;
+			return _Instance;
 		}
 
 		/// <summary>設定</summary>

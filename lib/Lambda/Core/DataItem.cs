@@ -11,13 +11,13 @@ namespace Hand.Fendevio.Lambda
 	/// </summary>
 	public class DataItem
 	{
-		private readonly DataManager camelD;
-		private string camelValue = string.Empty;
-		private FieldAttribute camelAttr = FieldAttribute.Normal;
+		private readonly DataManager _D;
+		private string _Value = string.Empty;
+		private FieldAttribute _Attr = FieldAttribute.Normal;
 
 		internal DataItem(DataManager D, string fieldName_)
 		{
-			this.camelD = D;
+			this._D = D;
 			this.FieldName = fieldName_;
 			this.L = new DataItemList(this);
 		}
@@ -27,7 +27,7 @@ namespace Hand.Fendevio.Lambda
 
 		internal DataManager Owner
 		{
-			get { return this.camelD; }
+			get { return this._D; }
 		}
 
 		/// <summary>データとして保存されている値があるか（DataManager.Hash に入っているか）</summary>
@@ -39,7 +39,7 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>文字列</summary>
 		public string S
 		{
-			get { return this.camelValue; }
+			get { return this._Value; }
 			set { this.SetValue(value, false); }
 		}
 
@@ -56,7 +56,7 @@ namespace Hand.Fendevio.Lambda
 			get
 			{
 				decimal ret;
-				return decimal.TryParse(this.camelValue, NumberStyles.Number, CultureInfo.InvariantCulture, out ret) ? ret : decimal.Zero;
+				return decimal.TryParse(this._Value, NumberStyles.Number, CultureInfo.InvariantCulture, out ret) ? ret : decimal.Zero;
 			}
 			set { this.SetValue(value.ToString(CultureInfo.InvariantCulture), false); }
 		}
@@ -67,7 +67,7 @@ namespace Hand.Fendevio.Lambda
 			get
 			{
 				double ret;
-				return double.TryParse(this.camelValue, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out ret) ? ret : 0d;
+				return double.TryParse(this._Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out ret) ? ret : 0d;
 			}
 			set { this.SetValue(value.ToString("R", CultureInfo.InvariantCulture), false); }
 		}
@@ -75,19 +75,19 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>チェック（"true" / "1" を真とする）</summary>
 		public bool B
 		{
-			get { return string.Equals(this.camelValue, "true", StringComparison.OrdinalIgnoreCase) || this.camelValue == "1"; }
+			get { return string.Equals(this._Value, "true", StringComparison.OrdinalIgnoreCase) || this._Value == "1"; }
 			set { this.SetValue(value ? "true" : "false", false); }
 		}
 
 		/// <summary>属性（FieldAttribute とも byte とも比べ・代入できる）</summary>
 		public ItemAttribute A
 		{
-			get { return this.camelAttr; }
+			get { return this._Attr; }
 			set
 			{
-				if (this.camelD.IsReadOnly) return;
-				this.camelAttr = value;
-				this.camelD.ItemSet(this);
+				if (this._D.IsReadOnly) return;
+				this._Attr = value;
+				this._D.ItemSet(this);
 			}
 		}
 
@@ -108,8 +108,8 @@ namespace Hand.Fendevio.Lambda
 		{
 			set
 			{
-				this.camelValue = value ?? string.Empty;
-				this.camelD.ItemSet(this);
+				this._Value = value ?? string.Empty;
+				this._D.ItemSet(this);
 			}
 		}
 
@@ -118,38 +118,38 @@ namespace Hand.Fendevio.Lambda
 		{
 			set
 			{
-				this.camelAttr = value;
-				this.camelD.ItemSet(this);
+				this._Attr = value;
+				this._D.ItemSet(this);
 			}
 		}
 
 		public override string ToString()
 		{
-			return this.camelValue;
+			return this._Value;
 		}
 
 		/// <summary>ファイルから読んだ値を入れる（イベントなし）</summary>
 		internal void Load(string value_, FieldAttribute attr_)
 		{
-			this.camelValue = value_ ?? string.Empty;
-			this.camelAttr = attr_;
+			this._Value = value_ ?? string.Empty;
+			this._Attr = attr_;
 			this.IsSet = true;
 		}
 
 		/// <summary>値と属性を初期状態に戻す（DeleteField・新規作成）</summary>
 		internal void Reset()
 		{
-			this.camelValue = string.Empty;
-			this.camelAttr = FieldAttribute.Normal;
+			this._Value = string.Empty;
+			this._Attr = FieldAttribute.Normal;
 			this.IsSet = false;
 		}
 
 		private void SetValue(string value_, bool isCalc_)
 		{
-			if (this.camelD.IsReadOnly) return;
-			this.camelValue = value_ ?? string.Empty;
-			this.camelD.ItemSet(this);
-			this.camelD.ItemChanged(this, isCalc_);
+			if (this._D.IsReadOnly) return;
+			this._Value = value_ ?? string.Empty;
+			this._D.ItemSet(this);
+			this._D.ItemChanged(this, isCalc_);
 		}
 	}
 
@@ -158,11 +158,11 @@ namespace Hand.Fendevio.Lambda
 	/// </summary>
 	public struct ItemAttribute : IEquatable<ItemAttribute>
 	{
-		private readonly byte camelValue;
+		private readonly byte _Value;
 
 		public ItemAttribute(byte value_)
 		{
-			this.camelValue = value_;
+			this._Value = value_;
 		}
 
 		public static implicit operator ItemAttribute(FieldAttribute value_)
@@ -177,27 +177,27 @@ namespace Hand.Fendevio.Lambda
 
 		public static implicit operator FieldAttribute(ItemAttribute value_)
 		{
-			return (FieldAttribute)value_.camelValue;
+			return (FieldAttribute)value_._Value;
 		}
 
 		public static implicit operator byte(ItemAttribute value_)
 		{
-			return value_.camelValue;
+			return value_._Value;
 		}
 
 		public static bool operator ==(ItemAttribute a_, ItemAttribute b_)
 		{
-			return a_.camelValue == b_.camelValue;
+			return a_._Value == b_._Value;
 		}
 
 		public static bool operator !=(ItemAttribute a_, ItemAttribute b_)
 		{
-			return a_.camelValue != b_.camelValue;
+			return a_._Value != b_._Value;
 		}
 
 		public bool Equals(ItemAttribute other_)
 		{
-			return this.camelValue == other_.camelValue;
+			return this._Value == other_._Value;
 		}
 
 		public override bool Equals(object obj_)
@@ -207,12 +207,12 @@ namespace Hand.Fendevio.Lambda
 
 		public override int GetHashCode()
 		{
-			return this.camelValue;
+			return this._Value;
 		}
 
 		public override string ToString()
 		{
-			return this.camelValue.ToString();
+			return this._Value.ToString();
 		}
 	}
 
@@ -223,33 +223,33 @@ namespace Hand.Fendevio.Lambda
 	/// </summary>
 	public class DataItemList
 	{
-		private readonly DataItem camelItem;
+		private readonly DataItem _Item;
 
 		internal DataItemList(DataItem item_)
 		{
-			this.camelItem = item_;
+			this._Item = item_;
 		}
 
 		public string[,] this[DataRow row_]
 		{
 			get
 			{
-				DataManager D = this.camelItem.Owner;
+				DataManager D = this._Item.Owner;
 				bool isDenshi = false;
-				string name = D.getListNameProc != null ? D.getListNameProc(D, this.camelItem.FieldName, row_, ref isDenshi) : string.Empty;
+				string name = D.getListNameProc != null ? D.getListNameProc(D, this._Item.FieldName, row_, ref isDenshi) : string.Empty;
 				if (isDenshi && D.getDenshiListProc != null)
 				{
-					string[,] list = D.getDenshiListProc(D, this.camelItem.FieldName, row_);
+					string[,] list = D.getDenshiListProc(D, this._Item.FieldName, row_);
 					if (list != null) return list;
 				}
-				return ListManager.GetList(D, this.camelItem.FieldName, name);
+				return ListManager.GetList(D, this._Item.FieldName, name);
 			}
 			set
 			{
-				DataManager D = this.camelItem.Owner;
+				DataManager D = this._Item.Owner;
 				bool isDenshi = false;
-				string name = D.getListNameProc != null ? D.getListNameProc(D, this.camelItem.FieldName, row_, ref isDenshi) : string.Empty;
-				ListManager.SetList(D, this.camelItem.FieldName, name, value);
+				string name = D.getListNameProc != null ? D.getListNameProc(D, this._Item.FieldName, row_, ref isDenshi) : string.Empty;
+				ListManager.SetList(D, this._Item.FieldName, name, value);
 			}
 		}
 	}

@@ -62,13 +62,13 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>データファイルの拡張子</summary>
 		public const string FileExtension = ".szk";
 
-		private DataSet camelT = new DataSet();
-		private DataSet camelInitT;
-		private readonly Dictionary<string, DataItem> camelItems = new Dictionary<string, DataItem>();
+		private DataSet _T = new DataSet();
+		private DataSet _InitT;
+		private readonly Dictionary<string, DataItem> _Items = new Dictionary<string, DataItem>();
 		/// <summary>削除した行（表から外れるのを待っている）</summary>
-		private DataRowChangeEventArgs camelDeleting;
+		private DataRowChangeEventArgs _Deleting;
 		/// <summary>計算中（計算が書いた値の変更は計算へ送らない）</summary>
-		private bool camelIsCalculating;
+		private bool _IsCalculating;
 
 		public DataManager()
 		{
@@ -96,17 +96,17 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>データセット（製品の型付き DataSet）</summary>
 		public DataSet T
 		{
-			get { return this.camelT; }
+			get { return this._T; }
 		}
 
 		/// <summary>データセットを差し替える（製品が new DB() を登録する）</summary>
 		public DataSet DataSet
 		{
-			get { return this.camelT; }
+			get { return this._T; }
 			set
 			{
-				this.camelT = value ?? new DataSet();
-				this.camelInitT = null;
+				this._T = value ?? new DataSet();
+				this._InitT = null;
 			}
 		}
 
@@ -122,10 +122,10 @@ namespace Hand.Fendevio.Lambda
 			get
 			{
 				DataItem item;
-				if (!this.camelItems.TryGetValue(fieldName_, out item))
+				if (!this._Items.TryGetValue(fieldName_, out item))
 				{
 					item = new DataItem(this, fieldName_);
-					this.camelItems.Add(fieldName_, item);
+					this._Items.Add(fieldName_, item);
 				}
 				return item;
 			}
@@ -140,7 +140,7 @@ namespace Hand.Fendevio.Lambda
 		public void DeleteField(string fieldName_)
 		{
 			DataItem item;
-			if (this.camelItems.TryGetValue(fieldName_, out item))
+			if (this._Items.TryGetValue(fieldName_, out item))
 			{
 				item.Reset();
 			}
@@ -229,7 +229,7 @@ namespace Hand.Fendevio.Lambda
 		/// </summary>
 		public void DBChangeEventEntry()
 		{
-			foreach (DataTable table in this.camelT.Tables)
+			foreach (DataTable table in this._T.Tables)
 			{
 				table.ColumnChanged -= this.Table_ColumnChanged;
 				table.RowChanged -= this.Table_RowChanged;
@@ -256,10 +256,10 @@ namespace Hand.Fendevio.Lambda
 			{
 				if (this.InvokeEvent) this.Dispatch(sender, e);
 			}
-			else if (e.Action == DataRowAction.Commit && this.camelDeleting != null && this.camelDeleting.Row == e.Row)
+			else if (e.Action == DataRowAction.Commit && this._Deleting != null && this._Deleting.Row == e.Row)
 			{
-				DataRowChangeEventArgs deleted = this.camelDeleting;
-				this.camelDeleting = null;
+				DataRowChangeEventArgs deleted = this._Deleting;
+				this._Deleting = null;
 				this.RowRemoved(sender, deleted);
 			}
 		}
@@ -277,13 +277,13 @@ namespace Hand.Fendevio.Lambda
 			}
 			else
 			{
-				this.camelDeleting = e;
+				this._Deleting = e;
 			}
 		}
 
 		private void RowRemoved(object sender, DataRowChangeEventArgs e)
 		{
-			bool isCalculating = this.camelIsCalculating;
+			bool isCalculating = this._IsCalculating;
 			this.Dispatch(sender, e);
 			// 計算が消した行は知らせない
 			if (!isCalculating && this.ExecDBChangeEventDelete != null)
@@ -314,7 +314,7 @@ namespace Hand.Fendevio.Lambda
 		private void Dispatch(object sender_, EventArgs eventArgs_)
 		{
 			this.Modified = true;
-			if (this.camelIsCalculating)
+			if (this._IsCalculating)
 			{
 				return;
 			}
@@ -351,15 +351,15 @@ namespace Hand.Fendevio.Lambda
 		/// </summary>
 		private void Calculate(Action calculate_)
 		{
-			bool isCalculating = this.camelIsCalculating;
+			bool isCalculating = this._IsCalculating;
 			try
 			{
-				this.camelIsCalculating = true;
+				this._IsCalculating = true;
 				calculate_();
 			}
 			finally
 			{
-				this.camelIsCalculating = isCalculating;
+				this._IsCalculating = isCalculating;
 			}
 		}
 
@@ -409,7 +409,7 @@ namespace Hand.Fendevio.Lambda
 		/// </summary>
 		public void CreateInitDBRows(string tableName_, int rowsCount_)
 		{
-			DataTable table = this.camelT.Tables[tableName_];
+			DataTable table = this._T.Tables[tableName_];
 			bool invokeEvent = this.InvokeEvent;
 			try
 			{
@@ -501,7 +501,7 @@ namespace Hand.Fendevio.Lambda
 				this.ResetData();
 				if (this.defaultValueSetProc != null)
 				{
-					this.defaultValueSetProc(this, this.camelT.Tables["MainMenu"], null, false);
+					this.defaultValueSetProc(this, this._T.Tables["MainMenu"], null, false);
 				}
 			}
 			finally
@@ -562,7 +562,7 @@ namespace Hand.Fendevio.Lambda
 				this.IsReadOnly = false;
 				this.ResetData();
 				isOld = storage.Load(this, filePath_);
-				this.camelT.AcceptChanges();
+				this._T.AcceptChanges();
 
 				if (isOld && this.BeforeConvertProc != null)
 				{
@@ -632,21 +632,21 @@ namespace Hand.Fendevio.Lambda
 		/// </summary>
 		private void ResetData()
 		{
-			if (this.camelInitT == null)
+			if (this._InitT == null)
 			{
-				this.camelInitT = this.camelT.Copy();
+				this._InitT = this._T.Copy();
 			}
-			this.camelT.Clear();
-			foreach (DataTable init in this.camelInitT.Tables)
+			this._T.Clear();
+			foreach (DataTable init in this._InitT.Tables)
 			{
-				DataTable table = this.camelT.Tables[init.TableName];
+				DataTable table = this._T.Tables[init.TableName];
 				foreach (DataRow row in init.Rows)
 				{
 					table.ImportRow(row);
 				}
 			}
-			this.camelT.AcceptChanges();
-			foreach (DataItem item in this.camelItems.Values)
+			this._T.AcceptChanges();
+			foreach (DataItem item in this._Items.Values)
 			{
 				item.Reset();
 			}

@@ -45,18 +45,18 @@ namespace Hand.Fendevio.Lambda
 	/// </summary>
 	public class PerformanceMeasurement
 	{
-		private static readonly PerformanceMeasurement camelInstance = new PerformanceMeasurement();
-		private readonly Stopwatch camelWatch = new Stopwatch();
-		private readonly List<string> camelResult = new List<string>();
+		private static readonly PerformanceMeasurement _Instance = new PerformanceMeasurement();
+		private readonly Stopwatch _Watch = new Stopwatch();
+		private readonly List<string> _Result = new List<string>();
 
 		public static PerformanceMeasurement GetInstance()
 		{
-			return camelInstance;
+			return _Instance;
 		}
 
 		public void Start()
 		{
-			this.camelWatch.Restart();
+			this._Watch.Restart();
 		}
 
 		/// <summary>
@@ -64,10 +64,10 @@ namespace Hand.Fendevio.Lambda
 		/// </summary>
 		public void End(string name_, bool isContinue_)
 		{
-			this.camelResult.Add(string.Format("{0} {1}ms", name_, this.camelWatch.ElapsedMilliseconds));
+			this._Result.Add(string.Format("{0} {1}ms", name_, this._Watch.ElapsedMilliseconds));
 			if (!isContinue_)
 			{
-				this.camelWatch.Stop();
+				this._Watch.Stop();
 			}
 		}
 
@@ -76,8 +76,8 @@ namespace Hand.Fendevio.Lambda
 		/// </summary>
 		public List<string> GetResult()
 		{
-			List<string> ret = new List<string>(this.camelResult);
-			this.camelResult.Clear();
+			List<string> ret = new List<string>(this._Result);
+			this._Result.Clear();
 			return ret;
 		}
 	}

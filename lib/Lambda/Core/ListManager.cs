@@ -112,7 +112,7 @@ namespace Hand.Fendevio.Lambda
 	/// </summary>
 	public static class ListManager
 	{
-		private static LISTDB camelListData;
+		private static LISTDB _ListData;
 
 		private static string ListFilePath
 		{
@@ -123,7 +123,7 @@ namespace Hand.Fendevio.Lambda
 		{
 			get
 			{
-				if (camelListData == null)
+				if (_ListData == null)
 				{
 					LISTDB ds = new LISTDB();
 					if (File.Exists(ListFilePath))
@@ -131,9 +131,9 @@ namespace Hand.Fendevio.Lambda
 						ds.ReadXml(ListFilePath, XmlReadMode.IgnoreSchema);
 						ds.AcceptChanges();
 					}
-					camelListData = ds;
+					_ListData = ds;
 				}
-				return camelListData;
+				return _ListData;
 			}
 		}
 

@@ -114,8 +114,8 @@ namespace Hand.Fendevio.Lambda
 
 		#region 和暦
 		// 元号の番号：1 明治 2 大正 3 昭和 4 平成 5 令和
-		private static readonly string[] camelGengo = { "", "明治", "大正", "昭和", "平成", "令和" };
-		private static readonly DateTime[] camelGengoStart =
+		private static readonly string[] _Gengo = { "", "明治", "大正", "昭和", "平成", "令和" };
+		private static readonly DateTime[] _GengoStart =
 		{
 			DateTime.MinValue, new DateTime(1868, 1, 25), new DateTime(1912, 7, 30), new DateTime(1926, 12, 25),
 			new DateTime(1989, 1, 8), new DateTime(2019, 5, 1),
@@ -124,7 +124,7 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>元号の番号から元号</summary>
 		public static string GengoString(int gengoNo_)
 		{
-			return gengoNo_ > 0 && gengoNo_ < camelGengo.Length ? camelGengo[gengoNo_] : string.Empty;
+			return gengoNo_ > 0 && gengoNo_ < _Gengo.Length ? _Gengo[gengoNo_] : string.Empty;
 		}
 
 		/// <summary>元号から元号の番号（不明なら 0）</summary>
@@ -132,9 +132,9 @@ namespace Hand.Fendevio.Lambda
 		{
 			if (string.IsNullOrEmpty(gengo_)) return 0;
 			string g = gengo_.Trim();
-			for (int i = 1; i < camelGengo.Length; i++)
+			for (int i = 1; i < _Gengo.Length; i++)
 			{
-				if (g == camelGengo[i]) return i;
+				if (g == _Gengo[i]) return i;
 			}
 			return 0;
 		}
@@ -142,7 +142,7 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>和暦から日付</summary>
 		public static DateTime WarekiToDateTime(int gengoNo_, int year_, int month_, int day_)
 		{
-			return new DateTime(camelGengoStart[gengoNo_].Year + year_ - 1, month_, day_);
+			return new DateTime(_GengoStart[gengoNo_].Year + year_ - 1, month_, day_);
 		}
 
 		public static DateTime WarekiToDateTime(string gengo_, int year_, int month_, int day_)
@@ -161,11 +161,11 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>日付から和暦。list_ に 元号・年・月・日 を入れる</summary>
 		public static void DateTimeToWareki(DateTime date_, List<string> list_)
 		{
-			int gengoNo = camelGengo.Length - 1;
-			while (gengoNo > 1 && date_ < camelGengoStart[gengoNo]) gengoNo--;
+			int gengoNo = _Gengo.Length - 1;
+			while (gengoNo > 1 && date_ < _GengoStart[gengoNo]) gengoNo--;
 			list_.Clear();
-			list_.Add(camelGengo[gengoNo]);
-			list_.Add((date_.Year - camelGengoStart[gengoNo].Year + 1).ToString());
+			list_.Add(_Gengo[gengoNo]);
+			list_.Add((date_.Year - _GengoStart[gengoNo].Year + 1).ToString());
 			list_.Add(date_.Month.ToString());
 			list_.Add(date_.Day.ToString());
 		}
@@ -231,7 +231,7 @@ namespace Hand.Fendevio.Lambda
 		#endregion
 
 		#region 起動・データ
-		private static Mutex camelMutex;
+		private static Mutex _Mutex;
 
 		/// <summary>同じ名前のプログラムが既に動いているか（名前付きミューテックスで判定する）</summary>
 		public static bool IsDuplexExecution(string name_)
@@ -243,7 +243,7 @@ namespace Hand.Fendevio.Lambda
 				mutex.Dispose();
 				return true;
 			}
-			camelMutex = mutex;
+			_Mutex = mutex;
 			return false;
 		}
 

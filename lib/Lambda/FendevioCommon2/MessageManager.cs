@@ -80,12 +80,12 @@ namespace Hand.Fendevio.FendevioCommon2
 		/// <summary>
 		/// フレームワーク自身のメッセージ（画面側の定義に無い ID はここから引く）
 		/// </summary>
-		private static readonly Dictionary<string, MessageSetting> camelFrameworkMessages = new Dictionary<string, MessageSetting>();
+		private static readonly Dictionary<string, MessageSetting> _FrameworkMessages = new Dictionary<string, MessageSetting>();
 
 		/// <summary>
 		/// 既定のボタン文字
 		/// </summary>
-		private static readonly Dictionary<string, string> camelDefaultButtonText = new Dictionary<string, string>
+		private static readonly Dictionary<string, string> _DefaultButtonText = new Dictionary<string, string>
 		{
 			{ "OK", "OK" }, { "Cancel", "キャンセル" }, { "Yes", "はい(&Y)" }, { "No", "いいえ(&N)" },
 			{ "Delete", "削除(&R)" }, { "YesAll", "すべてはい(&A)" }, { "Help", "ヘルプ(&H)" },
@@ -113,7 +113,7 @@ namespace Hand.Fendevio.FendevioCommon2
 		/// </summary>
 		public static void AddFrameworkMessage(MessageSetting setting_)
 		{
-			camelFrameworkMessages[setting_.ID] = setting_;
+			_FrameworkMessages[setting_.ID] = setting_;
 		}
 
 		public MessageManager()
@@ -185,7 +185,7 @@ namespace Hand.Fendevio.FendevioCommon2
 				}
 			}
 			MessageSetting framework;
-			if (camelFrameworkMessages.TryGetValue(id_, out framework))
+			if (_FrameworkMessages.TryGetValue(id_, out framework))
 			{
 				return framework;
 			}
@@ -245,7 +245,7 @@ namespace Hand.Fendevio.FendevioCommon2
 						MessageButton b = buttons_.Find(x => x != null && x.ID == id);
 						if (b != null) text = b.Text;
 					}
-					if (string.IsNullOrEmpty(text) && !camelDefaultButtonText.TryGetValue(id, out text))
+					if (string.IsNullOrEmpty(text) && !_DefaultButtonText.TryGetValue(id, out text))
 					{
 						text = id;
 					}
@@ -263,15 +263,15 @@ namespace Hand.Fendevio.FendevioCommon2
 		/// </summary>
 		private class MessageForm : Form
 		{
-			private readonly FlowLayoutPanel camelButtons = new FlowLayoutPanel();
-			private readonly TableLayoutPanel camelBody = new TableLayoutPanel();
-			private CheckBox camelCheckBox;
+			private readonly FlowLayoutPanel _Buttons = new FlowLayoutPanel();
+			private readonly TableLayoutPanel _Body = new TableLayoutPanel();
+			private CheckBox _CheckBox;
 
 			public string ResultId { get; set; }
 
 			public bool IsChecked
 			{
-				get { return this.camelCheckBox != null && this.camelCheckBox.Checked; }
+				get { return this._CheckBox != null && this._CheckBox.Checked; }
 			}
 
 			public MessageForm()
@@ -285,17 +285,17 @@ namespace Hand.Fendevio.FendevioCommon2
 				this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
 				this.Padding = new Padding(12);
 
-				this.camelBody.AutoSize = true;
-				this.camelBody.ColumnCount = 2;
+				this._Body.AutoSize = true;
+				this._Body.ColumnCount = 2;
 				// ボタンの列は本文の下に右寄せで置く（ドッキングするとフォームの幅がボタンに合わせて広がらない）
-				this.camelButtons.AutoSize = true;
-				this.camelButtons.WrapContents = false;
-				this.camelButtons.FlowDirection = FlowDirection.RightToLeft;
-				this.camelButtons.Anchor = AnchorStyles.Right;
-				this.camelButtons.Margin = new Padding(0, 8, 0, 0);
+				this._Buttons.AutoSize = true;
+				this._Buttons.WrapContents = false;
+				this._Buttons.FlowDirection = FlowDirection.RightToLeft;
+				this._Buttons.Anchor = AnchorStyles.Right;
+				this._Buttons.Margin = new Padding(0, 8, 0, 0);
 				TableLayoutPanel outer = new TableLayoutPanel { AutoSize = true, ColumnCount = 1, RowCount = 2 };
-				outer.Controls.Add(this.camelBody, 0, 0);
-				outer.Controls.Add(this.camelButtons, 0, 1);
+				outer.Controls.Add(this._Body, 0, 0);
+				outer.Controls.Add(this._Buttons, 0, 1);
 				this.Controls.Add(outer);
 			}
 
@@ -312,18 +312,18 @@ namespace Hand.Fendevio.FendevioCommon2
 				}
 				if (icon != null)
 				{
-					this.camelBody.Controls.Add(new PictureBox { Image = icon.ToBitmap(), SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(0, 0, 12, 0) }, 0, 0);
+					this._Body.Controls.Add(new PictureBox { Image = icon.ToBitmap(), SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(0, 0, 12, 0) }, 0, 0);
 				}
-				this.camelBody.Controls.Add(new Label { Text = main_, AutoSize = true, MaximumSize = new Size(520, 0), Font = new Font(this.Font, FontStyle.Bold) }, 1, 0);
+				this._Body.Controls.Add(new Label { Text = main_, AutoSize = true, MaximumSize = new Size(520, 0), Font = new Font(this.Font, FontStyle.Bold) }, 1, 0);
 				int row = 1;
 				if (!string.IsNullOrEmpty(detail_))
 				{
-					this.camelBody.Controls.Add(new Label { Text = detail_, AutoSize = true, MaximumSize = new Size(520, 0), Margin = new Padding(3, 8, 3, 3) }, 1, row++);
+					this._Body.Controls.Add(new Label { Text = detail_, AutoSize = true, MaximumSize = new Size(520, 0), Margin = new Padding(3, 8, 3, 3) }, 1, row++);
 				}
 				if (!string.IsNullOrEmpty(checkText_))
 				{
-					this.camelCheckBox = new CheckBox { Text = checkText_, AutoSize = true, Margin = new Padding(3, 8, 3, 3) };
-					this.camelBody.Controls.Add(this.camelCheckBox, 1, row);
+					this._CheckBox = new CheckBox { Text = checkText_, AutoSize = true, Margin = new Padding(3, 8, 3, 3) };
+					this._Body.Controls.Add(this._CheckBox, 1, row);
 				}
 			}
 
@@ -340,8 +340,8 @@ namespace Hand.Fendevio.FendevioCommon2
 					this.DialogResult = DialogResult.OK;
 				};
 				// 右から左へ並べるので、先頭に入れて定義順に表示する
-				this.camelButtons.Controls.Add(button);
-				this.camelButtons.Controls.SetChildIndex(button, 0);
+				this._Buttons.Controls.Add(button);
+				this._Buttons.Controls.SetChildIndex(button, 0);
 				if (isAccept_)
 				{
 					this.AcceptButton = button;

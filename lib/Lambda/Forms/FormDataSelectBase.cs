@@ -14,11 +14,11 @@ namespace Hand.Fendevio.Lambda
         private readonly List<int> keyList = new List<int>();
 
         /// <summary>スキーマエラーから移動するときの保留（表示前に指定されたとき）</summary>
-        protected bool camelSchemaTableActive = false;
-        protected string camelFiedlNo = string.Empty;
-        protected int camelKey1 = 0;
-        protected int camelKey2 = 0;
-        protected int camelSortNum = 0;
+        protected bool _SchemaTableActive = false;
+        protected string _FiedlNo = string.Empty;
+        protected int _Key1 = 0;
+        protected int _Key2 = 0;
+        protected int _SortNum = 0;
 
         public FormDataSelectBase() : base()
         {
@@ -188,13 +188,13 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public virtual void Schama_MoveField(string FieldNo_, int viewidx_, int Key1_, int Key2_, int SortNum_, bool IsActive_)
         {
-            this.camelSchemaTableActive = IsActive_;
+            this._SchemaTableActive = IsActive_;
             if (!IsActive_)
             {
-                this.camelFiedlNo = FieldNo_;
-                this.camelKey1 = Key1_;
-                this.camelKey2 = Key2_;
-                this.camelSortNum = SortNum_;
+                this._FiedlNo = FieldNo_;
+                this._Key1 = Key1_;
+                this._Key2 = Key2_;
+                this._SortNum = SortNum_;
                 return;
             }
             if (Key1_ != 0 && Key1_ != this.CurrentKey && this.KeyList.Contains(Key1_))

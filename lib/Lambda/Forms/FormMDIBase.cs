@@ -37,9 +37,9 @@ namespace Hand.Fendevio.Lambda
         public event InvokeChangePageState ChangePageState;
         #endregion
 
-        private DataManager camelD;
-        private Row camelRow;
-        private LaColorIndex camelCalcColor;
+        private DataManager _D;
+        private Row _Row;
+        private LaColorIndex _CalcColor;
 
         /// <summary>スクロール領域を確保するためのダミーコントロール</summary>
         protected Label DummyScrollControl;
@@ -61,15 +61,15 @@ namespace Hand.Fendevio.Lambda
 
         public FormMDIBase(DataManager D) : this()
         {
-            this.camelD = D;
+            this._D = D;
         }
 
         #region プロパティ
         /// <summary>データマネージャー</summary>
         public DataManager D
         {
-            get { return this.camelD; }
-            set { this.camelD = value; }
+            get { return this._D; }
+            set { this._D = value; }
         }
 
         /// <summary>メッセージマネージャー</summary>
@@ -87,10 +87,10 @@ namespace Hand.Fendevio.Lambda
         /// <summary>計算項目の色区分</summary>
         public LaColorIndex CalcColor
         {
-            get { return this.camelCalcColor; }
+            get { return this._CalcColor; }
             set
             {
-                this.camelCalcColor = value;
+                this._CalcColor = value;
                 foreach (Row r in this.GetRows(this))
                 {
                     r.CalcColor = value;
@@ -117,8 +117,8 @@ namespace Hand.Fendevio.Lambda
         /// <summary>現在入力中の行（セルの入力を受けている Row / Rows）</summary>
         public Row Row
         {
-            get { return this.camelRow; }
-            set { this.camelRow = value; }
+            get { return this._Row; }
+            set { this._Row = value; }
         }
         #endregion
 

@@ -53,7 +53,7 @@ namespace Hand.Fendevio.SchemaCheck
         /// <summary>やり直し入力用</summary>
         public bool IsReCheck { get; set; }
         /// <summary>製品種別</summary>
-        public ProductType camelProductType;
+        public ProductType _ProductType;
         public MessageManager MessageMan { get; set; }
         /// <summary>一括スキーマチェック</summary>
         public SchemaIkkatsuCheck IkkatsuCheck { get; set; }
