@@ -723,18 +723,18 @@ namespace Hand.Fendevio.Sozok37
 
                     case "S082F1":
                         _where = "C57='付表１' " +
-                                    "AND C11<>0 " +        //#14154
+                                    "AND C11<>0 " +
                                     "AND C21<>0 ";
 
                         break;
                     case "S082F2":
                         _where = "C57='付表２' " +
-                                    "AND C11<>0 " +       //#14154
+                                    "AND C11<>0 " +
                                     "AND C21<>0 ";
                         break;
                     case "S082F3":
                         _where = "C57='付表３' " +
-                                    "AND C11<>0 " +       //#14154
+                                    "AND C11<>0 " +
                                     "AND C21<>0 ";
                         break;
                 }

@@ -1,4 +1,4 @@
-using Hand.Fendevio.Lambda;		//S_2102_02
+using Hand.Fendevio.Lambda;
 using Hand.Fendevio.MahoujinCommon2;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.FendevioCommon2;
@@ -7,15 +7,14 @@ using Infragistics.Shared;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using System;
-using System.Collections;					//S_2102_02
-using System.Collections.Generic;			//S_2102_02
+using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace Hand.Fendevio.Sozok37 {
-	//S_2102_04
 	public class PrintOCRDialog : HandPrintDialogBase {
 		private string OcrType;
 
@@ -227,7 +226,6 @@ namespace Hand.Fendevio.Sozok37 {
 			string title2 = string.Empty;
 			DataRow[] hyosRows = null;
 
-			//S_2102_02 ---- ここから ----
 			switch (TargetIDs[comboBoxTitle.SelectedIndex]) {
 				case "S01000":
 					sWhereClause = PrintSozokuCommonCls.WhereSOZOK1C55(DataManager, ConfigManager.Setting.SozokSetting.IsTP1_1_1, true, true);
@@ -257,12 +255,12 @@ namespace Hand.Fendevio.Sozok37 {
 							}
 						}
 					}
-					//S_2102_02 一番目のRowを選択させておく
+					//一番目のRowを選択させておく
 					dataGridViewSelectData.Rows[0].Selected = true;
 					break;
 					
 				case "S08800":
-					//S_2102_14 整備メモ1018 第18表のOCR対応
+					//第18表のOCR対応
 					//--- 第１面、第２面のそれぞれの印刷対象ページ数がわかる ---
 					//    ただし、対象のデータがない場合は、１ページ分とする
 					int b = ((DB)DataManager.T).S088001.Select("C1 >= 1", "C1").Length;
@@ -278,13 +276,13 @@ namespace Hand.Fendevio.Sozok37 {
 					} else {
 						ijiCount1 = ijiCount / 2 + 1;
 					}
-					//--------------- ここまで S_2102_14 整備メモ1018 第18表のOCR対応 --------------
+					//--------------- ここまで 第18表のOCR対応 --------------
 					for (int i = 1; i <= ijiCount1; i++) {
 						DataRow row0 = dt.NewRow();
 						row0["col1"] = i.ToString() + "/" + ijiCount1.ToString();
 						dt.Rows.Add(row0);
 					}
-					//S_2102_02 一番目のRowを選択させておく
+					//一番目のRowを選択させておく
 					dataGridViewSelectData.Rows[0].Selected = true;
 					break;
 
@@ -331,7 +329,7 @@ namespace Hand.Fendevio.Sozok37 {
 						row0["col1"] = i.ToString() + "/" + maxPage.ToString();
 						dt.Rows.Add(row0);
 					}
-					//S_2102_02 一番目のRowを選択させておく
+					//一番目のRowを選択させておく
 					dataGridViewSelectData.Rows[0].Selected = true;
 					break;
 
@@ -365,7 +363,7 @@ namespace Hand.Fendevio.Sozok37 {
 								title1 = title2 = string.Empty;
 							}
 						}
-						//S_2102_02 一番目のRowを選択させておく
+						//一番目のRowを選択させておく
 						dataGridViewSelectData.Rows[0].Selected = true;
 					}
 					else {
@@ -380,7 +378,6 @@ namespace Hand.Fendevio.Sozok37 {
 					//無いだろ
 					break;
 			}
-			//S_2102_02 ---- ここまで ----
 
 			SetLabelTarget();
 
@@ -441,7 +438,7 @@ namespace Hand.Fendevio.Sozok37 {
 				}
 				// The grid is bound only when at least one recipient is listed. Otherwise RowCount
 				// stays 0, and SetComboBoxTarget keeps printing and preview disabled.
-				if (dt.Rows.Count > 0) {      //S_2102_12
+				if (dt.Rows.Count > 0) {
 					dataGridViewZyuzosha.RowTemplate.Height = (int)(25 * scaleFactor / 96);
 					dataGridViewZyuzosha.DataSource = ds;
 					dataGridViewZyuzosha.DataMember = ds.Tables[0].TableName;
@@ -472,10 +469,9 @@ namespace Hand.Fendevio.Sozok37 {
 					dataGridViewZyuzosha.Columns[7].Visible = false;		//1
 					dataGridViewZyuzosha.Columns[8].Visible = false;		//2
 
-					//S_2102_02 一番目のRowを選択させておく
+					//一番目のRowを選択させておく
 					dataGridViewZyuzosha.Rows[0].Selected = true;
 
-					//S_2102_26
 					//--- コンボボックスターゲットに、「1枚目」と入れておかないと、役目が1枚目しかない状態だと
 					//--- 印刷で落ちる（帳票の1枚目を指定するけれど、その場所には何も帳票がない）
 					SetComboBoxTarget();
@@ -490,7 +486,6 @@ namespace Hand.Fendevio.Sozok37 {
 			if (OcrType=="OCR印刷（相続税）") {
 				switch (TargetIDs[comboBoxTitle.SelectedIndex]) {
 					case "S01000":
-						//S_2102_02
 						if (dataGridViewSelectData.RowCount !=0) {
 							// Row 0 is the first sheet and any other row is a continuation sheet.
 							labelTarget.Text=dataGridViewSelectData.Rows[0].Selected ? "1枚目":"続紙";
@@ -511,7 +506,6 @@ namespace Hand.Fendevio.Sozok37 {
 						}
 						break;
 					case "S15000":
-						//S_2102_02
 						if (dataGridViewSelectData.RowCount != 0) {
 							labelTarget.Text=dataGridViewSelectData.Rows[0].Selected ? "1枚目":"続紙";
 						}
@@ -570,7 +564,7 @@ namespace Hand.Fendevio.Sozok37 {
 						for (int i = 1; i <= maxPage; i++) {
 							comboBoxTarget.Items.Add(i.ToString() + "/" + maxPage.ToString());
 						}
-						comboBoxTarget.Visible = true;        //S_2102_02
+						comboBoxTarget.Visible = true;
 						comboBoxTarget.SelectedIndex = 0;
 					}
 				}
@@ -591,7 +585,7 @@ namespace Hand.Fendevio.Sozok37 {
 			}
 			else {
 				comboBoxTarget.Items.Clear();
-				comboBoxTarget.Visible = false;      //S_2102_02
+				comboBoxTarget.Visible = false;
 				buttonPrintOut.Enabled = false;
 				buttonPreview.Enabled = false;
 			}
@@ -641,7 +635,6 @@ namespace Hand.Fendevio.Sozok37 {
 				//　印刷可能領域の長方形を、プリンタから得た印刷可能領域にする
 				doc.PrintableRect = Printer.PrintableRect;
 
-				//S_2102_02
 				ArrayList al = GetDrawClass();
 				foreach (DrawClass dc in al) {
 					// 余白の位置について
@@ -662,7 +655,6 @@ namespace Hand.Fendevio.Sozok37 {
 					// Printing is limited to one page. FromPage and ToPage are 1-based, while
 					// GetPageNo is a 0-based row or combo index, so the third row prints page 3.
 					doc.DefaultPageSettings.PrinterSettings.PrintRange = PrintRange.CurrentPage;
-					//S_2102_02
 					doc.PrinterSettings.FromPage = GetPageNo() + 1;
 					doc.PrinterSettings.ToPage = GetPageNo() + 1;
 
@@ -713,8 +705,8 @@ namespace Hand.Fendevio.Sozok37 {
 					case "KSA020":
 						dc = ((PrintKSA020)PrintSozoku.Load(sId, DataManager)).CreateEmptyDrawClass();
 						break;
-					default:	//S_2102_31
-						dc = GetDrawClass(GetPageNo());	//S_2102_02
+					default:
+						dc = GetDrawClass(GetPageNo());
 						break;
 				}
 				#endregion
@@ -741,7 +733,6 @@ namespace Hand.Fendevio.Sozok37 {
 			//帳票ID
 			string cmbTitleCode = GetID();
 
-			//S_2102_02
 			SozokuPrintClass p = null;
 			p = PrintSozoku.Load(cmbTitleCode, DataManager);
 
@@ -751,7 +742,6 @@ namespace Hand.Fendevio.Sozok37 {
 					dc = null;
 					switch (TargetIDs[comboBoxTitle.SelectedIndex]) {
 						case "S01000":
-							//S_2102_02
 							p.SetSelectedItems();
 							// Page 0 is the first sheet. Later pages use the continuation class,
 							// two records per page. PageNo_-1 is used because row 0 is not a
@@ -803,17 +793,13 @@ namespace Hand.Fendevio.Sozok37 {
 					// The draw class was narrowed to one page of rows, so it is told it has one
 					// page.
 					dc.MaxPageNo = 1;
-					//S_2102_02
 					return dc;
 				case "OCR印刷（贈与税）":
 					{
-						//S_2102_31
 						List<String> l1 = new List<string>() { "C2=" };
 						List<int> l2 = new List<int>() { (int)dataGridViewZyuzosha.SelectedRows[0].Cells["col5"].Value };
-						//S_2102_31
 
 						p.SetSelectedItems(l1,l2);
-						//S_2102_02
 						int CurMaxPage = ((SozokuDrawClass)p.DrawClasses[0]).MaxPageNo;
 						// A single-page form's first page needs no narrowing.
 						if (PageNo_ == 0 && CurMaxPage == 1) {
@@ -821,7 +807,7 @@ namespace Hand.Fendevio.Sozok37 {
 						}
 						switch(CMB_TITLE_CODE_ZOUYO[comboBoxTitle.SelectedIndex,0]) {
 							case "KSA010":
-                                SetDrawClassDataRowsforTargetPage(ref((SozokuDrawClass)p.DrawClasses[0]).DataRows[1], PrintKSA010.ROWNUM_PERPAGE, PageNo_);   //S_2102_05
+                                SetDrawClassDataRowsforTargetPage(ref((SozokuDrawClass)p.DrawClasses[0]).DataRows[1], PrintKSA010.ROWNUM_PERPAGE, PageNo_);
 								dc= (DrawClass)p.DrawClasses[0];
 								break;
 							case "KSA011":
@@ -836,7 +822,6 @@ namespace Hand.Fendevio.Sozok37 {
 								break;
 						}
 
-						//S_2102_02
 						if (CurMaxPage>0) {
 							((SozokuDrawClass)p.DrawClasses[0]).MaxPageNo=1;
 						}
@@ -847,7 +832,6 @@ namespace Hand.Fendevio.Sozok37 {
 					return null;
 			}
 		}
-		//S_2102_02
 		//----------
 		// ページを意識したドローボックスを得る メソッド -- OCRは、ページごとにひとつのオブジェクト。相続とは違うから
 		//----------
@@ -856,21 +840,17 @@ namespace Hand.Fendevio.Sozok37 {
 			//帳票ID
 			string cmbTitleCode = GetID();
 
-			//S_2102_02
 			SozokuPrintClass p = null;
 			p = PrintSozoku.Load(cmbTitleCode, DataManager);
 
 			switch (OcrType) {
 				case "OCR印刷（相続税）":
-					//  S_2102_34
 					p.SetSelectedItems();
 					return p.DrawClasses;
 				case "OCR印刷（贈与税）":
 						{
-							//S_2102_31
 							List<String> l1 = new List<string>() { "C2=" };
 							List<int> l2 = new List<int>() { (int)dataGridViewZyuzosha.SelectedRows[0].Cells["col5"].Value };
-							//S_2102_31
 
 							p.SetSelectedItems(l1, l2);
 							return p.DrawClasses;
@@ -964,7 +944,6 @@ namespace Hand.Fendevio.Sozok37 {
 					if (dataGridViewSelectData.RowCount == 0) {
 						return 0;
 					}
-					//S_2102_02
 					for (int i = 0; i < dataGridViewSelectData.Rows.Count; i++) {
 						if (dataGridViewSelectData.Rows[i].Selected) {
 							return i;
@@ -1110,7 +1089,6 @@ namespace Hand.Fendevio.Sozok37 {
 			}
 		}
 
-		//　S_2102_34
 		//---------
 		// 印刷状態（プレビュー、印刷、テスト印刷 ）での注意メッセージ 表示する設定
 		//--------
@@ -1133,7 +1111,7 @@ namespace Hand.Fendevio.Sozok37 {
 					//注意メッセージ表示
 					strMsgId = FormMainBase.MessageShowCautionPrint(
 								OcrType == "OCR印刷（相続税）" ?
-                                    TargetIDs[comboBoxTitle.SelectedIndex] //S_2102_02
+                                    TargetIDs[comboBoxTitle.SelectedIndex]
 									: CMB_TITLE_CODE_ZOUYO[comboBoxTitle.SelectedIndex, 0]
 								, OcrType == "OCR印刷（相続税）" ? comboBoxTitle.Text : "贈与税の申告書"
 								, null

@@ -470,7 +470,7 @@ namespace Hand.Fendevio.Sozok37
 
         #endregion
 
-        #region #156743
+        #region プレビュー更新
         /// <summary>
         /// プレビュー更新時のイベント
         /// </summary>

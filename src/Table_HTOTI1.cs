@@ -493,7 +493,7 @@ namespace Hand.Fendevio.Sozok37
 			// between cases.
 			string value_ = "";
 
-			//モデル:14566対応 入力項目を値スタイルに変更する
+			//入力項目を値スタイルに変更する
 			foreach (Cell cell in rowList4.MeisaiCells)
 			{
 				switch (cell.FieldName)
@@ -845,7 +845,7 @@ namespace Hand.Fendevio.Sozok37
 			{
 				if (dr != null)
 				{
-					//モデル#13720(メッセージが複数現れる対応)
+					//メッセージが複数現れる対応
 					if (fno_ == "HTOTI1_D_1_C212"
 					    || fno_ == "HTOTI1_D_1_C213"
 						|| fno_ == "HTOTI1_D_1_C312"
