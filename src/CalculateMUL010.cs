@@ -285,7 +285,7 @@ namespace Hand.Fendevio.Sozok37
                             if (Dic.TryGetValue(ii + 1, out MUL0102Row))
                             {
                                 //基となる税額
-                                decimal MotonaruZenkaku = MUL0102Row.C10031 == (decimal)0 ? 0 : (MUL0101Row.C8011 - MUL0101Row.C10202) * MUL0102Row.C10030 / MUL0102Row.C10031;
+                                decimal MotonaruZenkaku = MUL0102Row.C10031 == 0 ? 0 : (MUL0101Row.C8011 - MUL0101Row.C10202) * MUL0102Row.C10030 / MUL0102Row.C10031;
                                 MUL0102Row.C10203 = SozokCommonCls.基となる税額一般(Utility.NegativeToZero(Utility.RoundDown(MotonaruZenkaku, 3)), 0);
 
                                 //案分割合に関わる処理
@@ -295,7 +295,7 @@ namespace Hand.Fendevio.Sozok37
                                     if (MUL0102Row.A_C10204 != 3)
                                     {
                                         MUL0102Row.A_C10204 = 4;
-                                        MUL0102Row.C10204 = MUL0101Row.C8011 == (decimal)0 ? 0 : Utility.RoundDown(MUL0102Row.C8011 / MUL0101Row.C8011, -10);
+                                        MUL0102Row.C10204 = MUL0101Row.C8011 == 0 ? 0 : Utility.RoundDown(MUL0102Row.C8011 / MUL0101Row.C8011, -10);
                                     }
                                 }
                                 else
@@ -309,8 +309,8 @@ namespace Hand.Fendevio.Sozok37
                                     // at one place more. TotalWariai starts at 1 and loses each
                                     // truncated share, so what remains is the shortfall still to
                                     // hand out.
-                                    AnbunStr.AnbunWariai = MUL0101Row.C8011 == (decimal)0 ? 0 : Utility.RoundDown(MUL0102Row.C8011 / MUL0101Row.C8011, MUL0101Row.C10031 * -1);
-                                    AnbunStr.AnbunWariai1 = MUL0101Row.C8011 == (decimal)0 ? 0 : Utility.RoundDown(MUL0102Row.C8011 / MUL0101Row.C8011, ((MUL0101Row.C10031 + 1) * -1));
+                                    AnbunStr.AnbunWariai = MUL0101Row.C8011 == 0 ? 0 : Utility.RoundDown(MUL0102Row.C8011 / MUL0101Row.C8011, MUL0101Row.C10031 * -1);
+                                    AnbunStr.AnbunWariai1 = MUL0101Row.C8011 == 0 ? 0 : Utility.RoundDown(MUL0102Row.C8011 / MUL0101Row.C8011, ((MUL0101Row.C10031 + 1) * -1));
 
                                     // Takes the digit one place past the C10031-decimal ratio.
                                     // Example: C10031 = 2 and AnbunWariai1 = 0.123 give 123,
@@ -404,7 +404,7 @@ namespace Hand.Fendevio.Sozok37
                                         if (MUL0102Row.A_C10205 != 3)
                                         {
                                             MUL0102Row.A_C10205 = 4;
-                                            MUL0102Row.C10205 = MUL0101Row.C8011 == (decimal)0 ? 0 : Utility.RoundDown(MUL0101Row.C10203 * MUL0102Row.C8011 / MUL0101Row.C8011, 0);
+                                            MUL0102Row.C10205 = MUL0101Row.C8011 == 0 ? 0 : Utility.RoundDown(MUL0101Row.C10203 * MUL0102Row.C8011 / MUL0101Row.C8011, 0);
                                         }
                                     }
                                     else
@@ -455,7 +455,7 @@ namespace Hand.Fendevio.Sozok37
                                     // by its fraction of the total C8011.
                                     p1 = Utility.Biggest(
                                         new decimal[] { 
-                                            MUL0102Row.C10031 == (decimal)0 ? 0 : Utility.RoundDown(MUL0101Row.C8011 * MUL0102Row.C10030 / MUL0102Row.C10031, 0),
+                                            MUL0102Row.C10031 == 0 ? 0 : Utility.RoundDown(MUL0101Row.C8011 * MUL0102Row.C10030 / MUL0102Row.C10031, 0),
                                             new decimal(160000000)
                                         });
 

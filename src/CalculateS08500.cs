@@ -189,7 +189,7 @@ namespace Hand.Fendevio.Sozok37
                     rowS085001.C311 = (rowS085001.C111 + rowS085001.C121 == decimal.Zero) ? decimal.Zero : Utility.RoundDown(rowS085001.C201 * rowS085001.C111 / (rowS085001.C111 + rowS085001.C121), 0);
                     // A 20 percent addition applies only when C36 is 0. For example, 12345 gives
                     // 2469, rounded down to whole units.
-                    rowS085001.C312 = (rowKSOZK11.C36 == 0) ? Utility.RoundDown(rowS085001.C311 * ((Decimal)20) / ((Decimal)100), 0) : decimal.Zero;
+                    rowS085001.C312 = (rowKSOZK11.C36 == 0) ? Utility.RoundDown(rowS085001.C311 * 20m / 100m, 0) : decimal.Zero;
                     rowS085001.C313 = Utility.NegativeToZero(rowS085001.C311 + rowS085001.C312 - (rowS010001 != null ? rowS010001.C301 : decimal.Zero));
                     rowS085001.C331 = Utility.NegativeToZero((rowS010001 != null ? rowS010001.C205 + rowS010001.C206 + rowS010001.C211 - rowS010001.C301 : decimal.Zero));
                     rowS085001.C332 = Utility.NegativeToZero(rowS085001.C301 + rowS085001.C313 - rowS085001.C331);

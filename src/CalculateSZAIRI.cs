@@ -968,7 +968,7 @@ namespace Hand.Fendevio.Sozok37
 							}
 							else if (r.F3 && r.C411 == "有")
 							{
-								r.C218 = Utility.RoundDown((decimal)(r.C217 * (decimal)0.05m), 0);
+								r.C218 = Utility.RoundDown(r.C217 * 0.05m, 0);
 							}
 							else
 							{

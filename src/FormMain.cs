@@ -406,8 +406,7 @@ namespace Hand.Fendevio.Sozok37
         protected override int GetPasswordDialogHelpPage(string name_)
         {
             // The page number comes from SozokHelp so that the dialog opens this product's help.
-            int HelpPage = SozokHelp.GetHelpPage(name_);
-            return HelpPage;
+            return SozokHelp.GetHelpPage(name_);
         }
 
         protected override void SetMyNumberKey(bool isClear_, bool isAllClear_)

@@ -57,8 +57,7 @@ namespace Hand.Fendevio.Sozok37
         else
         {
           //文字列としてのソート
-          int i_ret_ = string.Compare(textX, textY);
-          return i_ret_;
+          return string.Compare(textX, textY);
         }
 
         if (_x < _y)

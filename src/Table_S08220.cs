@@ -588,7 +588,7 @@ namespace Hand.Fendevio.Sozok37
                 // The column width is scaled only at exactly 120 DPI; every other DPI keeps 140.
                 if (SozokCommonCls.GetDPI == 120)
                 {
-                    setting._ColumnFields[2].Width = (int)((float)140 * SozokCommonCls.BaseDPISize);
+                    setting._ColumnFields[2].Width = (int)(140 * SozokCommonCls.BaseDPISize);
                 }
                 else
                 {

@@ -37,20 +37,20 @@ namespace Hand.Fendevio.Sozok37
                 this.rowList1.Location = new System.Drawing.Point(3, 3);
                 // Keep the detail list at least its designed 441 px scaled, e.g. a scale of 1.5
                 // gives (int)661.5 = 661 px; a taller list is left as is.
-                if (this.rowList1.Height < (int)((double)441 * (double)SozokCommonCls.BaseDPISize))
+                if (this.rowList1.Height < (int)(441 * (double)SozokCommonCls.BaseDPISize))
                 {
                     // The scroll control sits just right of the list and below the footer row, at
                     // 473 + 58 = 531 px at scale 1.0, and is sent behind the other controls.
                     this.DummyScrollControl.Location =
                         new System.Drawing.Point(this.rowList1.Location.X + this.rowList1.Width,
-                            (int)((double)473 * (double)SozokCommonCls.BaseDPISize) + this.row1.Height);
+                            (int)(473 * (double)SozokCommonCls.BaseDPISize) + this.row1.Height);
                     this.DummyScrollControl.SendToBack();
-                    this.rowList1.Height = (int)((double)441 * (double)SozokCommonCls.BaseDPISize);
+                    this.rowList1.Height = (int)(441 * (double)SozokCommonCls.BaseDPISize);
                 }
                 // At scale 1.0 this gives 3 + 441 + 29 = 473, the designer position of the footer
                 // row, so it must run after the list height is final.
                 this.row1.Location = new System.Drawing.Point(3,
-                    this.rowList1.Location.Y + this.rowList1.Height + (int)((double)29 * (double)SozokCommonCls.BaseDPISize)); // 行リストの下から29ドット分下げて見た目良くする
+                    this.rowList1.Location.Y + this.rowList1.Height + (int)(29 * (double)SozokCommonCls.BaseDPISize)); // 行リストの下から29ドット分下げて見た目良くする
             }
             catch
             {

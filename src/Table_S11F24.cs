@@ -94,17 +94,17 @@ namespace Hand.Fendevio.Sozok37
 
             try
             {
-                this.row1.Location = new System.Drawing.Point((int)3, (int)3);                
+                this.row1.Location = new System.Drawing.Point(3, 3);                
                 // The gap below row1 scales with DPI. For example, 12 at a factor of 1.5 gives 18
                 // pixels.
-                this.rowList1.Location = new System.Drawing.Point((int)3, this.row1.Location.Y + this.row1.Height + (int)((float)12 * SozokCommonCls.BaseDPISize));
+                this.rowList1.Location = new System.Drawing.Point(3, this.row1.Location.Y + this.row1.Height + (int)(12 * SozokCommonCls.BaseDPISize));
                 // This scales the current height, so each call multiplies again. For example, 430
                 // at a factor of 1.5 becomes 645.
                 this.rowList1.Height = (int)((float)this.rowList1.Height * SozokCommonCls.BaseDPISize);
 
                 // This uses rowList1's height, so rowList1 must be scaled first or rowList2 would
                 // overlap it.
-                this.rowList2.Location = new System.Drawing.Point((int)3, this.rowList1.Location.Y + this.rowList1.Height + (int)((float)2 * SozokCommonCls.BaseDPISize));
+                this.rowList2.Location = new System.Drawing.Point(3, this.rowList1.Location.Y + this.rowList1.Height + (int)(2 * SozokCommonCls.BaseDPISize));
                 this.rowList2.Height = (int)((float)this.rowList2.Height * SozokCommonCls.BaseDPISize);
             }
             catch

@@ -198,11 +198,9 @@ namespace Hand.Fendevio.Sozok37
         {
             get
             {
-                int cur = rowList1.CurrentRowNum;
                 // Throws when the list has no current row; unlike On_chkF9, nothing here catches
                 // it.
-                FieldAttribute Attr = (FieldAttribute)(rowList1.meisai.DataRows[rowList1.CurrentRowNum]["A_C15"]);
-                return Attr;
+                return (FieldAttribute)(rowList1.meisai.DataRows[rowList1.CurrentRowNum]["A_C15"]);
             }
         }
 

@@ -176,11 +176,7 @@ namespace Hand.Fendevio.Sozok37.ButtonList
 
         bool IsDataHantei()
         {
-            bool _bl = false;
-
-            _bl = Table_SZAIRI.IsEnableInputData_SZAIRI(D, _SZAIRI1Row);
-
-            return _bl;
+            return Table_SZAIRI.IsEnableInputData_SZAIRI(D, _SZAIRI1Row);
         }
 
 
