@@ -593,8 +593,8 @@ namespace Hand.Fendevio.Sozok37
                         {
                             // When C41 is 1, a zero C402 − C403 or a zero adjusted divisor yields
                             // 0. Otherwise C541 × 1,000 is divided by C601 × (C412 − C413) / (C402
-                            // − C403). RoundDown(-2) then drops to whole hundreds, for example
-                            // 12,345 becomes 12,300.
+                            // − C403). RoundDown(-2) then keeps two decimal places, for example
+                            // 12.345 becomes 12.34.
                             配当還元価額 = _HHZ0601Row.C402 - _HHZ0601Row.C403 == 0 ? 0 : _HHZ0601Row.C601 * (_HHZ0601Row.C412 - _HHZ0601Row.C413) / (_HHZ0601Row.C402 - _HHZ0601Row.C403) == 0 ? 0 : (_HHZ0601Row.C541 * 1000 / (_HHZ0601Row.C601 * (_HHZ0601Row.C412 - _HHZ0601Row.C413) / (_HHZ0601Row.C402 - _HHZ0601Row.C403))).RoundDown(-2);
                         }
                         else
