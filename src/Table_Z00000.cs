@@ -397,10 +397,10 @@ namespace Hand.Fendevio.Sozok37
 
                 ChangeIndex_MoveFirstField();
                 // The key field is rewritten with events off, which keeps the field in step with
-                // IsKey without starting recalculation. It is skipped if an earlier step throws.
+                // IsKey without starting recalculation. It is skipped if an earlier step throws;
+                // the finally block turns events back on.
                 base.D.InvokeEvent = false;
                 base.D["KSA010_T_1_1_1"].ESS = IsKey.ToString();
-                base.D.InvokeEvent = InvokeEscape;
             }
             catch
             {

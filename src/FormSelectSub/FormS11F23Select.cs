@@ -159,7 +159,6 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
                     // Passes the current row's C1, the Load memory ID and the form 24 flag.
                     this.ButtonKubunClick((int)this.rowList1.meisai.DataRows[this.rowList1.CurrentRowNum]["C1"], this._C1, this._IsS11F24);
                 }
-                this._IsShowForm1 = false;
             }
             catch { }
             finally
@@ -380,7 +379,6 @@ namespace Hand.Fendevio.Sozok37.FormSelectSub
                 this._IsShowForm1 = true;
 
                 ButtonKubunClick((int)this.rowList1.meisai.DataRows[rowList1.CurrentRowNum]["C1"], _C1, _IsS11F24);
-                this._IsShowForm1 = false;
             }
             catch { }
             finally
