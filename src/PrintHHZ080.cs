@@ -55,11 +55,11 @@ namespace Hand.Fendevio.Sozok37
                             // 28 and 4 give "37", and 29 with any C20 gives "37".
                             if (hhz0101.C19 >= 29 || (hhz0101.C19 == 28 && hhz0101.C20 >= 4))
                             {
-                                outrec_.Text[0] = "37"; // 29.4～
+                                outrec_.Text[0] = "37"; // 28.4～
                             }
                             else
                             {
-                                outrec_.Text[0] = "38"; // ～29.3
+                                outrec_.Text[0] = "38"; // ～28.3
                             }
                             break;
                         case "PATTERN1":
