@@ -376,8 +376,9 @@ namespace Hand.Fendevio.Sozok37
                                 e_.Handled = true;
                             }
                             break;
-                        // Down from C105 on any row but the last, when A_C105 is 2, targets C105
-                        // on the same row, so the cursor stays where it is.
+                        // C105 is the last stop of a row when A_C105 is 2 (C129 sends Down to it),
+                        // so Down from it on any row but the last goes to the next row's first
+                        // field, as in rowList2.
                         case "KSA010_D_3_C105":
                             if (e_.KeyEventArgs.KeyCode == Keys.Down)
                             {
@@ -387,7 +388,7 @@ namespace Hand.Fendevio.Sozok37
                                 }
                                 else if ((byte)rowList10.DataRows[this.GetActiveRowIndex()]["A_C105"] == (byte)2)
                                 {
-                                    rowList10.meisai.MoveFieldNo("KSA010_D_3_C105", this.GetActiveRowIndex());
+                                    rowList10.meisai.MoveFieldNo("KSA010_D_3_C101", this.GetActiveRowIndex() + 1);
                                 }
                                 else
                                 {

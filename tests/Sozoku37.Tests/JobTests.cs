@@ -394,6 +394,35 @@ namespace Sozoku37.Tests
         }
 
         [Fact]
+        public void GiftTaxReturn_DownFromAnOpenC105GoesToTheNextRow()
+        {
+            Ui.Run(() =>
+            {
+                using (var w = MainWindow.Behind())
+                {
+                    w.New();
+                    Dialogs.Press("新規作成");
+                    w.Click("KZYUZO_KIHON");
+                    w.Type("KZYUZO_D_1_C17", "贈与 一子", 0);
+                    Dialogs.Press("選択");
+                    w.Click("Z00000_ZOUYO");
+                    // 上記以外 on C129 opens C105 of that row (A_C105 = 2, CalculateZ01000)
+                    w.Type("KSA010_D_3_C129", "5 上記以外", 0);
+                    DataRow[] rows = w.Active.RowList.First(r => r.HasField("KSA010_D_3_C105")).DataRows;
+                    Assert.True(rows.Length >= 2);
+                    Assert.Equal((byte)2, rows[0]["A_C105"]);
+                    Control editor = w.Enter("KSA010_D_3_C105", 0);
+                    // Down, as the editor gets it from the keyboard
+                    var key = new Message { Msg = 0x100, WParam = (IntPtr)(int)Keys.Down };
+                    typeof(Control).GetMethod("ProcessCmdKey", Any).Invoke(editor, new object[] { key, Keys.Down });
+                    Ui.Pump(50);
+                    Assert.Equal("KSA010_D_3_C101", w.Active.GetActiveFldNo());
+                    Assert.Equal(1, w.Active.GetActiveRowIndex());
+                }
+            });
+        }
+
+        [Fact]
         public void HeirNumber_OnAReturnsList_FillsInTheHeir()
         {
             Ui.Run(() =>
