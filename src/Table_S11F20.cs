@@ -305,9 +305,9 @@ namespace Hand.Fendevio.Sozok37
                             else if (!e_.KeyEventArgs.Shift)
                             {
                                 // Forward Tab/Enter from S11F20_T_3_1_1 lands on S11F20_T_2_1_1
-                                // only while its attribute is Closed; otherwise it goes straight
-                                // to S11F20_T_2_2_1.
-                                if (D["S11F20_T_2_1_1"].A == FieldAttribute.Closed)
+                                // only while CalculateS11F20 leaves it open for input (INIT);
+                                // otherwise (CALCULATE) it goes straight to S11F20_T_2_2_1.
+                                if (D["S11F20_T_2_1_1"].A == FieldAttribute.INIT)
                                 {
                                     row1.MoveFieldNo("S11F20_T_2_1_1");
                                     e_.Handled = true;
@@ -349,9 +349,10 @@ namespace Hand.Fendevio.Sozok37
                             }
                             else if (e_.KeyEventArgs.Shift)
                             {
-                                // Shift+Tab from S11F20_T_2_2_1 mirrors the forward rule above, so
-                                // both directions use the same attribute test.
-                                if (D["S11F20_T_2_1_1"].A == FieldAttribute.Closed)
+                                // Shift+Tab from S11F20_T_2_2_1 goes back to S11F20_T_2_1_1 while
+                                // it is open for input (INIT), else to S11F20_T_3_1_1, the same
+                                // test as the forward move above.
+                                if (D["S11F20_T_2_1_1"].A == FieldAttribute.INIT)
                                 {
                                     row1.MoveFieldNo("S11F20_T_2_1_1");
                                     e_.Handled = true;

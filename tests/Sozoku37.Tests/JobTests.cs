@@ -435,6 +435,36 @@ namespace Sozoku37.Tests
         }
 
         [Fact]
+        public void SmallLandSchedule_TabFromTheRateCheck_EntersTheOpenUsedArea()
+        {
+            Ui.Run(() =>
+            {
+                using (var w = MainWindow.Behind())
+                {
+                    w.NewWithHeir("相続 一郎");
+                    // C53 該当: deferral land (S11F20_T_1_1_3); C48 ticked keeps the heir's S11F41 rows,
+                    // where 立木 of 1,000,000 gives a reduction, so forest (S11F20_T_1_1_2)
+                    w.Choose("KSOZK1_D_1_C53", 0, 0);
+                    ((CheckBox)w.Enter("KSOZK1_D_1_C48", 0)).Checked = true;
+                    w.Tree("S11F41_SHINK");
+                    w.Type("S11F41_D_1_C25", "立木", 0);
+                    w.Type("S11F41_D_1_C28", "1000000", 0);
+                    w.Click("再計算");
+                    // with deferral land and forest, CalculateS11F20 leaves the used area (S11F20_T_2_1_1) to the user
+                    w.Tree("S11F20_SHINK");
+                    Assert.Equal(FieldAttribute.CALCULATE, (FieldAttribute)w.D["S11F20_T_1_1_3"].A);
+                    Assert.Equal(FieldAttribute.CALCULATE, (FieldAttribute)w.D["S11F20_T_1_1_2"].A);
+                    Assert.Equal(FieldAttribute.INIT, (FieldAttribute)w.D["S11F20_T_2_1_1"].A);
+                    Control box = w.Enter("S11F20_T_3_1_1");
+                    var tab = new Message { Msg = 0x100, WParam = (IntPtr)(int)Keys.Tab };
+                    typeof(Control).GetMethod("ProcessCmdKey", Any).Invoke(box, new object[] { tab, Keys.Tab });
+                    Ui.Pump(50);
+                    Assert.Equal("S11F20_T_2_1_1", w.Active.Row.ActiveFieldNo);
+                }
+            });
+        }
+
+        [Fact]
         public void DeferredCalculation_RunsOnRecalculate()
         {
             Ui.Run(() =>
