@@ -338,8 +338,9 @@ namespace Hand.Fendevio.Sozok37
                     }
                 }
             }
-            catch
+            catch (Exception exp)
             {
+                throw exp;
             }
 
         }
