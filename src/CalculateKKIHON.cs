@@ -91,10 +91,10 @@ namespace Hand.Fendevio.Sozok37
                 //年分
                 D["X_NENBUN"].I = D["X_SOZOKUDAYyy"].I;
 
+                KSOZK11(D);
+
                 //使用申告書
                 D["X_KSOZK11"].S = e_TaxList(D);
-
-                KSOZK11(D);
 
                 //各帳票へ出力
                 if (D["X_HISOZOKUNINADR1"].S != string.Empty)

@@ -141,5 +141,21 @@ namespace Sozoku37.Tests
             Assert.Equal(600000m, row.C103);
             Assert.Equal(2400000m, row.C104);
         }
+
+        [Fact]
+        public void BasicInfo_UseSettingChanged_ListOfUsedFormsFollowsAtOnce()
+        {
+            DataManager D = Data.New();
+            // 基本情報 利用する; an heir whose form may be used (C1001 not 0), its name typed
+            D["KKIHON_T_1_1_9"].I = 1;
+            D.Heir(1, "長男", 1, 1).C90 = "長男の申告書";
+
+            // each edit calculates KKIHON once, as the screen's cell does; the list shown
+            // beside the setting follows the new setting
+            D["KKIHON_T_1_1_9"].I = 0;
+            Assert.Equal("", D["X_KSOZK11"].S);
+            D["KKIHON_T_1_1_9"].I = 1;
+            Assert.Equal("長男の申告書", D["X_KSOZK11"].S);
+        }
     }
 }
