@@ -375,12 +375,7 @@ namespace Sozoku37.Tests
             {
                 using (var w = MainWindow.Behind())
                 {
-                    w.New();
-                    Dialogs.Press("新規作成");
-                    w.Click("KZYUZO_KIHON");
-                    w.Type("KZYUZO_D_1_C17", "贈与 一子", 0);
-                    Dialogs.Press("選択");
-                    w.Click("Z00000_ZOUYO");
+                    w.NewGiftTaxReturn("贈与 一子");
                     // 不動産番号: 13 half-width digits, printed in the OCR font (PrintKSA010)
                     w.Type("KSA010_D_1_C121", "1234567890123", 0);
                     DataRow row = w.Active.GetActiveRow();
@@ -400,22 +395,13 @@ namespace Sozoku37.Tests
             {
                 using (var w = MainWindow.Behind())
                 {
-                    w.New();
-                    Dialogs.Press("新規作成");
-                    w.Click("KZYUZO_KIHON");
-                    w.Type("KZYUZO_D_1_C17", "贈与 一子", 0);
-                    Dialogs.Press("選択");
-                    w.Click("Z00000_ZOUYO");
+                    w.NewGiftTaxReturn("贈与 一子");
                     // 上記以外 on C129 opens C105 of that row (A_C105 = 2, CalculateZ01000)
                     w.Type("KSA010_D_3_C129", "5 上記以外", 0);
                     DataRow[] rows = w.Active.RowList.First(r => r.HasField("KSA010_D_3_C105")).DataRows;
                     Assert.True(rows.Length >= 2);
                     Assert.Equal((byte)2, rows[0]["A_C105"]);
-                    Control editor = w.Enter("KSA010_D_3_C105", 0);
-                    // Down, as the editor gets it from the keyboard
-                    var key = new Message { Msg = 0x100, WParam = (IntPtr)(int)Keys.Down };
-                    typeof(Control).GetMethod("ProcessCmdKey", Any).Invoke(editor, new object[] { key, Keys.Down });
-                    Ui.Pump(50);
+                    w.Key("KSA010_D_3_C105", Keys.Down, 0);
                     Assert.Equal("KSA010_D_3_C101", w.Active.GetActiveFldNo());
                     Assert.Equal(1, w.Active.GetActiveRowIndex());
                 }
@@ -484,10 +470,7 @@ namespace Sozoku37.Tests
                     Assert.Equal(FieldAttribute.CALCULATE, (FieldAttribute)w.D["S11F20_T_1_1_3"].A);
                     Assert.Equal(FieldAttribute.CALCULATE, (FieldAttribute)w.D["S11F20_T_1_1_2"].A);
                     Assert.Equal(FieldAttribute.INIT, (FieldAttribute)w.D["S11F20_T_2_1_1"].A);
-                    Control box = w.Enter("S11F20_T_3_1_1");
-                    var tab = new Message { Msg = 0x100, WParam = (IntPtr)(int)Keys.Tab };
-                    typeof(Control).GetMethod("ProcessCmdKey", Any).Invoke(box, new object[] { tab, Keys.Tab });
-                    Ui.Pump(50);
+                    w.Key("S11F20_T_3_1_1", Keys.Tab);
                     Assert.Equal("S11F20_T_2_1_1", w.Active.Row.ActiveFieldNo);
                 }
             });

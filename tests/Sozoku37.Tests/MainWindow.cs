@@ -113,6 +113,14 @@ namespace Sozoku37.Tests
             Ui.Pump(50);
         }
 
+        /// <summary>Presses a key in a field of the active screen, as its editor gets it from the keyboard.</summary>
+        public void Key(string fno_, Keys key_, int row_ = -1)
+        {
+            var key = new Message { Msg = 0x100, WParam = (IntPtr)(int)key_ };
+            typeof(Control).GetMethod("ProcessCmdKey", Any).Invoke(this.Enter(fno_, row_), new object[] { key, key_ });
+            Ui.Pump(50);
+        }
+
         /// <summary>Chooses a button of a radio field of the active screen, as a click on it does.</summary>
         public void Choose(string fno_, int button_, int row_ = -1)
         {
@@ -142,6 +150,17 @@ namespace Sozoku37.Tests
             Dialogs.Press("新規作成");
             this.Tree("KSOZK1_KIHON");
             this.Type("KSOZK1_D_1_C11", name_, 0);
+        }
+
+        /// <summary>New data with one recipient entered on 受贈者情報 (KZYUZO); the gift-tax return (Z00000) opens.</summary>
+        public void NewGiftTaxReturn(string name_)
+        {
+            this.New();
+            Dialogs.Press("新規作成");
+            this.Click("KZYUZO_KIHON");
+            this.Type("KZYUZO_D_1_C17", name_, 0);
+            Dialogs.Press("選択");
+            this.Click("Z00000_ZOUYO");
         }
 
         /// <summary>Clicks a tool of a dialog's own toolbar.</summary>
